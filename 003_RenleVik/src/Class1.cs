@@ -1,0 +1,9 @@
+namespace RenleVik
+{
+    /// <summary>
+    /// Empty type with no members; nothing in these files refers to it.
+    /// </summary>
+    public class Class1
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace RenleVik
+{
+    /// <summary>
+    /// Implemented by controls that rearrange themselves on every bind.
+    /// </summary>
+    public interface ILocalizationLayOut
+    {
+        void LocalizationLayOut();
+    }
+}
