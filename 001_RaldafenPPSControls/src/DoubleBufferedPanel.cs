@@ -128,7 +128,7 @@ namespace Raldafen.PPS.Controls
             if (features == null)
                 return;
 
-            if (features.LayoutMode == LayoutMode.RightToLeft)
+            if (features.LayoutMode == LayoutMode.RightToleft)
             {
                 // Only Left and Right swap. Top, Bottom and Fill stay as they are.
                 if (DefaultDockStyle == DockStyle.Left)

@@ -163,7 +163,7 @@ namespace Raldafen.PPS.Controls
                 return;
             }
 
-            if (configItem.LayoutMode == LayoutMode.R2L)
+            if (configItem.LayoutMode == LayoutMode.RightToleft)
             {
                 if (this.DefaultDockStyle == DockStyle.Left)
                 {

@@ -65,7 +65,7 @@ namespace Raldafen.PPS.Controls
             {
                 // Images are flipped only when AutoReverse is on. The text margins below mirror
                 // for R2L regardless.
-                if ((currentLanguageFeatures != null) && ((currentLanguageFeatures.LayoutMode == LayoutMode.R2L) && this.AutoReverse))
+                if ((currentLanguageFeatures != null) && ((currentLanguageFeatures.LayoutMode == LayoutMode.RightToleft) && this.AutoReverse))
                 {
                     Bitmap image = new Bitmap(img);
                     image.RotateFlip(RotateFlipType.RotateNoneFlipX);
@@ -93,7 +93,7 @@ namespace Raldafen.PPS.Controls
                     // starts at x 20 and is right-aligned.
                     Rectangle layoutRectangle = new Rectangle(this.TextLeft, num, (this.Width - this.TextLeft) - this.TextRightGap, this.Height - 2);
                     StringFormat format = new StringFormat();
-                    if ((currentLanguageFeatures != null) && (currentLanguageFeatures.LayoutMode == LayoutMode.R2L))
+                    if ((currentLanguageFeatures != null) && (currentLanguageFeatures.LayoutMode == LayoutMode.RightToleft))
                     {
                         layoutRectangle = new Rectangle(this.TextRightGap, num, (this.Width - this.TextLeft) - this.TextRightGap, this.Height - 2);
                         format.Alignment = StringAlignment.Far;
@@ -482,11 +482,11 @@ namespace Raldafen.PPS.Controls
             {
                 switch (features.LayoutMode)
                 {
-                    case LayoutMode.L2R:
+                    case LayoutMode.LeftToRight:
                         this.LeftLayout();
                         break;
 
-                    case LayoutMode.R2L:
+                    case LayoutMode.RightToleft:
                         this.RightLayout();
                         break;
                 }

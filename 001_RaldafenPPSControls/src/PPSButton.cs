@@ -465,11 +465,11 @@ namespace Raldafen.PPS.Controls
             {
                 switch (features.LayoutMode)
                 {
-                    case LayoutMode.L2R:
+                    case LayoutMode.LeftToRight:
                         this.LeftLayout();
                         break;
 
-                    case LayoutMode.R2L:
+                    case LayoutMode.RightToleft:
                         this.RightLayout();
                         break;
                 }

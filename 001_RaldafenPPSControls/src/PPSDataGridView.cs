@@ -180,10 +180,10 @@ namespace Raldafen.PPS.Controls
             {
                 switch (feature.LayoutMode)
                 {
-                    case LayoutMode.Left:
+                    case LayoutMode.LeftToRight:
                         LeftLayout();
                         break;
-                    case LayoutMode.Right:
+                    case LayoutMode.RightToleft:
                         RightLayout();
                         break;
 

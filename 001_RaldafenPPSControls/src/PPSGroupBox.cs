@@ -83,7 +83,7 @@ namespace Raldafen.PPS.Controls
                     case LayoutMode.LeftToRight:
                         LeftLayout();
                         break;
-                    case LayoutMode.RightToLeft:
+                    case LayoutMode.RightToleft:
                         RightLayout();
                         break;
                     default:

@@ -583,13 +583,13 @@ namespace Raldafen.PPS.Controls
             {
                 switch (languageFeatures.LayoutMode)
                 {
-                    case LayoutMode.LeftAlign:
+                    case LayoutMode.LeftToRight:
                         {
                             LeftLayout();
 
                             break;
                         }
-                    case LayoutMode.RightAlign:
+                    case LayoutMode.RightToleft:
                         {
                             RightLayout();
 

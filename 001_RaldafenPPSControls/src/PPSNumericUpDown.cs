@@ -119,10 +119,10 @@ namespace Raldafen.PPS.Controls
             {
                 switch (configItem.LayoutMode)
                 {
-                    case LayoutMode.LTR:
+                    case LayoutMode.LeftToRight:
                         this.LeftLayout();
                         break;
-                    case LayoutMode.R2L:
+                    case LayoutMode.RightToleft:
                         this.RightLayout();
 
                         break;

@@ -137,7 +137,7 @@ namespace Raldafen.PPS.Controls
                     case LayoutMode.LeftToRight:
                         this.LeftLayout();
                         break;
-                    case LayoutMode.RightToLeft:
+                    case LayoutMode.RightToleft:
                         this.RightLayout();
                         break;
                 }

@@ -50,7 +50,7 @@ namespace Raldafen.PPS.Controls
 			// With no language features the current RightToLeft setting is left as it is.
 			if (FF!=null)
 			{
-				if (FF.LayoutMode == LayoutMode.FromRightToLeft)
+				if (FF.LayoutMode == LayoutMode.RightToleft)
 				{
 					this.RightToLeft = RightToLeft.Yes;
 				}

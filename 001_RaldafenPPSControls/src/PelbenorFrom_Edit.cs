@@ -59,7 +59,7 @@ namespace Raldafen.PPS.Controls
 			// When no language features are returned, RightToLeft keeps its current value.
 			if (FF!=null)
 			{
-				if (FF.LayoutMode == LayoutMode.FromRightToLeft)
+				if (FF.LayoutMode == LayoutMode.RightToleft)
 				{
 					this.RightToLeft = RightToLeft.Yes;
 				}

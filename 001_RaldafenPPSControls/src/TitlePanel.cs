@@ -140,7 +140,7 @@ namespace Raldafen.PPS.Controls
                 LanguageFeatures feature = LanguageConfig.GetCurrentLanguageFeatures();
                 // A right-to-left language aligns the title to the far side. When no language
                 // features are found, the title uses near alignment.
-                if (feature != null && feature.LayoutMode == LayoutMode.Right)
+                if (feature != null && feature.LayoutMode == LayoutMode.RightToleft)
                 {
                     format.Alignment = StringAlignment.Far;
 

@@ -127,7 +127,7 @@ namespace Raldafen.PPS.Controls
             if (this.BackgroundImage != null)
             {
                 // 镜向情况下图片的位置有变动
-                if (features != null && features.LayoutMode == LayoutMode.RightToLeft)
+                if (features != null && features.LayoutMode == LayoutMode.RightToleft)
                 {
                     // Under right-to-left the picture sits on the opposite side, so the tiled
                     // strip moves too. Take a bar 800 wide and a picture 300 wide. Left-to-right
@@ -147,7 +147,7 @@ namespace Raldafen.PPS.Controls
             // 镜向情况下图片的位置有变动
             if (this.BackgroundImage != null)
             {
-                if (features != null && features.LayoutMode == LayoutMode.RightToLeft)
+                if (features != null && features.LayoutMode == LayoutMode.RightToleft)
                 {
                     // The flip works on a copy, so the shared BackgroundImage is never mirrored in
                     // place. The copy is disposed after each paint.
@@ -282,7 +282,7 @@ namespace Raldafen.PPS.Controls
                 return;
             }
 
-            if (features.LayoutMode == LayoutMode.RightToLeft)
+            if (features.LayoutMode == LayoutMode.RightToleft)
             {
                 // Right-to-left swaps Left and Right docking and keeps Top, Bottom and Fill.
                 // Without language features Dock is left untouched.
@@ -805,10 +805,10 @@ namespace Raldafen.PPS.Controls
             // it is.
             switch (features.LayoutMode)
             {
-                case LayoutMode.Default:
+                case LayoutMode.Narmol:
                     this.LeftLayout();
                     break;
-                case LayoutMode.RightToLeft:
+                case LayoutMode.RightToleft:
                     this.RightLayout();
                     break;
             }

@@ -51,7 +51,8 @@ namespace Raldafen.PPS.Controls
         UnChange=0x1,
         Change=0x2,
         MouseEnter=0x4,
-        MouseLeave=0x8
+        MouseLeave=0x8,
+        Stay=0x10
 
     }
 

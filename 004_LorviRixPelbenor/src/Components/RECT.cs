@@ -7,7 +7,7 @@ namespace LorviRix.Pelbenor.Components
     /// The fields are four ints in the order left, top, right, bottom, giving a 16-byte sequential
     /// layout. The field name bottm is used as it stands.
     /// </summary>
-    internal struct RECT
+    public struct RECT
     {
         public int left, top, right, bottm;
     }
