@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Builds every part and runs all tests under Mono, with a display from Xvfb where none is set.
+# Ends with the line "N passed, N failed".
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build G1PPS.slnx -nologo -v:q -clp:ErrorsOnly
+runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+bin=tests/G1PPS.Tests/bin/Debug
+export MONO_IOMAP=all
+run() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi; }
+rc=0
+(cd "$bin" && run mono "$runner" G1PPS.Tests.dll -noshadow -xml results.xml) || rc=$?
+python3 - "$bin/results.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find("assembly")
+print("%s passed, %s failed, %s skipped" % (a.get("passed"), int(a.get("failed")) + int(a.get("errors", "0")), a.get("skipped")))
+PY
+exit $rc
