@@ -4,12 +4,13 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build G1PPS.slnx -nologo -v:q -clp:ErrorsOnly
-runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 bin=tests/G1PPS.Tests/bin/Debug
+# the runner sits beside the tests, so that Application.StartupPath is the program's folder
+cp -n ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$bin"/
 export MONO_IOMAP=all
 run() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi; }
 rc=0
-(cd "$bin" && run mono "$runner" G1PPS.Tests.dll -noshadow -xml results.xml) || rc=$?
+(cd "$bin" && run mono xunit.console.exe G1PPS.Tests.dll -noshadow -xml results.xml) || rc=$?
 python3 - "$bin/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
