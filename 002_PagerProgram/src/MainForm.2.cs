@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using Raldafen.PPS.Controls;
 using PagerProgram.Pelbenor.Components;
 using PagerProgram.Pelbenor.Data;
-using PagerProgram.Pelbenor.Language;
-using PagerProgram.Pelbenor.DataBase.DbDataProgram;
-using PagerProgram.Pelbenor.Comm;
-using PagerProgram.Pelbenor.Data.Table;
 using PagerProgram.Pelbenor;
 using PagerProgram;
 
-using PagerProgram.Pelbenor.Data.Table.Codeplug;
-using PagerProgram.Pelbenor.Database;
 
 using NLog;
 using PagerProgrammer;
@@ -31,58 +25,6 @@ namespace PagerProgram
         /// </summary>
         public bool isPrompt = false;
 
-        public string[] sCodeplugVar;
-        public static bool isM5 = false;
-        public static bool isM4 = false;
-        #region SecMenu
-        PagerProgram.SecMenu.Sec_Cust_1 cSec_Menu_1;
-        PagerProgram.SecMenu.Sec_Cust_2 cSec_Menu_2;
-        PagerProgram.SecMenu.Sec_Prompt cSec_Prompt;
-        #endregion
-
-        #region ToolMenu
-        PagerProgram.ToolMenu.Tool_Cust cTool_Menu;
-        PagerProgram.ToolMenu.Tool_Clone cTool_Clone;
-        PagerProgram.ToolMenu.Tool_Setting cTool_Setting;
-        PagerProgram.ToolMenu.Tool_Report cTool_Report;
-        PagerProgram.ToolMenu.Tool_Prompt cTool_Prompt;
-        PagerProgram.ToolMenu.Tool_Music cTool_Music;
-        #endregion
-
-        #region FieldMenu
-        PagerProgram.UserControls.Channel.Channel_View eChannel_View;
-
-        PagerProgram.UserControls.Channel.Channel_Edit eChannel_Edit;
-
-        PagerProgram.UserControls.Manual_Scan_Channel.ManualScan_View eManualScan_View;
-
-        PagerProgram.UserControls.OTA.OTA_Edit eOTA_Edit;
-
-        PagerProgram.UserControls.Scan_List.ScanList_View eScanList_View;
-
-        PagerProgram.UserControls.Zone.Zone_View eZone_View;
-
-        PagerProgram.UserControls.Voice_Prompt.VoicePrompt_Edit eVoicePrompt_Edit;
-
-        PagerProgram.UserControls.Music_Alert.MusicAlert_Edit eMusicAlert_Edit;
-
-        PagerProgram.UserControls.Music_and_Voice_Alert.MusicAndVoiceAlert_Edit eMusicAndVoiceAlert_Edit;
-
-
-        PagerProgram.UserControls.Report.Report eReport;
-
-        PagerProgram.UserControls.Minitor_Clone.MinitorComportSetting eMinitorComportSetting;
-
-        PagerProgram.UserControls.Minitor_Clone.ReadG1Default eReadG1Default;
-
-        PagerProgram.UserControls.Minitor_Clone.MinitorCloneG1 eMinitorCloneG1;
-
-        PagerProgram.PpsSetting.DeviceSetting eDeviceSetting; 
-        PagerProgram.PpsSetting.PasswordSetting ePasswordSetting;
-
-        PagerProgram.UserControls.Engineer.ProductiveParameter eProductiveParameter;
-        PagerProgram.UserControls.Engineer.PagerInfoSetting ePagerInfoSetting;
-        #endregion
         #region Channel
         public bool SetChannel_View()
         {

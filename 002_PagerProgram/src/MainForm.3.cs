@@ -13,8 +13,6 @@ using PagerProgram.UserControls.Voice_Prompt;
 using PagerProgram.UserControls.Music_Alert;
 using PagerProgram.ToolMenu;
 using PagerProgram.Pelbenor.Components;
-using PagerProgram.UserControls.Pager_Infomation;
-using PagerProgram.UserControls.Features;
 using PagerProgram.UserControls.Music_and_Voice_Alert;
 using System.Management;
 using Microsoft.Win32;
@@ -103,7 +101,7 @@ namespace PagerProgram
                         // Only a manufacturing login also overwrites the original programming
                         // date, so later writes from other user levels keep the first stamp and
                         // change only the latest one.
-                        if (GlobalValue.LoginLevel == (int)GlobalValue.UserType.MFG)
+                        if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Manufacture)
                         {
                             GlobalValue.Cpp.CP_PagerInformation.CP_Original_Programming_Date[0] = (byte)sec;
                             GlobalValue.Cpp.CP_PagerInformation.CP_Original_Programming_Date[1] = (byte)(sec >> 8);
@@ -155,7 +153,7 @@ namespace PagerProgram
                         // first and its version, model and band split must match before anything
                         // is written. A manufacturing login skips every check and writes directly
                         // in the branch below.
-                        if (GlobalValue.LoginLevel != (int)GlobalValue.UserType.MFG && !isMaxVolume)
+                        if (GlobalValue.LoginLevel != (int)GlobalEnum.UserType.Manufacture && !isMaxVolume)
                         {
                             // bReadVersion is reused here to hold the codeplug bytes read from the
                             // pager. From here on it no longer holds the firmware version.
@@ -174,7 +172,7 @@ namespace PagerProgram
 
                                 // CheckVersion_Write is called again in the else branch to get the
                                 // status passed to ErrMsg.
-                                if (CheckVersion_Write() == WriteStatus.MatchVersion)
+                                if (CheckVersion_Write() == GlobalEnum.ErrorCode.None)
                                 {
                                     if (PagerModelChk())
                                     {
@@ -183,7 +181,7 @@ namespace PagerProgram
                                             // This test is always true here, because the whole
                                             // block is already limited to logins other than
                                             // manufacturing.
-                                            if (GlobalValue.LoginLevel != (int)GlobalValue.UserType.MFG)
+                                            if (GlobalValue.LoginLevel != (int)GlobalEnum.UserType.Manufacture)
                                             {
                                                 GetChannelRF();
                                             }
@@ -202,7 +200,7 @@ namespace PagerProgram
                                                     // followed by 26 serial number bytes. A
                                                     // manufacturing note line is then appended to a text
                                                     // file named for the day.
-                                                    if (GlobalValue.LoginLevel == (int)GlobalValue.UserType.CS)
+                                                    if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Customer)
                                                     {
                                                         string addr = "0000";
                                                         // Byte 0 is the development mode flag and bytes 1 to
@@ -377,7 +375,7 @@ namespace PagerProgram
                         // the write and the second half after it.
                         eProgressBar.setProgressBarDuration(progressDesc, 1, 50);
 
-                        if (GlobalValue.LoginLevel == (int)GlobalValue.UserType.MFG)
+                        if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Manufacture)
                         {
                             BussinessCode = 1;
                         }
@@ -441,7 +439,7 @@ namespace PagerProgram
                         
                         eProgressBar.setProgressBarDuration(progressDesc, 1, 50);
 
-                        if (GlobalValue.LoginLevel == (int)GlobalValue.UserType.MFG)
+                        if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Manufacture)
                         {
                             BussinessCode = 1;
                         }
@@ -503,7 +501,7 @@ namespace PagerProgram
 
                         byte[] temp1 = null;
 
-                        if (GlobalValue.LoginLevel == (int)GlobalValue.UserType.MFG)
+                        if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Manufacture)
                         {
                             BussinessCode = 1;
                         }
@@ -603,7 +601,7 @@ namespace PagerProgram
                 return;
             }
 
-            if (GlobalValue.LoginLevel == (int)GlobalValue.UserType.MFG)
+            if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Manufacture)
             {
                 BussinessCode = 1;
             }

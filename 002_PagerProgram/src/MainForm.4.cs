@@ -1,32 +1,12 @@
 #region using 
 
-using L2210_Pager_Programmer.Common;
 using PagerProgram.Properties;
 using PagerProgram.SecMenu;
 using PagerProgram.ToolMenu;
 using PagerProgram.Pelbenor;
 using PagerProgram.Pelbenor.Components;
-using PagerProgram.UserControls.Address_Book;
-using PagerProgram.UserControls.Basic;
-using PagerProgram.UserControls.Basic.Emergency;
-using PagerProgram.UserControls.Basic.Keypad;
-using PagerProgram.UserControls.Basic.Setting;
-using PagerProgram.UserControls.Basic.Setting.FMRadio;
-using PagerProgram.UserControls.Braille_Number;
-using PagerProgram.UserControls.Folder;
-using PagerProgram.UserControls.GroupCall;
-using PagerProgram.UserControls.Message_Tone;
 using PagerProgram.UserControls.Minitor_Clone;
-using PagerProgram.UserControls.Minitor_Clone.Internal;
 using PagerProgram.UserControls.Music_Alert;
-using PagerProgram.UserControls.New_Music_Alert;
-using PagerProgram.UserControls.New_Voice_Prompt;
-using PagerProgram.UserControls.Pager_Setting;
-using PagerProgram.UserControls.Quick_Text;
-using PagerProgram.UserControls.Receive_Group;
-using PagerProgram.UserControls.Settings;
-using PagerProgram.UserControls.Transmit_Group;
-using PagerProgram.UserControls.PelbenorCode_Text;
 using PagerProgram.UserControls.Voice_Prompt;
 using PagerProgrammer;
 using System;
@@ -246,8 +226,6 @@ namespace PagerProgram
 
                                 this.pnl_Sec.Controls.Clear();
                                 this.pnl_ToolBar.Controls.Clear();
-                                // Unlike the M4 path, the M5 path also clears the edit panel.
-                                this.pnl_Edit.Controls.Clear();
 
                                 if (iPagerType > 1)
                                 {
@@ -485,6 +463,49 @@ namespace PagerProgram
                     break;
 
                     #endregion
+
+                #region Read Voice Music File
+
+                case GlobalEnum.OPCode.ReadVoiceMusicFile:
+                    OpenFileDialog dVoiceMusic = new OpenFileDialog();
+                    dVoiceMusic.Filter = "PPS files (*.MP)|*.MP";
+                    dVoiceMusic.FilterIndex = 1;
+                    dVoiceMusic.RestoreDirectory = true;
+                    if (dVoiceMusic.ShowDialog() == DialogResult.OK)
+                    {
+                        this.pnl_Edit_Frame.Controls.Add(eProgressBar);
+                        this.pnl_Edit_Frame.Controls["ProgressBar"].BringToFront();
+
+                        eProgressBar.setProgressBar(_ProgressBarTitle, 0);
+                        eProgressBar.Visible = true;
+
+                        // The pair SaveAs(SaveMusicVoiceFile) writes: the table in X_Table.MP and
+                        // the data in X.MP.
+                        byte[] bMusicTable = null;
+                        if (ReadCodeplugFile(dVoiceMusic.FileName.Replace(".MP", "_Table.MP")))
+                        {
+                            bMusicTable = tmpdata;
+                        }
+                        if (bMusicTable == null || !ReadCodeplugFile(dVoiceMusic.FileName))
+                        {
+                            PelbenorMessageBox.Show("Reads the " + dVoiceMusic.FileName + " failed", this);
+                            eProgressBar.setProgressBar(_ProgressBarTitle, 100);
+                            eProgressBar.Visible = false;
+                            End();
+                            return;
+                        }
+
+                        eProgressBar.setProgressBarDuration(_ProgressBarTitle, 0, 80);
+
+                        eMusicAndVoiceAlert_Edit.VarToUI(bMusicTable, tmpdata);
+
+                        eProgressBar.setProgressBar(_ProgressBarTitle, 100);
+                        eProgressBar.Visible = false;
+                        isRead = true;
+                    }
+                    break;
+
+                #endregion
             }
         }
 

@@ -6,7 +6,7 @@ using System.Management;
 using System.Threading;
 using PagerProgram.Pelbenor;
 using PagerProgram.Pelbenor.Connection;
-using PagerProgram.Pelbenor.Connection.PagerProgramming;
+using static PagerProgram.Pelbenor.Connection.PagerProgramming;
 using PagerProgram.Properties;
 using PagerProgram.FirstMenu;
 using PagerProgram.SecMenu;
@@ -146,7 +146,7 @@ namespace PagerProgram
                             }
                             // The version is checked only after the codeplug is loaded into the
                             // globals, because the check reads those values.
-                            if ((GlobalEnum.ErrorCode)CheckVersion_Read(GlobalEnum.OPCode.ReadCodeplugPager) == GlobalEnum.ErrorCode.OK)
+                            if ((GlobalEnum.ErrorCode)CheckVersion_Read(GlobalEnum.OPCode.ReadCodeplugPager) == GlobalEnum.ErrorCode.None)
                             {
                                 pnl_Sec.Controls.Clear();
                                 pnl_ToolBar.Controls.Clear();
@@ -493,7 +493,7 @@ namespace PagerProgram
                 // serial field is reused for both.
                 serial.Close();
 
-                if ((GlobalEnum.ErrorCode)CheckVersion_Read(GlobalEnum.OPCode.ReadCodeplugPager) == GlobalEnum.ErrorCode.OK)
+                if ((GlobalEnum.ErrorCode)CheckVersion_Read(GlobalEnum.OPCode.ReadCodeplugPager) == GlobalEnum.ErrorCode.None)
                 {
                     eProgressBar.setProgressBar("Reading Target G1 Pager", 0);
                     eProgressBar.Visible = true;
@@ -530,7 +530,7 @@ namespace PagerProgram
                         // source data as the working copy.
                         CloneGS_Target.GetTempCodeplugData(result_2);
                         eProgressBar.setProgressBarDuration("Reading Target G1 Pager", 51, 100);
-                        if ((GlobalEnum.ErrorCode)CheckVersion_Read(GlobalEnum.OPCode.ReadCodeplugPager) == GlobalEnum.ErrorCode.OK)
+                        if ((GlobalEnum.ErrorCode)CheckVersion_Read(GlobalEnum.OPCode.ReadCodeplugPager) == GlobalEnum.ErrorCode.None)
                         {
                             eProgressBar.setProgressBar("Writing Target G1 Pager", 0);
                             eProgressBar.Visible = true;
@@ -582,7 +582,7 @@ namespace PagerProgram
                             // model and band split checks all pass. Level 9 skips these checks.
                             if (GlobalValue.LoginLevel != 9)
                             {
-                                if ((GlobalEnum.ErrorCode)CheckVersion_Write() == GlobalEnum.ErrorCode.OK)
+                                if ((GlobalEnum.ErrorCode)CheckVersion_Write() == GlobalEnum.ErrorCode.None)
                                 {
                                     if (PagerModelChk())  //Check Pager Model
                                     {

@@ -62,15 +62,15 @@ namespace PagerProgram
                     this.cSec_Menu_2.setButton(GlobalEnum.OPCode.Zone_View);
                     return;
                 case GlobalEnum.OPCode.Signaling_2Tone_Edit:
-                    this.DBView_Click(GlobalEnum.OPCode.Signaling_TBL, GlobalValue.tmpToneTableCount, 1);
+                    this.DBView_Click(GlobalEnum.OPCode.Signaling_ToneType_Edit, GlobalValue.tmpToneTableCount, 1);
                     this.cSec_Menu_1.setButton(GlobalEnum.OPCode.Signaling_View);
                     return;
                 case GlobalEnum.OPCode.Signaling_5Tone_Edit:
-                    this.DBView_Click(GlobalEnum.OPCode.Signaling_TBL, GlobalValue.tmpToneTableCount, 2);
+                    this.DBView_Click(GlobalEnum.OPCode.Signaling_ToneType_Edit, GlobalValue.tmpToneTableCount, 2);
                     this.cSec_Menu_1.setButton(GlobalEnum.OPCode.Signaling_View);
                     return;
                 case GlobalEnum.OPCode.Signaling_LongTone_Edit:
-                    this.DBView_Click(GlobalEnum.OPCode.Signaling_TBL, GlobalValue.tmpToneTableCount, 1);
+                    this.DBView_Click(GlobalEnum.OPCode.Signaling_ToneType_Edit, GlobalValue.tmpToneTableCount, 1);
                     this.cSec_Menu_1.setButton(GlobalEnum.OPCode.Signaling_View);
                     return;
                 case GlobalEnum.OPCode.Signaling_ToneType_Edit:
@@ -78,7 +78,7 @@ namespace PagerProgram
                     this.cSec_Menu_1.setButton(GlobalEnum.OPCode.Signaling_View);
                     break;
                 case GlobalEnum.OPCode.Signaling_MDC_Edit:
-                    this.DBView_Click(GlobalEnum.OPCode.Signaling_MDC_TBL, GlobalValue.tmpMDCTableCount);
+                    this.DBView_Click(GlobalEnum.OPCode.Signaling_MDCType_Edit, GlobalValue.tmpMDCTableCount);
                     this.cSec_Menu_1.setButton(GlobalEnum.OPCode.Signaling_View);
                     break;
                 case GlobalEnum.OPCode.Signaling_MDCType_Edit:

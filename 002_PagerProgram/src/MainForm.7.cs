@@ -8,29 +8,20 @@ using System.Security.Cryptography;
 using PagerProgram.Pelbenor;
 using PagerProgram.Pelbenor.Components;
 using PagerProgram.Pelbenor.Data;
-using PagerProgram.LorviRix.IO;
-using PagerProgram.UserControls.Common;
 
-using PagerProgram.UserControls.Freq_Edit;
 using PagerProgram.UserControls.GSM;
-using PagerProgram.UserControls.Information;
 using PagerProgram.UserControls.MDC_Contact_Book;
 using PagerProgram.UserControls.OTA;
 using PagerProgram.UserControls.Pager_Configuration;
 using PagerProgram.UserControls.Pager_Information;
-using PagerProgram.UserControls.Setting;
 using PagerProgram.UserControls.Signaling;
 using PagerProgram.UserControls.Source_Prompt;
 using PagerProgram.UserControls.Zone;
-using PagerProgram.UserControls.Common.Base;
 using PagerProgram.UserControls.Scan_List;
 using PagerProgram.UserControls.Manual_Scan_Channel;
-using PagerProgram.UserControls.Music_And_Voice_Alert;
 using PagerProgram.UserControls.Channel;
 using PagerProgrammer;
-using PagerProgram.UserControls.Welcome;
 
-using PagerProgram.Win32;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 
 
@@ -143,14 +134,6 @@ namespace PagerProgram
                 // These opcodes only record tmpOPCode and change no page; the Next/Back buttons
                 // are still shown after the switch.
                 case GlobalEnum.OPCode.OTA_Edit:
-
-                    break;
-
-                case GlobalEnum.OPCode.ManualScan_Edit_1:
-
-                    break;
-
-                case GlobalEnum.OPCode.ScanList_Edit_1:
 
                     break;
 

@@ -188,6 +188,16 @@ namespace PagerProgram
         private string Engineer_Pwd = "";
         #endregion
         private string sPath = "";
+
+        private bool bLogin = false;
+        private int iFormSize = 0;
+        // First_Cust sets it when a page is opened; End() clears it.
+        public bool isOpen = false;
+        private int iPagerType = 0;
+        private byte[] tmpdata;
+        private string[] sM5_Codeplug;
+        private string[] sM4_Codeplug;
+        private int BussinessCode = 0;
         #endregion
 
         // M5 & M4 Clone Step
@@ -236,6 +246,27 @@ namespace PagerProgram
             dBInit.SetConnection();
             dBInit.CheckTable();
             dBInit.DelConnection();
+        }
+
+        /// <summary>
+        /// Loads what the rest of the form reads but nothing else sets: the login passwords (MD5,
+        /// the keys PasswordSetting writes), the pager port, and the versions and firmware ranges
+        /// the version checks compare with.
+        /// </summary>
+        private void InitializeSetting()
+        {
+            B_Password = iniClass.IniReadValue("GetLogin", "Customer");
+            Engineer_Pwd = iniClass.IniReadValue("GetLogin", "Factory");
+            GlobalValue.ComPort = iniClass.IniReadValue("COMPort", "COMPort");
+            GlobalValue.BaudRate = iniClass.IniReadValue("COMPort", "BitRate");
+
+            // A letter and six digits, as a codeplug stores them: "R03.07.03" gives "R030703".
+            GlobalValue.ProgramVersion = InitSet.InitAboutVer.Replace(".", "");
+            GlobalValue.CPVersion = GlobalValue.ProgramVersion;
+            GlobalValue.StartFirmwareVersionFactory = InitSet.StartFirmwareVersionFactory;
+            GlobalValue.StopFirmwareVersionFactory = InitSet.StopFirmwareVersionFactory;
+            GlobalValue.StartFirmwareVersionCustmer = InitSet.StartFirmwareVersionCustmer;
+            GlobalValue.StopFirmwareVersionCustmer = InitSet.StopFirmwareVersionCustmer;
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -466,7 +497,7 @@ namespace PagerProgram
             eReadG1Default.CodeplugPath();
             this.pnl_ToolBar.Controls.Clear();
             this.pnl_ToolBar.Controls.Add(cTool_Clone);
-            eMinitorComportSetting.Dock = System.Windows.Forms.DockStyle.Fill;
+            eReadG1Default.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cSec_Clone.setFirstBtn();
             this.cTool_Clone.setVoicePager(false);
             this.cTool_Clone.setBack(false);
@@ -596,8 +627,7 @@ namespace PagerProgram
             Application.DoEvents();
             this.pnl_Edit_Frame.Controls.Add(eGSM_ContactBook_View);
             this.eGSM_ContactBook_View.Dock = DockStyle.Fill;
-            // This records the name of the edit control, not the view that is shown.
-            PagerProgram.Pelbenor.GlobalValue.UseingFormName = eGSM_ContactBook_Edit.Name.ToString();
+            PagerProgram.Pelbenor.GlobalValue.UseingFormName = eGSM_ContactBook_View.Name.ToString();
             this.pnl_ToolBar.Controls.Clear();
             this.pnl_ToolBar.Controls.Add(cTool_Menu);
             this.cTool_Menu.ShowNextBack(false);

@@ -338,6 +338,38 @@ namespace PagerProgram
             }
         }
         /// <summary>
+        /// 設定GSM聯絡簿
+        /// </summary>
+        /// <returns></returns>
+        public bool SetGSMContactBook() {
+            // Eight contacts; each shows its alias, or its number when the alias is empty. The IP
+            // and no-IP lists hold only the contacts of that type (1 = IP & Port), in slot order.
+            string[] tmp = new string[8];
+            List<string> ip = new List<string>();
+            List<string> noIP = new List<string>();
+            try {
+                for (int i = 0; i < tmp.Length; i++) {
+                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]);
+                    if (tmp[i].Trim() == "") {
+                        tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i]);
+                    }
+                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1_Type + i])) {
+                        ip.Add(tmp[i]);
+                    }
+                    else {
+                        noIP.Add(tmp[i]);
+                    }
+                }
+                GlobalValue.ContactBook = tmp;
+                GlobalValue.ContactBookIP = ip.ToArray();
+                GlobalValue.ContactBookNoIP = noIP.ToArray();
+                return true;
+            }
+            catch (Exception ex) {
+                return false;
+            }
+        }
+        /// <summary>
         /// 設定GSMCanStatus
         /// </summary>
         /// <returns></returns>

@@ -128,10 +128,10 @@ namespace LorviRix.Pelbenor
     public struct _structSourcePrompt
     {
         /// <summary>
-        /// There are exactly 105 source prompt entries; an array of another length fails when
-        /// marshalled.
+        /// There are exactly 104 source prompt entries (RegionSize.SourcePrompt 2080): 8 zone names,
+        /// then the prompts; an array of another length fails when marshalled.
         /// </summary>
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 105)]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 104)]
         public _SourcePromptIndex[] CP_Source_Prompt_Index;
     }
 

@@ -2,8 +2,8 @@ using System.Runtime.InteropServices;
 
 namespace LorviRix.Pelbenor
 {
-    // Element structs that Struct.cs names and that the first commit did not hold; their sizes follow
-    // the RegionSize of the block that holds them.
+    // Element structs that Struct.cs names; their sizes follow the RegionSize of the block that
+    // holds them.
 
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
     public struct _ChannelIndex

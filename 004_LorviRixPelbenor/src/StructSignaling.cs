@@ -18,8 +18,8 @@ namespace LorviRix.Pelbenor
     public struct _struct_Signaling_Type1
     {
         /// <summary>
-        /// Each Type1 record is 1 + 64 + 14 + 112 + 2 + 31 = 224 bytes. The embedded tone table
-        /// adds 32 two-byte entries, so every byte of it counts toward the record size.
+        /// Each Type1 record is 1 + 32 + 14 + 112 + 2 + 7 = 168 bytes; with the 96-byte Type2
+        /// records the block is 8 * 264 = 2112 bytes (RegionSize.Signaling).
         /// </summary>
         public byte CP_Tone_Type;
 
@@ -34,12 +34,12 @@ namespace LorviRix.Pelbenor
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 2)]
         public byte[] CP_Signaling_Tone_RF_Power_Saving;
 
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 31)]
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 7)]
         public byte[] CP_Signaling_Tone_ID_Reserved;
     }
 
     /// <summary>
-    /// Two tables of 16 entries, each 2 bytes, make 64 bytes. Every element's inner array must
+    /// One table of 16 entries, each 2 bytes, makes 32 bytes. Every element's inner array must
     /// itself hold 2 bytes.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
@@ -47,9 +47,6 @@ namespace LorviRix.Pelbenor
     {
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 16)]
         public _struct_Tone1[] CP_struct_ToneTable1;
-
-        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 16)]
-        public _struct_Tone2[] CP_struct_ToneTable2;
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]

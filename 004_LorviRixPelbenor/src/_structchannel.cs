@@ -3,7 +3,7 @@ namespace LorviRix.Pelbenor
     /// <summary>
     /// Sequential layout with Pack = 1 keeps every field at the byte offset the radio's memory
     /// image uses, with no padding between fields. Reordering, resizing or inserting a field shifts
-    /// every later offset. The record is 69 bytes (20+6+1+4+1+12+1+12+5+1+1).
+    /// every later offset. The record is 64 bytes (20+6+1+4+1+12+1+12+5+1+1).
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
     public struct _structchannel

@@ -5,7 +5,6 @@ using PagerProgram.Pelbenor;
 using Raldafen.PPS.Controls;
 using log4net;
 using PagerProgrammer;
-using Raldafen.PPS.Common;
 using System.IO;
 
 namespace PagerProgram.Clone
@@ -24,7 +23,7 @@ namespace PagerProgram.Clone
             try
             {
 #if DEBUG
-                LogMan.Trace("ToolForm:Clone_Load()_Store ComPortList.");
+                PagerProgram.Pelbenor.Logging.LogManager.SendDebug("ToolForm:Clone_Load()_Store ComPortList.", GetType());
 #endif
                 #region "檢查可用端口"
                 cbx_ComPort1.Sorted = true;
@@ -86,7 +85,7 @@ namespace PagerProgram.Clone
                 GlobalValue.BaudRate = this.cbx_BaudRate.Text;
                 #endregion
 #if DEBUG
-                LogMan.Trace("ToolForm:Clone_Load()_Store ComPortList_ok.");
+                PagerProgram.Pelbenor.Logging.LogManager.SendDebug("ToolForm:Clone_Load()_Store ComPortList_ok.", GetType());
 #endif
             }
             catch

@@ -412,7 +412,7 @@ namespace PagerProgrammer
         /// <param name="sqlstr">SQL指令</param>
         /// <param name="parameters">SQL參數</param>
         /// <returns></returns>
-        private bool SQLNonQuery(string sqlstr, params SQLiteParameter[] parameters)
+        public bool SQLNonQuery(string sqlstr, params SQLiteParameter[] parameters)
         {
             try
             {

@@ -204,4 +204,24 @@ namespace PagerProgrammer
             return TonFreq;
         }
     }
+
+    /// <summary>
+    /// Which M4 register block a tone word comes from; the values are the rows in intM4Name.
+    /// </summary>
+    enum ENUM_Stg_Sub
+    {
+        F1_2A = 10,
+        OFF1_DUTY = 24
+    }
+
+    /// <summary>
+    /// Paging system of a tone word, numbered as in Global._getToneNR (0 Motorola, 1 GE, 2 and 3 fast).
+    /// </summary>
+    enum ENUM_PAGING_SYSTEM
+    {
+        PAGING_MOTOTA_SYSTEM = 0,
+        PAGING_GE_SYSTEM = 1,
+        PAGING_FAST_SYSTEM = 2,
+        PAGING_POCSAG_SYSTEM = 3
+    }
 }

@@ -1,6 +1,6 @@
 using System;
 using NLog;
-using PagerProgram.Pelbenor.Global;
+using static PagerProgram.Pelbenor.Global;
 
 namespace PagerProgrammer
 {

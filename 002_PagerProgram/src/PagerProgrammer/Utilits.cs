@@ -405,6 +405,11 @@ namespace PagerProgrammer
             Array.Copy(MusicData, iCount, bTempArray, 0, bTempArray.Length);
             for (j = 0; j < iCount; j++)
             {
+                // A byte above 128 (an erased 0xFF slot) is cleared, so that slot counts as unused.
+                if (bTempArray[j] > 128)
+                {
+                    bTempArray[j] = 0;
+                }
                 Array.Copy(bTempArray, j * iLen, b1, 0, iLen);
                 ss = Encoding.UTF8.GetString(b1).Replace("\0", "");
 

@@ -724,5 +724,23 @@ namespace PagerProgrammer
                              PageInfo = VAR_Backup_Text_Msg_Password_Error_Count + 1,   // 2012 02 08,   ( 1 Byte ) 
                              End = PageInfo + 1;   // 2012 02 08,   ( 1 Byte )  
         #endregion
+
+        /// <summary>
+        /// Signaling tone type, as the items of the tone type box (None, 2Tone, 5Tone).
+        /// </summary>
+        public enum SIGNALING_TONE_TYPE
+        {
+            NO_TONE = 0,
+            _2_TONE = 1,
+            _5_TONE = 2
+        }
+
+        /// <summary>
+        /// Paging system box index; a signaling table without tone shows item 0.
+        /// </summary>
+        public enum PAGING_SYSTEM
+        {
+            NoUse = 0
+        }
     }
 }

@@ -16,7 +16,7 @@ using System.Xml;
 
 namespace PagerProgram.Pelbenor
 {
-    public class Global
+    public static class Global
     {
 
       [DllImport("shell32.dll")]
@@ -1059,12 +1059,12 @@ namespace PagerProgram.Pelbenor
         public static int GetMusicAlertVoicePromptDataLength(byte[] data)
         {
 
-            // This needs data of at least 1600 + 640 = 2240 bytes. It holds 80 entries laid out
-            // the same way as the 64 voice prompt entries.
+            // This needs data of at least 1728 + 640 = 2368 bytes. It holds 80 entries laid out
+            // the same way as the 64 voice prompt entries, after the 128-byte header and 80 names.
             byte[] bTemp = new byte[8 * 80];
 
-            //VoicePrompts offset=1600=1720-120
-            System.Array.Copy(data, 1600, bTemp, 0, bTemp.Length);
+            //VoicePrompts offset=1728=128+80*20
+            System.Array.Copy(data, 1728, bTemp, 0, bTemp.Length);
 
             int iReturn = 0;
             for (int i = 0; i < 80; i++)
@@ -1415,7 +1415,7 @@ namespace PagerProgram.Pelbenor
         /// NUL characters become spaces and the result is trimmed. addNULL reverses only the inner
         /// spaces, since outer ones are lost here.
         /// </summary>
-        public static string delNULL(string inString)
+        public static string delNULL(this string inString)
         {
             if (inString == "" || inString == null)
                 return "";

@@ -135,4 +135,53 @@ namespace PagerProgram.Pelbenor
             TotalCommand = -1010
         }
     }
+
+    /// <summary>
+    /// Pager frequency range codes (CP_Freq_Range[0], the same code as VAR_Pager_Band_Split and
+    /// Global._checkFreq), named after the Minitor band splits M5ToG1 maps onto them.
+    /// </summary>
+    public enum EFreqRange
+    {
+        CPP_FREQ_30_42d5 = 17,
+        CPP_FREQ_34_44d5 = 18,
+        CPP_FREQ_42_50 = 19,
+        CPP_FREQ_134_154 = 33,
+        CPP_FREQ_132_155 = 34,
+        CPP_FREQ_138_161d5 = 35,
+        CPP_FREQ_406_416d9 = 49,
+        CPP_FREQ_412_422 = 50,
+        CPP_FREQ_420_430 = 52,
+        CPP_FREQ_440_450 = 53,
+        CPP_FREQ_450_460 = 54,
+        CPP_FREQ_455_465 = 55
+    }
+
+    /// <summary>
+    /// Pager model in VAR_Pager_GSM_Module_Type; 2 and up carry the GSM module.
+    /// </summary>
+    public enum EG1GSM_Type
+    {
+        E_G1 = 0,
+        E_G1_PLUS = 1,
+        E_G1G = 2,
+        E_G1G_PLUS = 3
+    }
+
+    /// <summary>
+    /// Tx power level parsed from the serial's fifth character ('0'-'9' give 0-9, 'A' gives 9,
+    /// 'E' gives 13); E and F are level 4.
+    /// </summary>
+    public enum EOther_Set
+    {
+        E_Tx_Power_Level_4 = 13
+    }
+
+    /// <summary>
+    /// Clone wizard step after a Minitor codeplug has been converted: past the wizard's steps 0-5,
+    /// so Back and Next do nothing more.
+    /// </summary>
+    public enum MasterToPPSCloneStep
+    {
+        FIRMWARE = 6
+    }
 }

@@ -1,10 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using PagerProgram.GL_GlobalValue;
-using PagerProgram.GL_GlobalValue.GL_SerialPort;
-using PagerProgram.GL_GlobalValue.GL_USB;
-using PagerProgram.GL_GlobalValue.GL_TextEdit;
-using PagerProgram.GL_GlobalValue.GL_Calc;
 
 namespace PagerProgram.Pelbenor
 {
@@ -388,8 +383,8 @@ namespace PagerProgram.Pelbenor
         }
 
         /// <summary>
-        /// Cpp and TmpCpp are two separate references that both start null. Assigning one to the
-        /// other shares the same object rather than making a copy.
+        /// Cpp and TmpCpp are codeplug structs whose arrays stay null until a codeplug is mapped in.
+        /// Assigning one to the other copies the struct, but both copies then share its arrays.
         /// </summary>
         public static _Codeplug Cpp
         {

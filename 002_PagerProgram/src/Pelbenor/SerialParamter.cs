@@ -192,4 +192,28 @@ namespace PagerProgram.Pelbenor
             portName = "COM" + portNum.ToString();
         }
     }
+
+    /// <summary>
+    /// Data bits per byte, as the ByteSize of a serial port's DCB.
+    /// </summary>
+    public enum ByteSize : byte
+    {
+        Bit_8 = 8
+    }
+
+    /// <summary>
+    /// DTR line mode, as in a DCB (DTR_CONTROL_ENABLE = 1).
+    /// </summary>
+    public enum DTRControl
+    {
+        DTR_Enable = 1
+    }
+
+    /// <summary>
+    /// RTS line mode, as in a DCB (RTS_CONTROL_ENABLE = 1).
+    /// </summary>
+    public enum RTSControl
+    {
+        RTS_Enable = 1
+    }
 }

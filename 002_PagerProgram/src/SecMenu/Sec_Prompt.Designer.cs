@@ -45,6 +45,7 @@ namespace PagerProgram.SecMenu
             this.btn_Voice_Prompt.Size = new System.Drawing.Size(130, 45);
             this.btn_Voice_Prompt.TabIndex = 13;
             this.btn_Voice_Prompt.TabStop = false;
+            this.btn_Voice_Prompt.Click += new System.EventHandler(this.btn_Voice_Prompt_Click);
             // 
             // btn_Music_Alert
             // 
@@ -56,6 +57,7 @@ namespace PagerProgram.SecMenu
             this.btn_Music_Alert.Size = new System.Drawing.Size(130, 45);
             this.btn_Music_Alert.TabIndex = 14;
             this.btn_Music_Alert.TabStop = false;
+            this.btn_Music_Alert.Click += new System.EventHandler(this.btn_Music_Alert_Click);
             // 
             // Sec_Prompt
             // 

@@ -55,7 +55,7 @@ namespace PagerProgram.ToolMenu
                 Application.DoEvents();
                 // The OpCode goes to MainForm with the request, and each button here passes its
                 // own code.
-                h_ParentForm.Back(GlobalEnum.OPCode.BackM5Codeplug);
+                h_ParentForm.Back(GlobalEnum.OPCode.M5Back);
                 this.setToolBarImage();
             }
         }

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using NLog;
-using PagerProgram.DB;
 using Raldafen.PPS.Controls;
 using System.Data.SQLite;
-using Raldafen.PPS.Controls.RichTextBoxes;
 using System.IO.Ports;
 using PagerProgram.Properties;
 

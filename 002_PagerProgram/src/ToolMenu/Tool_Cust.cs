@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using NLog;
 using PagerProgram.Properties;
-using PagerProgram.Pelbenor.GlobalEnum;
+using static PagerProgram.Pelbenor.GlobalEnum;
 
 namespace PagerProgram.ToolMenu
 {

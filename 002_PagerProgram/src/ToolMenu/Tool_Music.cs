@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PagerProgram.Pelbenor;
-using PagerProgram.Ultility;
 
 namespace PagerProgram.ToolMenu
 {
@@ -82,7 +81,7 @@ namespace PagerProgram.ToolMenu
                     btn_ReadFile.BackgroundImage = global::PagerProgram.Properties.Resources.Open_Voice_Pager_File_Click;
                     // This lets the pressed image paint before ReadFile runs.
                     Application.DoEvents();
-                    form.ReadFile(GlobalEnum.OPCode.ReadMusicFile);
+                    form.ReadFile(GlobalEnum.OPCode.ReadVoiceMusicFile);
                     setToolBarImage();
                 }
                 else

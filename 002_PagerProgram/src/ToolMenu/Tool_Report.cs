@@ -3,7 +3,7 @@ using System.Resources;
 using System.Windows.Forms;
 
 using PagerProgram.Properties;
-using PagerProgram.Pelbenor.GlobalEnum;
+using static PagerProgram.Pelbenor.GlobalEnum;
 
 using NLog;
 using PagerProgram.Pelbenor;

@@ -165,7 +165,7 @@ namespace PagerProgram.Pelbenor.BusinessLayer
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static byte[] ToBytes(string value)
+        public static byte[] ToBytes(this string value)
         {
             return Encoding.UTF8.GetBytes(value);
         }
@@ -291,7 +291,7 @@ namespace PagerProgram.Pelbenor.BusinessLayer
             return BitConverter.GetBytes(value);
         }
 
-        public static byte[] ToBytes(int value,int byteCount,bool hFront)
+        public static byte[] ToBytes(this int value,int byteCount,bool hFront)
         {
             byte[] bytes = ToBytes(value, byteCount);
             // BitConverter fills bytes least significant first on little-endian machines; hFront
@@ -322,7 +322,7 @@ namespace PagerProgram.Pelbenor.BusinessLayer
         /// </summary>
         /// <param name="values"></param>
         /// <returns></returns>
-        public static byte[] ToBytes(params byte[][] values)
+        public static byte[] ToBytes(this byte[][] values)
         {
             if (values.Length == 0)
                 return null;
@@ -359,7 +359,7 @@ namespace PagerProgram.Pelbenor.BusinessLayer
         /// <param name="data"></param>
         /// <param name="values"></param>
         /// <returns></returns>
-        public static byte[] ToBytes(byte[] data,params byte[] values)
+        public static byte[] ToBytes(this byte[] data,params byte[] values)
         {
             if (values == null || values.Length == 0)
                 return data;
@@ -693,5 +693,22 @@ namespace PagerProgram.Pelbenor.BusinessLayer
             }
             return true;
         }
+    }
+
+    /// <summary>
+    /// One bit of a byte each, Bit1 the lowest (0x01) to Bit8 the highest (0x80), so they combine with |.
+    /// </summary>
+    [Flags]
+    public enum BitValue
+    {
+        Zero = 0x00,
+        Bit1 = 0x01,
+        Bit2 = 0x02,
+        Bit3 = 0x04,
+        Bit4 = 0x08,
+        Bit5 = 0x10,
+        Bit6 = 0x20,
+        Bit7 = 0x40,
+        Bit8 = 0x80
     }
 }

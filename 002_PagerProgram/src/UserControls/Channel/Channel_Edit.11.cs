@@ -1,6 +1,5 @@
 namespace PagerProgram.UserControls.Channel
 {
-    using Classes;
     using PagerProgram.Pelbenor;
     using PagerProgrammer;
     using System;

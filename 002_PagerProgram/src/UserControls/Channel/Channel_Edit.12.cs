@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PagerProgram.Pelbenor;
-using PagerProgram.PelbenorFunction;
 namespace PagerProgram.UserControls.Channel
 {
 	/// <summary>

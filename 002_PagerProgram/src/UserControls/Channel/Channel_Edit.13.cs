@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Raldafen.PPS.Controls;
-using PagerProgram.Interface;
 using PagerProgram.Pelbenor;
 using PagerProgrammer;
 using NLog;
@@ -536,12 +535,11 @@ namespace PagerProgram.UserControls.Channel
             }
 
             // Defaults to the last item, which is always the "Null" entry. The loop below replaces
-            // it with the first item whose Value text equals the codeplug entry at the table
-            // offset plus that item's position.
+            // it with the first item whose Value text equals this channel's stored table.
             this.cbo_Channel_Signaling_Reference_Tone_Table.SelectedIndex = this.cbo_Channel_Signaling_Reference_Tone_Table.Items.Count - 1;
             for (int i = 0; i < this.cbo_Channel_Signaling_Reference_Tone_Table.Items.Count; i++)
             {
-                if (((ComboxItem)(this.cbo_Channel_Signaling_Reference_Tone_Table.Items[i])).Value.ToString() == GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_Reference_Tone_Table + i])
+                if (((ComboxItem)(this.cbo_Channel_Signaling_Reference_Tone_Table.Items[i])).Value.ToString() == GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_Reference_Tone_Table + iTempIndex])
                 {
                     this.cbo_Channel_Signaling_Reference_Tone_Table.SelectedIndex = i;
                     break;
@@ -582,7 +580,7 @@ namespace PagerProgram.UserControls.Channel
             this.cbo_Channel_Signaling_Refer_MSK_Table.SelectedIndex = this.cbo_Channel_Signaling_Refer_MSK_Table.Items.Count - 1;
             for (int i = 0; i < this.cbo_Channel_Signaling_Refer_MSK_Table.Items.Count; i++)
             {
-                if (((ComboxItem)(this.cbo_Channel_Signaling_Refer_MSK_Table.Items[i])).Value.ToString() == GlobalValue.sCodeplugVar[intName.VAR_Channel_Signaling_Refer_MSK_Table + i])
+                if (((ComboxItem)(this.cbo_Channel_Signaling_Refer_MSK_Table.Items[i])).Value.ToString() == GlobalValue.sCodeplugVar[intName.VAR_Channel_Signaling_Refer_MSK_Table + iTempIndex])
                 {
                     this.cbo_Channel_Signaling_Refer_MSK_Table.SelectedIndex = i;
                     break;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using PagerProgram.Pelbenor;
+using PagerProgrammer;
 using Raldafen.PPS.Controls;
 
 using System.Xml.Xsl;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using NLog;
 using System.Drawing;
-using PagerProgram.Controls;
 
 namespace PagerProgram.UserControls.Channel
 {

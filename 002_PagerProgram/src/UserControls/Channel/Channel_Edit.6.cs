@@ -1,11 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using PagerProgram.Public;
-using PagerProgram.Language;
-using PagerProgram.Operation;
-using PagerProgram.Modulation;
-using PagerProgram.CalculationNameSpace;
 using NLog;
 
 namespace PagerProgram.UserControls.Channel

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Raldafen.PPS.Global;
-using Raldafen.PPS.Xml;
 
 namespace PagerProgram.UserControls.Channel
 {

@@ -2,14 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data.SqlClient;
-using Raldafen.PPS.Codeplug.DAL;
-using Raldafen.PPS.Codeplug.DALFactory;
-using Raldafen.PPS.Codeplug.IDAL;
-using Raldafen.PPS.Codeplug;
-using Raldafen.PPS.Common;
-using Raldafen.PPS.Common.Language;
-using Raldafen.PPS.Common.Log;
-using Raldafen.PPS.Common.MessageBox;
 
 
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Raldafen.PPS.Controls;
-using MCBControl;
 
 #endregion
 

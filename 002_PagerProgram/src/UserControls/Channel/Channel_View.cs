@@ -3,11 +3,9 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using MCBControl;
 using Raldafen.PPS.Controls;
 
 using PagerProgram.Pelbenor;
-using PagerProgram.ExcelTools;
 
 #endregion
 
@@ -51,7 +49,7 @@ namespace PagerProgram.UserControls.Channel
             {
                 // The grid shows Table_Index, and the main window gets it minus one, so channel 3
                 // is sent as 2.
-                MF.DBView_Click(GlobalEnum.OPCode.DBChangeChannelByView, Cindex - 1);
+                MF.DBView_Click(GlobalEnum.OPCode.Channel_Edit, Cindex - 1);
             }
         }
 

@@ -1,4 +1,3 @@
-using PagerProgram.Models.DbModels;
 using PagerProgram.Pelbenor;
 using PagerProgrammer;
 using System;

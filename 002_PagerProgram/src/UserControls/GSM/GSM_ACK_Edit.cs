@@ -8,7 +8,6 @@ namespace PagerProgram.UserControls.GSM
     using System.IO;
 
     using Raldafen.PPS.Controls;
-    using Raldafen.PPS.Resources;
 
     using PagerProgrammer;
     using PagerProgram.Pelbenor;
@@ -24,7 +23,7 @@ namespace PagerProgram.UserControls.GSM
 
         /// <summary>
         /// Pairs the text shown in a combobox with the number that is read from and written to the
-        /// codeplug. 255 is used throughout for "None".
+        /// codeplug. "None" is 15 for a contact and 255 for a message.
         /// </summary>
         public class ComboxItem
         {
@@ -152,7 +151,8 @@ namespace PagerProgram.UserControls.GSM
 
         /// <summary>
         /// Rebuilds every list from the current codeplug on each load, so edits made on other pages
-        /// appear here. "None" (255) is always added last, so each list has at least one item.
+        /// appear here. "None" (15 for the contact, 255 for a message) is always added last, so
+        /// each list has at least one item.
         /// </summary>
         private void GetRelevance()
         {
@@ -166,7 +166,7 @@ namespace PagerProgram.UserControls.GSM
                     cbo_GSM_Phone_Number_Type.Items.Add(new ComboxItem(GlobalValue.ContactBook[iTempCount].delNULL().Trim(), iTempCount));
                 }
             }
-            cbo_GSM_Phone_Number_Type.Items.Add(new ComboxItem("None", 255));
+            cbo_GSM_Phone_Number_Type.Items.Add(new ComboxItem("None", 15));
 
 
             cbo_GSM_Reply_Message_Index1.Items.Clear();
@@ -194,9 +194,7 @@ namespace PagerProgram.UserControls.GSM
         }
 
         /// <summary>
-        /// iIndex has two roles. It is the offset from each VAR_GSM_Reply1_* entry to this reply's
-        /// codeplug slot, and it is also the contact book position that the alias combobox looks
-        /// for.
+        /// iIndex is the offset from each VAR_GSM_Reply1_* entry to this reply's codeplug slot.
         /// </summary>
         public bool VarToUI(int iIndex)
         {
@@ -207,11 +205,11 @@ namespace PagerProgram.UserControls.GSM
 
             //先撈出相對的contact book使用
             cbo_GSM_Phone_Number_Type.SelectedIndex = (cbo_GSM_Phone_Number_Type.Items.Count - 1);
-            // The last match wins. If no contact has Value == iIndex, the "None" item selected
-            // just above remains selected.
+            // The last match wins. If no contact has the stored reference, the "None" item
+            // selected just above remains selected.
             for (int iTempCount = 0; iTempCount < cbo_GSM_Phone_Number_Type.Items.Count; iTempCount++)
             {
-                if (((ComboxItem)cbo_GSM_Phone_Number_Type.Items[iTempCount]).Value == iIndex)
+                if (((ComboxItem)cbo_GSM_Phone_Number_Type.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Phone_Number_Reference + iIndex]))
                 {
                     cbo_GSM_Phone_Number_Type.SelectedIndex = iTempCount;
                 }
@@ -340,9 +338,9 @@ namespace PagerProgram.UserControls.GSM
         public bool UIToVar()
         {
             GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
-            // This writes the alias text, not the contact book position. Every combobox written
+            // This writes the contact book position (15 for None). Every combobox written
             // below must have a selection, or the Items lookup throws.
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Phone_Alias1_Index + iTempIndex] = ((ComboxItem)cbo_GSM_Phone_Number_Type.Items[cbo_GSM_Phone_Number_Type.SelectedIndex]).Text;
+            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Phone_Number_Reference + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Phone_Number_Type.Items[cbo_GSM_Phone_Number_Type.SelectedIndex]).Value);
             GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Manual_ACK + iTempIndex] = Convert.ToString(cbo_GSM_Reply_Manual_ACK.SelectedIndex);
             // Resend is always written as 0, because its controls are hidden in InitUI.
             GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Manual_Resend + iTempIndex] = Convert.ToString(0);

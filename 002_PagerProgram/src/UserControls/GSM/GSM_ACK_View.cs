@@ -1,5 +1,5 @@
 using PagerProgram.Pelbenor;
-using PagerProgram.Pelbenor.GlobalEnum;
+using static PagerProgram.Pelbenor.GlobalEnum;
 using PagerProgrammer;
 using System;
 using System.Windows.Forms;
@@ -44,7 +44,7 @@ namespace PagerProgram.UserControls.GSM
 				{
 					// Column 0 holds Table_Index, which is one-based, so subtracting 1 gives the
 					// zero-based entry index the editor expects.
-					mainForm.DBView_Click(OPCode.tGSMAckToneView, num - 1);
+					mainForm.DBView_Click(OPCode.GSM_Ack_Edit, num - 1);
 				}
 			}
 		}

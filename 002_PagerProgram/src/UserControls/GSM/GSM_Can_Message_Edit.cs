@@ -8,7 +8,6 @@ namespace PagerProgram.UserControls.GSM
 {
     public partial class GSM_Can_Message_Edit : UserControl
     {
-        private IContainer components;
         private PPSsplitContainer ppSsplitContainer1;
         private TitlePanel titlePanel1;
         private ArcPanel arcPanel1;
@@ -376,6 +375,5 @@ namespace PagerProgram.UserControls.GSM
             }
 
         }
-        protected override void Dispose(bool disposing) { if (disposing && components != null) { components.Dispose(); } base.Dispose(disposing); }
     }
 }

@@ -39,15 +39,15 @@ namespace PagerProgram.UserControls.GSM
             if (main != null)
             {
                 //Guest 可以查詢
-                if (GlobalValue.LoginLevel == Pelbenor.GlobalEnum.LoginLevel.Guest)
-                    main.DBView_Click(Pelbenor.GlobalEnum.OPCode.GSM_View ,iVar - 1 );
+                if (GlobalValue.LoginLevel == (int)Pelbenor.GlobalEnum.UserType.Customer)
+                    main.DBView_Click(Pelbenor.GlobalEnum.OPCode.GSM_ContactBook_Edit ,iVar - 1 );
                 else
                 {
                     // Guests can open any row; other logins cannot open the row at index 6, the
                     // seventh.
                     if (e.RowIndex != 6)
                     {
-                        main.DBView_Click(Pelbenor.GlobalEnum.OPCode.GSM_View  ,iVar - 1);
+                        main.DBView_Click(Pelbenor.GlobalEnum.OPCode.GSM_ContactBook_Edit  ,iVar - 1);
                     }
                 }
             }

@@ -3,18 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 
-using Raldafen.PPS.Global;
-using Raldafen.PPS.Bll;
 using Raldafen.PPS.Controls;
-using Raldafen.PPS.Modles;
 
 
 namespace PagerProgram.UserControls.GSM
 {
     public partial class GSM_Setting_Edit : System.Windows.Forms.UserControl
     {
-
-        private static NLog.Logger m_Logger;
 
   
         void txt_Unique_ID_Number_Validating(object sender, System.ComponentModel.CancelEventArgs e)

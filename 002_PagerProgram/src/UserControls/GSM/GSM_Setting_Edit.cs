@@ -112,7 +112,28 @@ namespace PagerProgram.UserControls.GSM
         private PPSLabel ppsLabel4;
         private PPSComboBox cbo_Keep_Alive;
         private PPSLabel lab_Keep_Alive;
-        private static Logger m_Logger;
+        private static Logger m_Logger = LogManager.GetCurrentClassLogger();
+
+        #region ComboxItem
+
+        public class ComboxItem
+        {
+            public string Text = "";
+            public int Value;
+
+            public ComboxItem(string _Text, int _Value)
+            {
+                Text = _Text;
+                Value = _Value;
+            }
+
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
+
+        #endregion
 
         /// <summary>
         /// The settings file is read from Set.ini in the application's start-up folder.

@@ -12,15 +12,15 @@ namespace PagerProgram.UserControls.MDC_Contact_Book
         private void MDC_Contact_Book_Edit_Load(object sender, EventArgs e)
         {
             // Focus goes to the first ID box only for levels 9, 8 and 1.
-            if (Pelbenor.GlobalValue.LoginLevel == (int)Pelbenor.PermissionLevel_define.ELCPTT_Engineer)//9
+            if (Pelbenor.GlobalValue.LoginLevel == (int)Pelbenor.GlobalEnum.UserType.Engineer)//9
             {
                 this.txt_MDC_Source_ID_01.Focus();
             }
-            else if (Pelbenor.GlobalValue.LoginLevel == (int)Pelbenor.PermissionLevel_define.ELCLTT_Engineer)//8
+            else if (Pelbenor.GlobalValue.LoginLevel == (int)Pelbenor.GlobalEnum.UserType.Manufacture)//8
             {
                 this.txt_MDC_Source_ID_01.Focus();
             }
-            else if (Pelbenor.GlobalValue.LoginLevel == (int)Pelbenor.PermissionLevel_define.Operator)//1
+            else if (Pelbenor.GlobalValue.LoginLevel == (int)Pelbenor.GlobalEnum.UserType.Customer)//1
             {
                 this.txt_MDC_Source_ID_01.Focus();
             }

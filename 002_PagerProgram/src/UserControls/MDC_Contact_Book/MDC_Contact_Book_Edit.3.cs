@@ -1,8 +1,5 @@
-using PagerProgram.Core.Localization;
 using System.ComponentModel;
 using System.Windows.Forms;
-using UL.UC_Control;
-using UL.UC_Control.MyCountControl;
 
 namespace PagerProgram.UserControls.MDC_Contact_Book
 {

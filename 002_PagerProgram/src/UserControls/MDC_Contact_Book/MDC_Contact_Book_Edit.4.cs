@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Desktop;
-using Desktop.CommFunction;
-using Tai_DB;
 using NLog;
 
 namespace PagerProgram.UserControls.MDC_Contact_Book

@@ -32,7 +32,7 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             // Outside a MainForm the double-click does nothing.
             if (this.FindForm() as MainForm != null)
             {
-                (this.FindForm() as MainForm).DBView_Click(GlobalEnum.OPCode.ManualScan_View, gv_index - 1);
+                (this.FindForm() as MainForm).DBView_Click(GlobalEnum.OPCode.ManualScan_Edit, gv_index - 1);
             }
         }
 

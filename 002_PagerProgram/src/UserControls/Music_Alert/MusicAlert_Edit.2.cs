@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
-using PagerProgram.Logging;
 using System.Media;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using PagerProgram.BusinessLayer;
-using PagerProgram.Forms;
 using System.IO;
-using PagerProgram.Forms.DialogForms;
 using PagerProgram.Pelbenor.BusinessLayer;
 using PagerProgram.Pelbenor.Data;
-using PagerProgram.Pelbenor.MultiLanguage;
-using PagerProgram.Pelbenor.Forms.DialogForms;
 namespace PagerProgram.UserControls.Music_Alert
 {
     public partial class MusicAlert_Edit : UserControl, ILanguage, IDataConvert

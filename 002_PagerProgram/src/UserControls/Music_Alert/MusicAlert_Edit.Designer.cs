@@ -5,7 +5,7 @@ namespace PagerProgram.UserControls.Music_Alert
     using System.Windows.Forms;
     using Raldafen.PPS.Controls;
 
-    public partial class MusicAlert_Edit : UserControl, PagerProgram.Pelbenor.MultiLanguage.ILanguage, PagerProgram.Pelbenor.Data.IDataConvert
+    public partial class MusicAlert_Edit : UserControl, LorviRix.Pelbenor.MultiLanguage.ILanguage, PagerProgram.Pelbenor.Data.IDataConvert
     {
         private void InitializeComponent()
         {

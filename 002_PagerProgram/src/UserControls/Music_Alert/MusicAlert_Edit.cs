@@ -4,19 +4,15 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using Raldafen.PPS.Controls;
-using Raldafen.PPS.Info;
 
-using PagerProgram.Pelbenor.MultiLanguage;
 using PagerProgram.Pelbenor.Data;//IDataConvert
 using PagerProgram.Pelbenor.BusinessLayer;//DataConvert
-using PagerProgram.Pelbenor.Resources;
-using PagerProgram.Pelbenor.Interface.DataInterface;
 
 using PagerProgrammer;
 
 
 namespace PagerProgram.UserControls.Music_Alert {
-    public partial class MusicAlert_Edit : UserControl, PagerProgram.Pelbenor.MultiLanguage.ILanguage, PagerProgram.Pelbenor.Data.IDataConvert {        
+    public partial class MusicAlert_Edit : UserControl, LorviRix.Pelbenor.MultiLanguage.ILanguage, PagerProgram.Pelbenor.Data.IDataConvert {        
         #region 声明
         /// <summary>
         /// The five lists are filled in slot order by InitUI, so index i in each list belongs to

@@ -33,6 +33,8 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
         /// filled.
         /// </summary>
         long[] voiceDataLenIndex = new long[80];
+        private string HelpPath;
+        private int MusicAlertNoCheck;
 
         public MusicAndVoiceAlert_Edit()
         {

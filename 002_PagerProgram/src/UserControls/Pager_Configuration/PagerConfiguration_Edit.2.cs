@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Raldafen.PPS.Controls;
 using PagerProgrammer;
 using System.Data.OleDb;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 using System.Linq.Expressions;
 

@@ -3,15 +3,11 @@ using System.Windows.Forms;
 using PagerProgram.Pelbenor;
 using System.Drawing;
 using System.IO;
-using G1_PPS;
 
 namespace PagerProgram.UserControls.Pager_Configuration
 {
     public partial class PagerConfiguration_Edit : UserControl
     {
-        private bool bUI = false;
-        private bool iM5, iM4;
-
         #region Public
 
         /// <summary>

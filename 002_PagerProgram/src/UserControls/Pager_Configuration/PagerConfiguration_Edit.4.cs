@@ -2,15 +2,9 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using Raldafen.PPS.DAO;
-using Raldafen.PPS.ExtendController;
 using Raldafen.PPS.Controls;
-using Raldafen.PPS.UiCommon;
-using Raldafen.PPS.UiCommon.BaseUi;
-using Raldafen.PPS.JWFramework.Runtime;
 using PagerProgram.Pelbenor;
 using PagerProgrammer;
-using MeasureLib;
 
 namespace PagerProgram.UserControls.Pager_Configuration
 {

@@ -1,6 +1,5 @@
 #region
 
-using PagerProgram.My;
 
 #endregion
 

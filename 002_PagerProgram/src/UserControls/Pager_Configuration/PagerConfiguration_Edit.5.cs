@@ -4,26 +4,9 @@ using System.Threading;
 using System.Windows.Forms;
 using System.IO.Ports;
 using PagerProgram;
-using PagerProgram.Data;
-using PagerProgram.Data.SettingEncode;
-using PagerProgram.Data.SettingDecode;
-using PagerProgram.Data.PagerSetting;
 using Raldafen.PPS.Controls;
-using Infragistics.Win;
 
-using Commons.Controller;
-using Commons.ViewModels;
-using Commons.Messages;
-using Commons.Models;
-using Commons.Message;
 
-using static Commons.Constants.CommonConstants;
-using Commons.PSTree;
-using static Commons.Constants.ConfigConstants;
-using Commons.SharedClasses;
-using PagerProgram.UserControls.Pager_Configuration_Backup;
-using Commons.Cache;
-using Infragistics.Win.UltraWinTree;
 using NLog;
 using log4net.Repository.Hierarchy;
 

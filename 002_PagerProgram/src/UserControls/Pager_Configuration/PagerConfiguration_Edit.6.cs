@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SCM;
 using PagerProgram.Pelbenor;
 
 namespace PagerProgram.UserControls.Pager_Configuration

@@ -847,12 +847,12 @@ namespace PagerProgram.UserControls.Report
                             {
                                 // Section rows ("■"/"※") and entry rows ("◆") are coloured in
                                 // column A only, with colours different from the on-screen grid.
-                                ws.get_Range("A" + (r + 1), "A" + (r + 1)).Interior.Color = Color.FromArgb(255, 204, 153).ToArgb();
+                                ws.get_Range("A" + (r + 1), "A" + (r + 1)).Interior.Color = ColorTranslator.ToOle(Color.FromArgb(255, 204, 153));
                             }
 
                             if ("◆".Equals(sRowVar))
                             {
-                                ws.get_Range("A" + (r + 1), "A" + (r + 1)).Interior.Color = Color.FromArgb(255, 255, 0).ToArgb();
+                                ws.get_Range("A" + (r + 1), "A" + (r + 1)).Interior.Color = ColorTranslator.ToOle(Color.FromArgb(255, 255, 0));
                             }
 
                             // Columns A to J match the ten table columns. The font is set once per
@@ -950,13 +950,13 @@ namespace PagerProgram.UserControls.Report
                             if ("■".Equals(sRowVar) || "※".Equals(sRowVar))
                             {
                                 ws.get_Range("A" + (r + 1), "A" + (r + 1)).Interior.Color
-                                       = Color.FromArgb(255, 204, 153).ToArgb();
+                                       = ColorTranslator.ToOle(Color.FromArgb(255, 204, 153));
                             }
 
                             if ("◆".Equals(sRowVar))
                             {
                                 ws.get_Range("A" + (r + 1), "A" + (r + 1)).Interior.Color
-                                       = Color.FromArgb(255, 255, 0).ToArgb();
+                                       = ColorTranslator.ToOle(Color.FromArgb(255, 255, 0));
                             }
 
                             ws.get_Range("A" + (r + 1), "J" + (r + 1)).Font.Name = "Arial";
@@ -974,7 +974,7 @@ namespace PagerProgram.UserControls.Report
                 ws.Cells.EntireColumn.AutoFit();
 
                 eProgressBar.setProgressBarDuration("Convert Data", 91, 100);
-                System.IO.Directory.CreateDirectory("Report");
+                System.IO.Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + @"\Report");
                 DateTime dtm = System.DateTime.Now;
                 string dNow = dtm.ToString("yyyy-MM-dd");
                 // Example: serial 1234 exported on 5 March of a year gives

@@ -32,7 +32,7 @@ namespace PagerProgram.UserControls.Scan_List
             int gv_index = Convert.ToInt16(gv_ScanList.Rows[e.RowIndex].Cells[0].Value.ToString());
             if (this.FindForm() as MainForm != null)
             {
-                (this.FindForm() as MainForm).DBView_Click(GlobalEnum.OPCode.ScanList_View, gv_index - 1);
+                (this.FindForm() as MainForm).DBView_Click(GlobalEnum.OPCode.ScanList_Edit, gv_index - 1);
             }
         }
 

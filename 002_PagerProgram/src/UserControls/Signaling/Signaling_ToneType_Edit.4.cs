@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Raldafen.PPS.Controls;
-using PagerProgram.Controls.CodeplugPanel;
 using PagerProgram.Pelbenor;
 
 namespace PagerProgram.UserControls.Signaling
@@ -425,7 +424,7 @@ namespace PagerProgram.UserControls.Signaling
 
                         // The tolerance level is only loaded for a factory login. For other users
                         // the combo keeps its current selection.
-                        if (GlobalValue.LoginLevel == (int)Form_Main.UserType.Factory)
+                        if (GlobalValue.LoginLevel == (int)GlobalEnum.UserType.Engineer)
                         {
                             // The match is made on each item's Value, not its position, because
                             // stored codes need not equal list indexes. If nothing matches, the

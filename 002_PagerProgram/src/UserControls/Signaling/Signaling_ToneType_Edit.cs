@@ -6,11 +6,7 @@ using System.Data.SQLite;
 using System.Windows.Forms;
 using PagerProgrammer;
 using PagerProgram.Pelbenor;
-using PagerProgram.ActiveFucl;
-using PagerProgram.FormUtility;
-using PagerProgram.ControlUtility;
-using PagerProgram.CpArrange;
-using PagerProgram.UserControls.ToolKit;
+using Raldafen.PPS.Controls;
 
 namespace PagerProgram.UserControls.Signaling
 {
@@ -183,10 +179,10 @@ namespace PagerProgram.UserControls.Signaling
                 switch (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + this.iTempToneTableIndex]))
                 {
                     case 1:
-                        mfMainForm.DBView_Click(GlobalEnum.OPCode.Edit_2Tone_CallID, iTableIndex, iCallId);
+                        mfMainForm.DBView_Click(GlobalEnum.OPCode.Signaling_2Tone_Edit, iTableIndex, iCallId);
                         break;
                     case 2:
-                        mfMainForm.DBView_Click(GlobalEnum.OPCode.Edit_5Tone_CallID, iTableIndex, iCallId);
+                        mfMainForm.DBView_Click(GlobalEnum.OPCode.Signaling_5Tone_Edit, iTableIndex, iCallId);
                         break;
                 }
             }
@@ -481,5 +477,97 @@ namespace PagerProgram.UserControls.Signaling
             }
             return true;
         }
+
+        private void cbo_Signaling_Tone_Type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The paging systems offered follow the tone type, in the order the codeplug stores
+            // them (names as in the codeplug report).
+            ((ComboBox)this.cbo_Signaling_Paging_System).Items.Clear();
+            switch (((ComboBox)this.cbo_Signaling_Tone_Type).SelectedIndex)
+            {
+                case (int)intName.SIGNALING_TONE_TYPE._2_TONE:
+                    this.cbo_Signaling_Paging_System.Items.AddRange(new object[7] { "Motorola", "GE", "Plectron", "Fast Plectron", "Reach", "Fast Reach", "User Define" });
+                    break;
+                case (int)intName.SIGNALING_TONE_TYPE._5_TONE:
+                    this.cbo_Signaling_Paging_System.Items.AddRange(new object[15] { "ZVEI1", "ZVEI2", "ZVEI3", "PZVEI", "DZVEI", "PDZVEI", "CCIR1", "CCIR2",
+                        "PCCIR", "EEA", "Euro Signal", "NATEL", "EIA", "MODAT", "User Define" });
+                    break;
+                default:
+                    this.cbo_Signaling_Paging_System.Items.Add("None");
+                    break;
+            }
+            this.cbo_Signaling_Paging_System.SelectedIndex = 0;
+        }
+
+        #region ComboxItem
+
+        public class ComboxItem
+        {
+            public string Text = "";
+            public int Value;
+
+            public ComboxItem(string _Text, int _Value)
+            {
+                Text = _Text;
+                Value = _Value;
+            }
+
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
+
+        #endregion
+
+        #region == 設定HelpText事件 ==
+        private void SetHelpText(Control ctrl)
+        {
+            for (int iTempCount = 0; iTempCount < ctrl.Controls.Count; iTempCount++)
+            {
+                if (ctrl.Controls[iTempCount] != null)
+                {
+                    if (ctrl.Controls[iTempCount].GetType() == typeof(PPSLabel))
+                    {
+                        ((PPSLabel)ctrl.Controls[iTempCount]).MouseClick += new MouseEventHandler(PPSLabel_MouseClick);
+                    }
+                    else if (ctrl.Controls[iTempCount].GetType() == typeof(Panel))
+                    {
+                        SetHelpText(ctrl.Controls[iTempCount]);
+                    }
+                    else if (ctrl.Controls[iTempCount].GetType() == typeof(GroupBox))
+                    {
+                        SetHelpText(ctrl.Controls[iTempCount]);
+                    }
+                    else if (ctrl.Controls[iTempCount].GetType() == typeof(ArcPanel))
+                    {
+                        SetHelpText(ctrl.Controls[iTempCount]);
+                    }
+                    else if (ctrl.Controls[iTempCount].GetType() == typeof(TitlePanel))
+                    {
+                        SetHelpText(ctrl.Controls[iTempCount]);
+                    }
+                    else if (ctrl.Controls[iTempCount].GetType() == typeof(PPSsplitContainer))
+                    {
+                        SetHelpText(ctrl.Controls[iTempCount]);
+                    }
+                    else if (ctrl.Controls[iTempCount].GetType() == typeof(SplitterPanel))
+                    {
+                        SetHelpText(ctrl.Controls[iTempCount]);
+                    }
+                }
+            }
+        }
+
+        private void PPSLabel_MouseClick(object sender, EventArgs e)
+        {
+            PPSLabel pLab = (PPSLabel)sender;
+            HelpPath = Application.StartupPath + "\\Help\\" + sPageName.Replace(" ", "_") + "\\" + pLab.HelpKey + ".html";
+            if (System.IO.File.Exists(HelpPath))
+            {
+                WebBrowser.Navigate(HelpPath);
+            }
+        }
+        #endregion
 	}
 }

@@ -1,6 +1,4 @@
 using NLog;
-using PagerProgram.Helpers;
-using PagerProgram.UserControls.MDIParent;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;

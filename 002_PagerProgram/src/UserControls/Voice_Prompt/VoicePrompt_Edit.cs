@@ -5,7 +5,6 @@ using System.IO;
 using System.Media;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using PagerProgram.Pelbenor.MultiLanguage;
 using PagerProgram.Pelbenor.Data;
 using PagerProgram.Pelbenor.BusinessLayer;
 using PagerProgram.Pelbenor;
@@ -563,7 +562,7 @@ namespace PagerProgram.UserControls.Voice_Prompt
                     startAdr += tmpVoice.Length;
                 }
 
-                allVoices = DataConvert.ToBytes(allVoiceNames, allVoiceAddresses, allVoices);
+                allVoices = DataConvert.ToBytes(new byte[][] { allVoiceNames, allVoiceAddresses, allVoices });
                 // The 1600-byte header (64*20 + 64*5) counts toward the 524288-byte limit, so at
                 // most 522688 bytes of audio fit.
                 if (allVoices.Length > VOICEPROMPTLENGTH)

@@ -8,26 +8,6 @@ namespace PagerProgram.UserControls.Zone
 {
     public partial class Zone_Edit : System.Windows.Forms.UserControl
     {
-        #region UI
-        private Raldafen.PPS.Controls.TitlePanel tpl_ZoneSetting;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Priority_Msg_Backlight_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Text_Msg_Backlight_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Voice_Msg_Backlight_Index;
-        private Raldafen.PPS.Controls.PPSTextBox txt_Zone_Name;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Enable;
-        private Raldafen.PPS.Controls.PPSWebBrowser WebBrowser;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Default_Backlight_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Fix_Alert_Enable;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Alert_Length;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_5ToneAlertDuration;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_2ToneAlertDuration;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Msg_Alarm_Alert_Pattern_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Clock_Alarm_Alert_Pattern_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Priority_Msg_Alert_Pattern_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Text_Msg_Alert_Pattern_Index;
-        private Raldafen.PPS.Controls.PPSComboBox cbo_Zone_Voice_Msg_Alert_Pattern_Index;
-        #endregion
-        string HelpPath;
         
         #region Set Profile setting
         /// <summary>
@@ -381,7 +361,6 @@ namespace PagerProgram.UserControls.Zone
 
         #region Modify Profile setting 
         //Modify
-        public int iTempIndex;
         /// <summary>
         /// Records which zone is being edited before loading it, because saving later uses
         /// iTempIndex. The title shows the zone as a 1-based number.

@@ -78,7 +78,7 @@ namespace PagerProgram.UserControls.Zone
 
             if (mainForm != null)
             {
-                mainForm.DBView_Click(PagerProgram.Pelbenor.GlobalEnum.OPCode.Open_db_Zone_View, scrollRow);
+                mainForm.DBView_Click(PagerProgram.Pelbenor.GlobalEnum.OPCode.Zone_Edit, scrollRow);
             }
         }
 
@@ -102,7 +102,7 @@ namespace PagerProgram.UserControls.Zone
 
             if (mainForm != null)
             {
-                mainForm.DBView_Click(PagerProgram.Pelbenor.GlobalEnum.OPCode.Open_db_Zone_Item2, this.ZoneIndex - 1, this.KnobIndex - 1);
+                mainForm.DBView_Click(PagerProgram.Pelbenor.GlobalEnum.OPCode.Knob_Edit, this.ZoneIndex - 1, this.KnobIndex - 1);
             }
         }
 

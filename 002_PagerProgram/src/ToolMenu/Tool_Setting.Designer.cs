@@ -1,0 +1,79 @@
+namespace PagerProgram.ToolMenu
+{
+    partial class Tool_Setting
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.btn_End = new Raldafen.PPS.Controls.PPSPictureBox();
+            this.btn_Save = new Raldafen.PPS.Controls.PPSPictureBox();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_End)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_Save)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackgroundImage = global::PagerProgram.Properties.Resources.toolbar_Background;
+            this.panel1.Controls.Add(this.btn_End);
+            this.panel1.Controls.Add(this.btn_Save);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(748, 50);
+            this.panel1.TabIndex = 3;
+            // 
+            // btn_End
+            // 
+            this.btn_End.BackColor = System.Drawing.Color.Transparent;
+            this.btn_End.BackgroundImage = global::PagerProgram.Properties.Resources.END_Normal;
+            this.btn_End.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_End.Location = new System.Drawing.Point(639, 7);
+            this.btn_End.Name = "btn_End";
+            this.btn_End.SetLocation = false;
+            this.btn_End.Size = new System.Drawing.Size(100, 40);
+            this.btn_End.TabIndex = 18;
+            this.btn_End.TabStop = false;
+            this.btn_End.Click += new System.EventHandler(this.btn_End_Click);
+            // 
+            // btn_Save
+            // 
+            this.btn_Save.BackColor = System.Drawing.Color.Transparent;
+            this.btn_Save.BackgroundImage = global::PagerProgram.Properties.Resources.Save_File_Normal;
+            this.btn_Save.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_Save.Location = new System.Drawing.Point(3, 7);
+            this.btn_Save.Name = "btn_Save";
+            this.btn_Save.SetLocation = false;
+            this.btn_Save.Size = new System.Drawing.Size(100, 40);
+            this.btn_Save.TabIndex = 12;
+            this.btn_Save.TabStop = false;
+            this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
+            // 
+            // Tool_Setting
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.panel1);
+            this.Name = "Tool_Setting";
+            this.Size = new System.Drawing.Size(748, 50);
+            this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btn_End)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_Save)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Panel panel1;
+        private Raldafen.PPS.Controls.PPSPictureBox btn_End;
+        private Raldafen.PPS.Controls.PPSPictureBox btn_Save;
+    }
+}

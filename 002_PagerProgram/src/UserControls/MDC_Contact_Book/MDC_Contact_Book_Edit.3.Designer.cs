@@ -1,0 +1,626 @@
+namespace PagerProgram.UserControls.MDC_Contact_Book
+{
+	public partial class MDC_Contact_Book_Edit : System.Windows.Forms.UserControl
+	{
+		/// <summary>
+		/// Creates the controls, the page frame and the list panel that holds all fifty rows; Part2 to
+		/// Part5 configure the rows and resume the layout.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.ppSsplitContainer1 = new Raldafen.PPS.Controls.PPSsplitContainer();
+			this.titlePanel1 = new Raldafen.PPS.Controls.TitlePanel();
+			this.arcPanel1 = new Raldafen.PPS.Controls.ArcPanel();
+			this.titlePanel2 = new Raldafen.PPS.Controls.TitlePanel();
+			this.ppsLabel43 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_22 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_22 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel41 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_21 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_21 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel39 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_20 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_20 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel37 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_19 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_19 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel31 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel12 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel32 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel19 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel33 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel20 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_18 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_15 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_17 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_14 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_16 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_13 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_18 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_17 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_16 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_13 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_14 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_15 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_12 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_11 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_10 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_07 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_08 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_09 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_06 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_05 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel7 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel8 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel9 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel10 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel11 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel21 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_07 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_12 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_11 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_10 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_09 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_08 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_04 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_01 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_02 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_03 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel16 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel17 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel18 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel15 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel14 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel13 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_01 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_06 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_05 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_04 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_03 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_02 = new Raldafen.PPS.Controls.PPSLabel();
+			this.WebBrowser = new Raldafen.PPS.Controls.PPSWebBrowser();
+			this.cbo_MDC_Source_ID_Alias_Index_22 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_21 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_20 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_19 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_18 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_17 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_16 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_15 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_14 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_13 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_12 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_11 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_10 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_09 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_08 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_07 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_06 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_05 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_04 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_03 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_02 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_01 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_42 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_41 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_40 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_39 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_38 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_37 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_36 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_35 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_34 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_33 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_32 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_31 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_30 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_29 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_28 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_27 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_26 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_25 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_24 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_23 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.ppsLabel45 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_42 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_42 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel47 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_41 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_41 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel49 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_40 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_40 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel51 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_39 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_39 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel53 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel54 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel55 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel56 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel57 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel58 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_38 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_35 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_37 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_34 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_36 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_33 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_38 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_37 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_36 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_33 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_34 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_35 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_32 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_31 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_30 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_27 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_28 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_29 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_26 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_25 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel65 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel66 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel67 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel68 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel69 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel70 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_27 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_32 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_31 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_30 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_29 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_28 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_24 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_23 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel77 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel78 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel79 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel80 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_26 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_25 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_24 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_23 = new Raldafen.PPS.Controls.PPSLabel();
+			this.cbo_MDC_Source_ID_Alias_Index_50 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_49 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_48 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_47 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_46 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_45 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_44 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.cbo_MDC_Source_ID_Alias_Index_43 = new Raldafen.PPS.Controls.PPSComboBox();
+			this.ppsLabel85 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_50 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_50 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel87 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_49 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_49 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppsLabel89 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel90 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel91 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel92 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel93 = new Raldafen.PPS.Controls.PPSLabel();
+			this.ppsLabel94 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_48 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_45 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_47 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_44 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_46 = new Raldafen.PPS.Controls.PPSLabel();
+			this.lab_MDC_Source_ID_43 = new Raldafen.PPS.Controls.PPSLabel();
+			this.txt_MDC_Source_ID_48 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_47 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_46 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_43 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_44 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.txt_MDC_Source_ID_45 = new Raldafen.PPS.Controls.PPSTextBox();
+			this.ppSsplitContainer1.Panel1.SuspendLayout();
+			this.ppSsplitContainer1.Panel2.SuspendLayout();
+			this.ppSsplitContainer1.SuspendLayout();
+			this.titlePanel1.SuspendLayout();
+			this.arcPanel1.SuspendLayout();
+			this.titlePanel2.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// ppSsplitContainer1
+			// 
+			this.ppSsplitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ppSsplitContainer1.Font = new System.Drawing.Font("Trebuchet MS", 10.5F, System.Drawing.FontStyle.Bold);
+			this.ppSsplitContainer1.ForeColor = System.Drawing.Color.White;
+			this.ppSsplitContainer1.LanguageKey = null;
+			this.ppSsplitContainer1.Location = new System.Drawing.Point(0, 0);
+			this.ppSsplitContainer1.Name = "ppSsplitContainer1";
+			// 
+			// ppSsplitContainer1.Panel1
+			// 
+			this.ppSsplitContainer1.Panel1.Controls.Add(this.titlePanel1);
+			// 
+			// ppSsplitContainer1.Panel2
+			// 
+			this.ppSsplitContainer1.Panel2.Controls.Add(this.WebBrowser);
+			this.ppSsplitContainer1.Radius = 1;
+			this.ppSsplitContainer1.Size = new System.Drawing.Size(748, 584);
+			this.ppSsplitContainer1.SplitterDistance = 530;
+			this.ppSsplitContainer1.TabIndex = 0;
+			this.ppSsplitContainer1.TabStop = false;
+			this.ppSsplitContainer1.Text = "ppSsplitContainer1";
+			this.ppSsplitContainer1.TitleBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(136)))), ((int)(((byte)(173)))), ((int)(((byte)(0)))));
+			this.ppSsplitContainer1.TitleHeight = 28;
+			// 
+			// titlePanel1
+			// 
+			this.titlePanel1.BackColor = System.Drawing.SystemColors.AppWorkspace;
+			this.titlePanel1.BorderColor = System.Drawing.SystemColors.AppWorkspace;
+			this.titlePanel1.Controls.Add(this.arcPanel1);
+			this.titlePanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.titlePanel1.Font = new System.Drawing.Font("Trebuchet MS", 9.75F);
+			this.titlePanel1.ForeColor = System.Drawing.Color.Black;
+			this.titlePanel1.LanguageKey = null;
+			this.titlePanel1.Location = new System.Drawing.Point(0, 0);
+			this.titlePanel1.Name = "titlePanel1";
+			this.titlePanel1.Radius = 1;
+			this.titlePanel1.Size = new System.Drawing.Size(530, 584);
+			this.titlePanel1.TabIndex = 0;
+			this.titlePanel1.Text = "▓ MDC Contact Book Setting";
+			this.titlePanel1.TitleBackColor = System.Drawing.Color.Wheat;
+			this.titlePanel1.TitleHeight = 28;
+			// 
+			// arcPanel1
+			// 
+			this.arcPanel1.AutoScroll = true;
+			this.arcPanel1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(155)))), ((int)(((byte)(16)))));
+			this.arcPanel1.Controls.Add(this.titlePanel2);
+			this.arcPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.arcPanel1.Location = new System.Drawing.Point(3, 31);
+			this.arcPanel1.Name = "arcPanel1";
+			this.arcPanel1.Radius = 1;
+			this.arcPanel1.Size = new System.Drawing.Size(524, 550);
+			this.arcPanel1.TabIndex = 0;
+			// 
+			// titlePanel2
+			// 
+			this.titlePanel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(228)))), ((int)(((byte)(188)))));
+			this.titlePanel2.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(228)))), ((int)(((byte)(188)))));
+			this.titlePanel2.Controls.Add(this.ppsLabel43);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_22);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_22);
+			this.titlePanel2.Controls.Add(this.ppsLabel41);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_21);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_21);
+			this.titlePanel2.Controls.Add(this.ppsLabel39);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_20);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_20);
+			this.titlePanel2.Controls.Add(this.ppsLabel37);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_19);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_19);
+			this.titlePanel2.Controls.Add(this.ppsLabel31);
+			this.titlePanel2.Controls.Add(this.ppsLabel12);
+			this.titlePanel2.Controls.Add(this.ppsLabel32);
+			this.titlePanel2.Controls.Add(this.ppsLabel19);
+			this.titlePanel2.Controls.Add(this.ppsLabel33);
+			this.titlePanel2.Controls.Add(this.ppsLabel20);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_18);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_15);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_17);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_14);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_16);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_13);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_18);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_17);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_16);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_13);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_14);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_15);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_12);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_11);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_10);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_07);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_08);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_09);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_06);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_05);
+			this.titlePanel2.Controls.Add(this.ppsLabel7);
+			this.titlePanel2.Controls.Add(this.ppsLabel8);
+			this.titlePanel2.Controls.Add(this.ppsLabel9);
+			this.titlePanel2.Controls.Add(this.ppsLabel10);
+			this.titlePanel2.Controls.Add(this.ppsLabel11);
+			this.titlePanel2.Controls.Add(this.ppsLabel21);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_07);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_12);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_11);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_10);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_09);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_08);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_04);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_01);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_02);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_03);
+			this.titlePanel2.Controls.Add(this.ppsLabel16);
+			this.titlePanel2.Controls.Add(this.ppsLabel17);
+			this.titlePanel2.Controls.Add(this.ppsLabel18);
+			this.titlePanel2.Controls.Add(this.ppsLabel15);
+			this.titlePanel2.Controls.Add(this.ppsLabel14);
+			this.titlePanel2.Controls.Add(this.ppsLabel13);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_01);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_06);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_05);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_04);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_03);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_02);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_22);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_21);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_20);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_19);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_18);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_17);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_16);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_15);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_14);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_13);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_12);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_11);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_10);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_09);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_08);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_07);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_06);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_05);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_04);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_03);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_02);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_01);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_42);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_41);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_40);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_39);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_38);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_37);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_36);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_35);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_34);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_33);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_32);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_31);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_30);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_29);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_28);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_27);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_26);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_25);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_24);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_23);
+			this.titlePanel2.Controls.Add(this.ppsLabel45);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_42);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_42);
+			this.titlePanel2.Controls.Add(this.ppsLabel47);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_41);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_41);
+			this.titlePanel2.Controls.Add(this.ppsLabel49);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_40);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_40);
+			this.titlePanel2.Controls.Add(this.ppsLabel51);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_39);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_39);
+			this.titlePanel2.Controls.Add(this.ppsLabel53);
+			this.titlePanel2.Controls.Add(this.ppsLabel54);
+			this.titlePanel2.Controls.Add(this.ppsLabel55);
+			this.titlePanel2.Controls.Add(this.ppsLabel56);
+			this.titlePanel2.Controls.Add(this.ppsLabel57);
+			this.titlePanel2.Controls.Add(this.ppsLabel58);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_38);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_35);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_37);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_34);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_36);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_33);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_38);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_37);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_36);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_33);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_34);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_35);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_32);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_31);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_30);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_27);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_28);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_29);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_26);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_25);
+			this.titlePanel2.Controls.Add(this.ppsLabel65);
+			this.titlePanel2.Controls.Add(this.ppsLabel66);
+			this.titlePanel2.Controls.Add(this.ppsLabel67);
+			this.titlePanel2.Controls.Add(this.ppsLabel68);
+			this.titlePanel2.Controls.Add(this.ppsLabel69);
+			this.titlePanel2.Controls.Add(this.ppsLabel70);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_27);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_32);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_31);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_30);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_29);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_28);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_24);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_23);
+			this.titlePanel2.Controls.Add(this.ppsLabel77);
+			this.titlePanel2.Controls.Add(this.ppsLabel78);
+			this.titlePanel2.Controls.Add(this.ppsLabel79);
+			this.titlePanel2.Controls.Add(this.ppsLabel80);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_26);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_25);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_24);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_23);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_50);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_49);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_48);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_47);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_46);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_45);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_44);
+			this.titlePanel2.Controls.Add(this.cbo_MDC_Source_ID_Alias_Index_43);
+			this.titlePanel2.Controls.Add(this.ppsLabel85);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_50);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_50);
+			this.titlePanel2.Controls.Add(this.ppsLabel87);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_49);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_49);
+			this.titlePanel2.Controls.Add(this.ppsLabel89);
+			this.titlePanel2.Controls.Add(this.ppsLabel90);
+			this.titlePanel2.Controls.Add(this.ppsLabel91);
+			this.titlePanel2.Controls.Add(this.ppsLabel92);
+			this.titlePanel2.Controls.Add(this.ppsLabel93);
+			this.titlePanel2.Controls.Add(this.ppsLabel94);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_48);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_45);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_47);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_44);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_46);
+			this.titlePanel2.Controls.Add(this.lab_MDC_Source_ID_43);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_48);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_47);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_46);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_43);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_44);
+			this.titlePanel2.Controls.Add(this.txt_MDC_Source_ID_45);
+			this.titlePanel2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.titlePanel2.Font = new System.Drawing.Font("Arial", 9F);
+			this.titlePanel2.ForeColor = System.Drawing.Color.White;
+			this.titlePanel2.LanguageKey = null;
+			this.titlePanel2.Location = new System.Drawing.Point(0, 0);
+			this.titlePanel2.Name = "titlePanel2";
+			this.titlePanel2.Radius = 30;
+			this.titlePanel2.Size = new System.Drawing.Size(507, 1935);
+			this.titlePanel2.TabIndex = 0;
+			this.titlePanel2.Text = "► MDC Contact Book List";
+			this.titlePanel2.TitleBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(136)))), ((int)(((byte)(173)))), ((int)(((byte)(0)))));
+			this.titlePanel2.TitleHeight = 28;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_50
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_50.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_50.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_50.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_50.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_50.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_50";
+			this.cbo_MDC_Source_ID_Alias_Index_50.Location = new System.Drawing.Point(329, 1900);
+			this.cbo_MDC_Source_ID_Alias_Index_50.Name = "cbo_MDC_Source_ID_Alias_Index_50";
+			this.cbo_MDC_Source_ID_Alias_Index_50.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_50.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_50.TabIndex = 100;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_49
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_49.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_49.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_49.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_49.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_49.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_49";
+			this.cbo_MDC_Source_ID_Alias_Index_49.Location = new System.Drawing.Point(329, 1862);
+			this.cbo_MDC_Source_ID_Alias_Index_49.Name = "cbo_MDC_Source_ID_Alias_Index_49";
+			this.cbo_MDC_Source_ID_Alias_Index_49.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_49.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_49.TabIndex = 98;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_48
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_48.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_48.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_48.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_48.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_48.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_48";
+			this.cbo_MDC_Source_ID_Alias_Index_48.Location = new System.Drawing.Point(329, 1824);
+			this.cbo_MDC_Source_ID_Alias_Index_48.Name = "cbo_MDC_Source_ID_Alias_Index_48";
+			this.cbo_MDC_Source_ID_Alias_Index_48.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_48.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_48.TabIndex = 96;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_47
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_47.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_47.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_47.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_47.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_47.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_47";
+			this.cbo_MDC_Source_ID_Alias_Index_47.Location = new System.Drawing.Point(329, 1786);
+			this.cbo_MDC_Source_ID_Alias_Index_47.Name = "cbo_MDC_Source_ID_Alias_Index_47";
+			this.cbo_MDC_Source_ID_Alias_Index_47.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_47.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_47.TabIndex = 94;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_46
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_46.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_46.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_46.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_46.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_46.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_46";
+			this.cbo_MDC_Source_ID_Alias_Index_46.Location = new System.Drawing.Point(329, 1748);
+			this.cbo_MDC_Source_ID_Alias_Index_46.Name = "cbo_MDC_Source_ID_Alias_Index_46";
+			this.cbo_MDC_Source_ID_Alias_Index_46.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_46.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_46.TabIndex = 92;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_45
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_45.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_45.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_45.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_45.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_45.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_45";
+			this.cbo_MDC_Source_ID_Alias_Index_45.Location = new System.Drawing.Point(329, 1710);
+			this.cbo_MDC_Source_ID_Alias_Index_45.Name = "cbo_MDC_Source_ID_Alias_Index_45";
+			this.cbo_MDC_Source_ID_Alias_Index_45.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_45.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_45.TabIndex = 90;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_44
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_44.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_44.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_44.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_44.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_44.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_44";
+			this.cbo_MDC_Source_ID_Alias_Index_44.Location = new System.Drawing.Point(329, 1672);
+			this.cbo_MDC_Source_ID_Alias_Index_44.Name = "cbo_MDC_Source_ID_Alias_Index_44";
+			this.cbo_MDC_Source_ID_Alias_Index_44.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_44.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_44.TabIndex = 88;
+			// 
+			// cbo_MDC_Source_ID_Alias_Index_43
+			// 
+			this.cbo_MDC_Source_ID_Alias_Index_43.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbo_MDC_Source_ID_Alias_Index_43.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.cbo_MDC_Source_ID_Alias_Index_43.FormattingEnabled = true;
+			this.cbo_MDC_Source_ID_Alias_Index_43.HelpKey = "cbo_MDC_Source_ID_Alias_Index";
+			this.cbo_MDC_Source_ID_Alias_Index_43.LanguageKey = "cbo_MDC_Source_ID_Alias_Index_43";
+			this.cbo_MDC_Source_ID_Alias_Index_43.Location = new System.Drawing.Point(329, 1634);
+			this.cbo_MDC_Source_ID_Alias_Index_43.Name = "cbo_MDC_Source_ID_Alias_Index_43";
+			this.cbo_MDC_Source_ID_Alias_Index_43.SetLocation = false;
+			this.cbo_MDC_Source_ID_Alias_Index_43.Size = new System.Drawing.Size(162, 23);
+			this.cbo_MDC_Source_ID_Alias_Index_43.TabIndex = 86;
+			// 
+			// ppsLabel85
+			// 
+			this.ppsLabel85.AutoSize = true;
+			this.ppsLabel85.Font = new System.Drawing.Font("新細明體", 6f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 136);
+			this.ppsLabel85.ForeColor = System.Drawing.Color.Black;
+			this.ppsLabel85.HelpKey = null;
+			this.ppsLabel85.LanguageKey = null;
+			this.ppsLabel85.Location = new System.Drawing.Point(23, 1904);
+			this.ppsLabel85.Name = "ppsLabel85";
+			this.ppsLabel85.SetLocation = false;
+			this.ppsLabel85.Size = new System.Drawing.Size(14, 8);
+			this.ppsLabel85.TabIndex = 241;
+			this.ppsLabel85.Text = "●";
+			// 
+			// lab_MDC_Source_ID_50
+			// 
+			this.lab_MDC_Source_ID_50.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.lab_MDC_Source_ID_50.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.lab_MDC_Source_ID_50.ForeColor = System.Drawing.Color.Blue;
+			this.lab_MDC_Source_ID_50.HelpKey = "lab_MDC_Source_ID";
+			this.InitializeComponentPart2();
+			this.InitializeComponentPart3();
+			this.InitializeComponentPart4();
+			this.InitializeComponentPart5();
+		}
+	}
+}
