@@ -834,7 +834,7 @@ namespace PagerProgram.UserControls.Report
                         // All ten columns are created as string columns in View, so in practice
                         // every cell takes this branch. The other branch only matters for columns
                         // with a different type.
-                        if (gvCodePlug[c, r].ValueType == typeof(string))
+                        if (gvCodePlug.Columns[c].ValueType == typeof(string))
                         {
                             // The leading apostrophe makes Excel store the cell as text. Values
                             // such as "12.5", "0012" or date-like strings then keep their exact
@@ -937,7 +937,7 @@ namespace PagerProgram.UserControls.Report
                     }
                     for (int c = 0; c < gvCodePlug.Columns.Count; c++)
                     {
-                        if (gvCodePlug[c, r].ValueType == typeof(string))
+                        if (gvCodePlug.Columns[c].ValueType == typeof(string))
                         {
                             // Same text-forcing apostrophe as in ExportToExcel, so stored codes
                             // keep their exact form in the workbook.
