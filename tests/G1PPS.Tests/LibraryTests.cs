@@ -7,6 +7,9 @@ using Raldafen.PPS.Controls;
 using RenleVik;
 using Xunit;
 
+// The program keeps its codeplug in static state (GlobalValue), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace G1PPS.Tests
 {
     public class LibraryTests
