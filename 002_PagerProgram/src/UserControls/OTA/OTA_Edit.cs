@@ -37,6 +37,7 @@ namespace PagerProgram.UserControls.OTA
             m_Logger.Info(sPageName);
             InitializeComponent();
             cbo_OTA_Enable.Items.AddRange(new object[] { "No", "Yes" });
+            txt_OTA_Password.MaxLength = 10;
         }
 
         /// <summary>
@@ -102,7 +103,8 @@ namespace PagerProgram.UserControls.OTA
         }
 
         /// <summary>
-        /// The password, model, pattern and revision values are one codeplug byte each.
+        /// The model is two codeplug bytes, the patterns three and the revisions one; the
+        /// password is text of up to 10 characters.
         /// </summary>
         public string UIValidating()
         {
@@ -111,13 +113,14 @@ namespace PagerProgram.UserControls.OTA
             {
                 return sMsg;
             }
-            TextBox[] txtBytes = { txt_OTA_Password, txt_OTA_Product_Model, txt_OTAP_Control_Pattern, txt_OTAP_Revision, txt_OTA_Text_Msg_Control_Pattern, txt_OTA_Text_Msg_Revision };
-            byte bTemp;
-            foreach (TextBox txt in txtBytes)
+            TextBox[] txtNumbers = { txt_OTA_Product_Model, txt_OTAP_Control_Pattern, txt_OTAP_Revision, txt_OTA_Text_Msg_Control_Pattern, txt_OTA_Text_Msg_Revision };
+            long[] lMax = { 0xFFFF, 0xFFFFFF, 0xFF, 0xFFFFFF, 0xFF };
+            long lTemp;
+            for (int i = 0; i < txtNumbers.Length; i++)
             {
-                if (!byte.TryParse(txt.Text.Trim(), out bTemp))
+                if (!long.TryParse(txtNumbers[i].Text.Trim(), out lTemp) || lTemp < 0 || lTemp > lMax[i])
                 {
-                    sMsg += sPageName + ": " + txt.Name.Substring(4).Replace("_", " ") + " must be 0 - 255\r\n";
+                    sMsg += sPageName + ": " + txtNumbers[i].Name.Substring(4).Replace("_", " ") + " must be 0 - " + lMax[i] + "\r\n";
                 }
             }
             return sMsg;
