@@ -60,12 +60,12 @@ namespace PagerProgram
                         pnl_Edit_Frame.Controls["ProgressBar"].BringToFront();
                         eProgressBar.setProgressBar(poPwitched, 0);
                         eProgressBar.Visible = true;
-                        serial.RtsEnable = true;
-                        serial.DtrEnable = true;
-                        serial.Handshake = System.IO.Ports.Handshake.None;
                         try
                         {
                             serial = new System.IO.Ports.SerialPort(GlobalValue.ComPort, 115200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
+                            serial.RtsEnable = true;
+                            serial.DtrEnable = true;
+                            serial.Handshake = System.IO.Ports.Handshake.None;
                             connection = new ProtocolManager(ref serial);
                             serial.Open();
                             
@@ -428,8 +428,8 @@ namespace PagerProgram
         #region CloneG1
         /// <summary>
         /// Reads a source pager and then a target pager on two different ports, checks the target's
-        /// version, model and band split, and then stamps the programming dates before reporting
-        /// the result.
+        /// version, model and band split, and then stamps the programming dates and writes the
+        /// source codeplug and the system time to the target.
         /// </summary>
         public void CloneG1()
         {
@@ -455,13 +455,14 @@ namespace PagerProgram
             pnl_Edit_Frame.Controls["ProgressBar"].BringToFront();
             eProgressBar.setProgressBar("Reading Source G1 Pager", 0);
             eProgressBar.Visible = true;
-            serial.RtsEnable = true;
-            serial.DtrEnable = true;
-            serial.Handshake = Handshake.None;
+            ProtocolManager connection;
             try
             {
                 serial = new System.IO.Ports.SerialPort(GlobalValue.SourceComPort, 115200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
-                ProtocolManager connection = new ProtocolManager(ref serial);
+                serial.RtsEnable = true;
+                serial.DtrEnable = true;
+                serial.Handshake = Handshake.None;
+                connection = new ProtocolManager(ref serial);
                 serial.Open();
             }
             catch (Exception ex)
@@ -475,6 +476,8 @@ namespace PagerProgram
                 return;
             }
             eProgressBar.setProgressBarDuration("Reading Source G1 Pager", 1, 25);
+            result_Version = connection.PerformPagerReadVersion(PP_OperateCode.ReadG1Version, BussinessCode, eProgressBar, GlobalEnum.OPCode.ReadCodeplugPager);
+            result = connection.PerformPagerRead(PP_OperateCode.ReadCodePlugEEPROM, BussinessCode, eProgressBar, GlobalEnum.OPCode.ReadCodeplugPager);
             if (result_Version != null)
             {
                 GlobalValue.FirmwareVersion = Global.ByteToString(result_Version, 0, result_Version.Length);
@@ -497,13 +500,13 @@ namespace PagerProgram
                 {
                     eProgressBar.setProgressBar("Reading Target G1 Pager", 0);
                     eProgressBar.Visible = true;
-                    serial.RtsEnable = true;
-                    serial.DtrEnable = true;
-                    serial.Handshake = Handshake.None;
                     try
                     {
                         serial = new System.IO.Ports.SerialPort(GlobalValue.TargetComPort, 115200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
-                        ProtocolManager connection = new ProtocolManager(ref serial);
+                        serial.RtsEnable = true;
+                        serial.DtrEnable = true;
+                        serial.Handshake = Handshake.None;
+                        connection = new ProtocolManager(ref serial);
                         serial.Open();
                     }
                     catch (Exception ex)
@@ -515,6 +518,8 @@ namespace PagerProgram
                         return;
                     }
                     eProgressBar.setProgressBarDuration("Reading Target G1 Pager", 1, 25);
+                    result_Version = connection.PerformPagerReadVersion(PP_OperateCode.ReadG1Version, BussinessCode, eProgressBar, GlobalEnum.OPCode.ReadCodeplugPager);
+                    result_2 = connection.PerformPagerRead(PP_OperateCode.ReadCodePlugEEPROM, BussinessCode, eProgressBar, GlobalEnum.OPCode.ReadCodeplugPager);
                     if (result_Version != null)
                     {
                         GlobalValue.FirmwareVersion = Global.ByteToString(result_Version, 0, result_Version.Length);
@@ -592,6 +597,8 @@ namespace PagerProgram
                                             {
                                                 GetChannelRF();
                                             }
+                                            Write_Result = connection.PerformPagerWrite(PP_OperateCode.WriteCodePlugEEPROM, HelpStruct.StructToBytes(GlobalValue.Cpp), BussinessCode, eProgressBar, GlobalEnum.OPCode.WriteCodeplugPager)
+                                                && connection.PerformPagerWrite(PP_OperateCode.WriteSystemTime, dt, BussinessCode, eProgressBar, GlobalEnum.OPCode.WriteCodeplugPager);
                                             if (Write_Result)
                                             {
                                                 eProgressBar.setProgressBarDuration("Writing Target G1 Pager", 51, 100);
@@ -627,6 +634,8 @@ namespace PagerProgram
                             }
                             else
                             {
+                                Write_Result = connection.PerformPagerWrite(PP_OperateCode.WriteCodePlugEEPROM, HelpStruct.StructToBytes(GlobalValue.Cpp), BussinessCode, eProgressBar, GlobalEnum.OPCode.WriteCodeplugPager)
+                                    && connection.PerformPagerWrite(PP_OperateCode.WriteSystemTime, dt, BussinessCode, eProgressBar, GlobalEnum.OPCode.WriteCodeplugPager);
                                 if (Write_Result)
                                 {
                                     eProgressBar.setProgressBarDuration("Writing Target G1 Pager", 76, 100);

@@ -3,6 +3,8 @@
  * A pty has no modem lines, so the kernel refuses TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC with
  * ENOTTY, and Mono's SerialPort.Open (DTR/RTS) fails. Here those calls succeed on a tty that
  * refuses them: DTR/RTS are kept per descriptor and CTS/DSR/CD read as asserted.
+ * A pty also holds written bytes until the other end reads them, where a line sends them at
+ * once; so DiscardOutBuffer (tcflush TCOFLUSH) on a pty slave drops nothing already written.
  *
  * Build: gcc -shared -fPIC -O2 -o bin/ptyshim.so ptyshim.c -ldl
  * Use:   LD_PRELOAD=/abs/path/bin/ptyshim.so mono PagerProgram.exe
@@ -12,6 +14,9 @@
 #include <errno.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
+#include <sys/stat.h>
+#include <sys/sysmacros.h>
+#include <termios.h>
 #include <unistd.h>
 
 static int (*real_ioctl)(int, unsigned long, ...);
@@ -46,4 +51,16 @@ int ioctl(int fd, unsigned long request, ...)
     }
     errno = saved;
     return 0;
+}
+
+int tcflush(int fd, int queue)
+{
+    static int (*real_tcflush)(int, int);
+    struct stat st;
+    if (!real_tcflush)
+        real_tcflush = (int (*)(int, int))dlsym(RTLD_NEXT, "tcflush");
+    /* Unix98 pty slaves have majors 136-143 */
+    if (queue != TCIFLUSH && fstat(fd, &st) == 0 && S_ISCHR(st.st_mode) && major(st.st_rdev) >= 136 && major(st.st_rdev) <= 143)
+        return queue == TCOFLUSH ? 0 : real_tcflush(fd, TCIFLUSH);
+    return real_tcflush(fd, queue);
 }

@@ -30,6 +30,8 @@ namespace PagerProgram.ProgressBar
         public void setProgressBarDuration(string str, int Min, int Max)
         {
             this.tpl_ProgressBar.Text = str;
+            // The callers count in percent; setProgressBarValue may have left a chunk count as Maximum.
+            this.pbr_ProgressBar.Maximum = 100;
             // Max is exclusive, so the bar stops at Max-1; when Min >= Max only the title changes.
             for (int i = Min; i < Max; i++)
             {

@@ -179,7 +179,8 @@ namespace PagerProgram.UserControls.Signaling
                 switch (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + this.iTempToneTableIndex]))
                 {
                     case 1:
-                        mfMainForm.DBView_Click(GlobalEnum.OPCode.Signaling_2Tone_Edit, iTableIndex, iCallId);
+                        // Calls 13 to 16 of a 2-tone table are long tones (Report lists them apart).
+                        mfMainForm.DBView_Click(iCallId < 12 ? GlobalEnum.OPCode.Signaling_2Tone_Edit : GlobalEnum.OPCode.Signaling_LongTone_Edit, iTableIndex, iCallId);
                         break;
                     case 2:
                         mfMainForm.DBView_Click(GlobalEnum.OPCode.Signaling_5Tone_Edit, iTableIndex, iCallId);
