@@ -121,10 +121,17 @@ namespace PagerProgrammer
             }
             // One byte per setting from the menu time-out to the paging backlight flash, then
             // the reminder interval and time-out.
+            // The on/off settings among them are shown as "True"/"False" (bit 0), the form the
+            // configuration page reads and writes.
+            int[] iFlag = { intName.VAR_Off_Duty_Not_Record, intName.VAR_Squelch_Control_Receiver, intName.VAR_Charging_Backlight, intName.VAR_Display_User_Information_Title,
+                            intName.VAR_Display_Receive_Information_Title, intName.VAR_5Tone_All_Call_Disable, intName.VAR_Play_Key_Press_Type, intName.VAR_Record_Delay_Timer_Function_Enable, intName.VAR_Paging_Backlight_Flash };
             int n = intName.VAR_Pleasing_Alert_Pattern_1 - intName.VAR_Menu_TimeOut;
             for (int i = 0; i < n; i++)
             {
-                Bits(ref ge.CP_General_Setting[i], 0, 8, intName.VAR_Menu_TimeOut + i);
+                if (Array.IndexOf(iFlag, intName.VAR_Menu_TimeOut + i) >= 0)
+                    Flag(ref ge.CP_General_Setting[i], 0, intName.VAR_Menu_TimeOut + i);
+                else
+                    Bits(ref ge.CP_General_Setting[i], 0, 8, intName.VAR_Menu_TimeOut + i);
             }
             Bits(ref ge.CP_General_Setting[n], 0, 8, intName.VAR_Reminder_Alert_Interval);
             Bits(ref ge.CP_General_Setting[n + 1], 0, 8, intName.VAR_Reminder_Alert_Timeout);
@@ -431,7 +438,9 @@ namespace PagerProgrammer
             // text message source prompt.
             int[] iGsm = { intName.VAR_GSM_Function_Enable, intName.VAR_GPRS_ACK_Reply_Enable, intName.VAR_GSM_PIN_Code_Input, intName.VAR_GSM_Reply_Retry_Times, intName.VAR_GSM_Reply_Retry_Interval,
                            intName.VAR_GSM_Reply_TimeOut, intName.VAR_GPRS_Enable, intName.VAR_GSM_Text_Msg_Reply_Setting, intName.VAR_GSM_Text_Msg_Keep_Alive, intName.VAR_GSM_Text_Msg_Source_Prompt_Index };
-            for (int i = 0; i < 10; i++)
+            // The function enable is "True"/"False" (bit 0), as the GSM page writes it.
+            Flag(ref ge.CP_GsmSetting[0], 0, iGsm[0]);
+            for (int i = 1; i < 10; i++)
             {
                 Bits(ref ge.CP_GsmSetting[i], 0, 8, iGsm[i]);
             }
