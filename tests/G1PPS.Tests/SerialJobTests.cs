@@ -242,9 +242,11 @@ namespace G1PPS.Tests
         [Fact]
         public void PromptProgrammingReadsWritesAndPlaysMusicAndVoiceAlerts()
         {
-            // Table: 64 music and 64 voice index bytes, 80 names, 80 x (4-byte address, 4-byte length); data at flash 0x80000.
+            // Table: 64 music and 64 voice index bytes, 80 x 20-byte names, 80 x (4-byte address, 4-byte length); data at flash 0x80000.
+            // As the program writes it: 16 music entries (blank slots 129..144), then voice prompt 0 in entry 16.
             byte[] table = new byte[2368], data = Bytes(16000, 3);
-            table[64] = 1;
+            for (int i = 0; i < 16; i++) table[i] = (byte)(129 + i);
+            table[64] = 17;
             Put(table, 128 + 16 * 20, Ascii("Hello"));
             Put(table, 1728 + 16 * 8, BE(0x80000, 4)); Put(table, 1728 + 16 * 8 + 4, BE(data.Length, 4));
             using (var pager = new Pager("COM3", "", dir => { File.WriteAllBytes(Path.Combine(dir, "voicemusic_table.bin"), table); File.WriteAllBytes(Path.Combine(dir, "voicemusic_data.bin"), data); }))
