@@ -174,6 +174,9 @@ namespace G1PPS.Tests
             m5[single + intM5Name.RF_PAR] = 0x21;
             m5[single + intM5Name.TONE_SYS] = 0x10;
             m5[0xFD] = 0x80; m5[0xFF] = 0x01;
+            m5[single + intM5Name.BLK_SELFNC] = 0x05;   // reset function 5
+            m5[single + intM5Name.AUTO_N] = 200;        // delay timer past 127
+            m5[single + intM5Name.MODE_POSA] = 0x02;    // switch A mode 2
             string[] sM5 = M5CpToVar.getValue(M5Cp.getCp(m5));
             Assert.Equal("VHF", sM5[intM5Name.VAR_Band]);
             string[] g1 = M5ToG1.M5ToG1Value(sM5, new string[20000]);
@@ -181,6 +184,17 @@ namespace G1PPS.Tests
             Assert.Equal("1", g1[intName.VAR_Channel1_Enable]);
             Assert.Equal("1", g1[intName.VAR_Signaling1_2Tone_Paging_System]);
             Assert.Equal("34", g1[intName.VAR_Pager_Band_Split]);
+            Assert.Equal("6", g1[intName.VAR_Zone1_Reset_Mode]);
+            Assert.Equal("127", g1[intName.VAR_Zone1_Delay_Timer]);
+            // The converted knob codes survive being written to the codeplug.
+            new GlobalStruct().InitialCodeplugData(new byte[CodeplugSize]);
+            VarToCp.setValue(g1);
+            GlobalValue.sCodeplugVar = new string[20000];
+            CpToVar.getValue();
+            for (int k = 0; k < 64; k++)
+                Assert.Equal(g1[intName.VAR_Zone1_Reset_Mode + k] ?? "0", GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + k]);
+            for (int k = 0; k < 4; k++)
+                Assert.Equal("127", GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + k]);
 
             // M4: 128-byte image, the same frequency from N and R (two bytes each).
             new GlobalStruct().InitialCodeplugData(new byte[CodeplugSize]);

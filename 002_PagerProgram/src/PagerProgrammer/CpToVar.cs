@@ -271,26 +271,27 @@ namespace PagerProgrammer
                     Bits(ref pr.CP_Reserved[5 + k / 2], (k % 2) * 4, 4, intName.VAR_Zone1_Voice_Msg_Backlight_Index + k * 8 + i);
                 }
                 Bits(ref pr.CP_Reserved[4], 6, 2, intName.VAR_Zone1_Default_Backlight_Index + i);
-                // Eight knob positions: byte 1 function mode (0-2), dual channel scan (3),
-                // reset mode (4), push to listen (5), privacy (6), voice storage (7); byte 2
-                // reference; byte 3 signal detect wait (0-2), delay timer (3-5); byte 4
-                // CTCSS/CDCSS request (2), signaling squelch (3), alert mode (4-7); two voice
-                // prompt indexes.
+                // Eight knob positions, wide enough for the codes the Minitor conversions write
+                // (reset mode up to 6, delay timer 127): byte 1 function mode (0-2), reset mode
+                // (3-5), push to listen (6), privacy (7); byte 2 reference (0-6), dual channel
+                // scan (7); byte 3 delay timer (0-6), voice storage (7); byte 4 signal detect
+                // wait (0-2), CTCSS/CDCSS request (3), signaling squelch (4), alert mode (5-7);
+                // two voice prompt indexes.
                 for (int j = 0; j < 8; j++)
                 {
                     int v = i * 8 + j;
                     Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 0, 3, intName.VAR_Zone1_Function_Mode + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 3, 1, intName.VAR_Zone1_Dual_Channel_Scan_Mode + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 4, 1, intName.VAR_Zone1_Reset_Mode + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 5, 1, intName.VAR_Zone1_Push_To_Listen + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 6, 1, intName.VAR_Zone1_Privacy + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 7, 1, intName.VAR_Zone1_Voice_Storage + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte2, 0, 8, intName.VAR_Zone1_Reference_Info + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte3, 0, 3, intName.VAR_Zone1_Signal_Detect_Wait_Time + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte3, 3, 3, intName.VAR_Zone1_Delay_Timer + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 2, 1, intName.VAR_Zone1_Request_for_CTCSS_CDCSS + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 3, 1, intName.VAR_Zone1_Signaling_Squelch + v);
-                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 4, 4, intName.VAR_Function_Switch_Alert_Mode + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 3, 3, intName.VAR_Zone1_Reset_Mode + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 6, 1, intName.VAR_Zone1_Push_To_Listen + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte1, 7, 1, intName.VAR_Zone1_Privacy + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte2, 0, 7, intName.VAR_Zone1_Reference_Info + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte2, 7, 1, intName.VAR_Zone1_Dual_Channel_Scan_Mode + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte3, 0, 7, intName.VAR_Zone1_Delay_Timer + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte3, 7, 1, intName.VAR_Zone1_Voice_Storage + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 0, 3, intName.VAR_Zone1_Signal_Detect_Wait_Time + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 3, 1, intName.VAR_Zone1_Request_for_CTCSS_CDCSS + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 4, 1, intName.VAR_Zone1_Signaling_Squelch + v);
+                    Bits(ref pr.CP_Switch[j].CP_Switch_byte4, 5, 3, intName.VAR_Function_Switch_Alert_Mode + v);
                     Bits(ref pr.CP_Switch[j].CP_Voice_Prompt_Index1, 0, 8, intName.VAR_Zone1_Voice_Prompt_Index1 + v);
                     Bits(ref pr.CP_Switch[j].CP_Voice_Prompt_Index2, 0, 8, intName.VAR_Zone1_Voice_Prompt_Index2 + v);
                 }

@@ -189,7 +189,7 @@ namespace PagerProgram.UserControls.Zone
             this.nud_Dual_Channel_Scan_Mode.Location = new System.Drawing.Point(260, 108);
             this.nud_Dual_Channel_Scan_Mode.DecimalPlaces = 0;
             this.nud_Dual_Channel_Scan_Mode.Increment = new decimal(new int[] { 1, 0, 0, 0 });
-            this.nud_Dual_Channel_Scan_Mode.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            this.nud_Dual_Channel_Scan_Mode.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nud_Dual_Channel_Scan_Mode.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nud_Dual_Channel_Scan_Mode.Name = "nud_Dual_Channel_Scan_Mode";
             this.nud_Dual_Channel_Scan_Mode.Size = new System.Drawing.Size(220, 23);
@@ -231,7 +231,7 @@ namespace PagerProgram.UserControls.Zone
             this.nud_Delay_Timer.Location = new System.Drawing.Point(260, 210);
             this.nud_Delay_Timer.DecimalPlaces = 1;
             this.nud_Delay_Timer.Increment = new decimal(new int[] { 5, 0, 0, 65536 });
-            this.nud_Delay_Timer.Maximum = new decimal(new int[] { 1280, 0, 0, 65536 });
+            this.nud_Delay_Timer.Maximum = new decimal(new int[] { 640, 0, 0, 65536 });
             this.nud_Delay_Timer.Minimum = new decimal(new int[] { 5, 0, 0, 65536 });
             this.nud_Delay_Timer.Name = "nud_Delay_Timer";
             this.nud_Delay_Timer.Size = new System.Drawing.Size(220, 23);
