@@ -10,7 +10,9 @@ cp -n ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$bin"/
 export MONO_IOMAP=all
 run() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi; }
 rc=0
+rm -f "$bin/results.xml"
 (cd "$bin" && LD_PRELOAD="$PWD/ptyshim.so" run mono xunit.console.exe G1PPS.Tests.dll -noshadow -xml results.xml) || rc=$?
+[ -f "$bin/results.xml" ] || { echo "0 passed, 1 failed (the test run stopped before writing its results)"; exit 1; }
 python3 - "$bin/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
