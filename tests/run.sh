@@ -13,9 +13,6 @@ rc=0
 rm -f "$bin/results.xml"
 (cd "$bin" && LD_PRELOAD="$PWD/ptyshim.so" run mono xunit.console.exe G1PPS.Tests.dll -noshadow -xml results.xml) || rc=$?
 [ -f "$bin/results.xml" ] || { echo "0 passed, 1 failed (the test run stopped before writing its results)"; exit 1; }
-python3 - "$bin/results.xml" <<'PY'
-import sys, xml.etree.ElementTree as ET
-a = ET.parse(sys.argv[1]).getroot().find("assembly")
-print("%s passed, %s failed, %s skipped" % (a.get("passed"), int(a.get("failed")) + int(a.get("errors", "0")), a.get("skipped")))
-PY
+attr() { grep -o "<assembly [^>]*" "$bin/results.xml" | grep -o " $1=\"[0-9]*\"" | grep -o "[0-9]*"; }
+echo "$(attr passed) passed, $(( $(attr failed) + $(attr errors) )) failed, $(attr skipped) skipped"
 exit $rc
