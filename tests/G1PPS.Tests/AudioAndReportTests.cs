@@ -1,0 +1,152 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using PagerProgram.Pelbenor;
+using PagerProgram.Pelbenor.BusinessLayer;
+using PagerProgram.UserControls.Music_and_Voice_Alert;
+using PagerProgrammer;
+using Xunit;
+
+namespace G1PPS.Tests
+{
+    public class AudioAndReportTests
+    {
+        // A 16-bit PCM WAV of a 440 Hz tone, the same in every channel.
+        static string WriteWav(string path, int rate, short channels, double seconds)
+        {
+            int frames = (int)(rate * seconds), dataSize = frames * channels * 2;
+            using (var w = new BinaryWriter(File.Create(path)))
+            {
+                w.Write("RIFF".ToCharArray()); w.Write(36 + dataSize); w.Write("WAVEfmt ".ToCharArray());
+                w.Write(16); w.Write((short)1); w.Write(channels); w.Write(rate); w.Write(rate * channels * 2);
+                w.Write((short)(channels * 2)); w.Write((short)16);
+                w.Write("data".ToCharArray()); w.Write(dataSize);
+                for (int i = 0; i < frames; i++)
+                    for (int c = 0; c < channels; c++)
+                        w.Write((short)(8000 * Math.Sin(2 * Math.PI * 440 * i / rate)));
+            }
+            return path;
+        }
+
+        // (rate, channels, data bytes) from a PCM WAV's header
+        static Tuple<int, int, int> Format(string path)
+        {
+            byte[] b = File.ReadAllBytes(path);
+            int data = 12;
+            while (System.Text.Encoding.ASCII.GetString(b, data, 4) != "data") data += 8 + BitConverter.ToInt32(b, data + 4);
+            return Tuple.Create(BitConverter.ToInt32(b, 24), (int)BitConverter.ToInt16(b, 22), BitConverter.ToInt32(b, data + 4));
+        }
+
+        static string Dir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "g1pps-audio-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        [Fact]
+        public void BrowsedWavAndMp3BecomeSlotsOf14400HzAdpcm()
+        {
+            string dir = Dir();
+            string wav = WriteWav(Path.Combine(dir, "ring.wav"), 44100, 2, 1.0);
+            string mp3 = Path.Combine(dir, "bell.mp3");
+            var lame = Process.Start(new ProcessStartInfo("lame", "--quiet \"" + WriteWav(Path.Combine(dir, "bell-src.wav"), 44100, 2, 1.0) + "\" \"" + mp3 + "\"") { UseShellExecute = false });
+            lame.WaitForExit();
+            Assert.Equal(0, lame.ExitCode);
+
+            // What btn_Browse_Click does with the chosen file: convert into Wav\ and put it in the slot.
+            Directory.CreateDirectory("Wav");
+            string wavOut = Application.StartupPath + "\\Wav\\ring.wav", mp3Out = Application.StartupPath + "\\Wav\\bell.wav";
+            Assert.True(Utilits.WavtoWav(wav, wavOut));
+            Assert.True(Utilits.MP3toWav(mp3, mp3Out));
+
+            var slots = new MusicAndVoiceAlert_Edit.MusicAlertVoicePromptIndex(0);
+            slots[0].FullName = wavOut;
+            slots[1].FullName = mp3Out;
+            Assert.Equal("ring.wav", slots[0].FileName);
+            Assert.Equal("bell.wav", slots[1].FileName);
+
+            var w = Format(wavOut.Replace('\\', '/'));
+            var m = Format(mp3Out.Replace('\\', '/'));
+            Assert.Equal(Tuple.Create(14400, 1), Tuple.Create(w.Item1, w.Item2));
+            Assert.Equal(Tuple.Create(14400, 1), Tuple.Create(m.Item1, m.Item2));
+            // one second at 14400 Hz is 28800 bytes (the MP3 decoder adds its padding frames)
+            Assert.InRange(w.Item3, 28000, 29600);
+            Assert.InRange(m.Item3, 28000, 36000);
+
+            // two 4-bit ADPCM codes a byte: a quarter of the 16-bit PCM bytes, one clip after the other
+            byte[] table = null;
+            byte[] voice = slots.Pack(new byte[] { 1, 2, 131 }, new byte[64], ref table);
+            Assert.Equal(w.Item3 / 4 + w.Item3 % 4 + m.Item3 / 4 + m.Item3 % 4, voice.Length);
+            Assert.Equal(1, table[0]);
+
+            // Play previews through SoundPlayer, here into ALSA's null device (Mono's player spins
+            // forever on a machine without any sound device); the page waits a second after each
+            string conf = Path.Combine(dir, "null.conf");
+            File.WriteAllText(conf, "</usr/share/alsa/alsa.conf>\npcm.!default { type null }\n");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", conf);
+            slots.Play(0);
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal(File.ReadAllBytes(wavOut.Replace('\\', '/')), File.ReadAllBytes(Application.StartupPath + "/tmppaly.wav"));
+            slots.Play(1);
+            System.Threading.Thread.Sleep(1000);
+            slots.Dispose();
+        }
+
+        [Fact]
+        public void AcmConvertSampleBringsAWavTo14400HzForTheEncoder()
+        {
+            string wav = WriteWav(Path.Combine(Dir(), "tone.wav"), 44100, 2, 1.0);
+            byte[] adpcm = ADPCMAlgorithm.Encoder(wav, 14400);
+            // WaveFile.ConvertSample changes the rate only: 14400 stereo frames of 4 bytes, a quarter of that in ADPCM
+            Assert.InRange(adpcm.Length, 14400 - 16, 14400 + 16);
+        }
+
+        [Fact]
+        public void ExportExcelTableWritesTheReportRowsToReportFolder()
+        {
+            GlobalValue.sCodeplugVar = new string[20000];
+            new GlobalStruct().InitialCodeplugData(new byte[13768]);
+            CpToVar.getValue();
+            GlobalValue.sCodeplugVar[(int)intName.VAR_MSN_Serial_Number] = "T8SN42";
+
+            var form = new Form();
+            var report = new PagerProgram.UserControls.Report.Report();
+            form.Controls.Add(report);
+            form.Show();
+            report.VarToUI();
+            var grid = (DataGridView)typeof(PagerProgram.UserControls.Report.Report)
+                .GetField("gvCodePlug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(report);
+
+            string shown = null;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                {
+                    shown = f.Controls.Cast<Control>().Select(c => c.Text).FirstOrDefault(t => t.Contains("Export")) ?? shown;
+                    f.Close();
+                }
+            };
+            closer.Start();
+            report.SaveExcel(new PagerProgram.ProgressBar.ProgressBar());
+            closer.Stop();
+
+            string file = Application.StartupPath + "/Report/G1_T8SN42_" + DateTime.Now.ToString("yyyy-MM-dd") + ".xlsx";
+            Assert.True(File.Exists(file), "no " + file + "; message: " + shown);
+            using (var book = new XLWorkbook(file))
+            {
+                IXLWorksheet ws = book.Worksheet(1);
+                Assert.Equal("PPS", ws.Name);
+                for (int r = 0; r < 3; r++)
+                    for (int c = 0; c < 10; c++)
+                        Assert.Equal(grid[c, r].Value.ToString(), ws.Cell(r + 1, c + 1).GetString());
+                Assert.Equal("T8SN42", ws.Cell(2, 2).GetString());
+            }
+            form.Close();
+        }
+    }
+}
