@@ -187,9 +187,9 @@ namespace PagerProgram
             this.lab_Url.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lab_Url.Location = new System.Drawing.Point(820, 678);
             this.lab_Url.Name = "lab_Url";
-            this.lab_Url.Size = new System.Drawing.Size(150, 15);
+            this.lab_Url.Size = new System.Drawing.Size(0, 15);
             this.lab_Url.TabIndex = 4;
-            this.lab_Url.Text = "http://www.contoso.com";
+            this.lab_Url.Text = "";
             this.lab_Url.Visible = false;
             this.lab_Url.Click += new System.EventHandler(this.lab_Url_Click);
             // 
