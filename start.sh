@@ -13,5 +13,5 @@ while [ ! -e "$bin/COM3" ]; do sleep 0.2; done
 cd "$bin"
 export MONO_IOMAP=all LD_PRELOAD="$bin/ptyshim.so"
 # no sound card: ALSA's null device plays the alerts
-[ -e /dev/snd ] || export ALSA_CONFIG_PATH="$PWD/../../../stubs/alsa/null.conf"
+[ -e /dev/snd ] || export ALSA_CONFIG_PATH="$bin/null.conf"
 if [ -n "${DISPLAY:-}" ]; then mono PagerProgram.exe; else xvfb-run -a -s "-screen 0 1280x1024x24" mono PagerProgram.exe; fi

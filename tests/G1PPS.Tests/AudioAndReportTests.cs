@@ -85,9 +85,7 @@ namespace G1PPS.Tests
 
             // Play previews through SoundPlayer, here into ALSA's null device (Mono's player spins
             // forever on a machine without any sound device); the page waits a second after each
-            string conf = Path.Combine(dir, "null.conf");
-            File.WriteAllText(conf, "</usr/share/alsa/alsa.conf>\npcm.!default { type null }\n");
-            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", conf);
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", Path.Combine(Application.StartupPath, "null.conf"));
             slots.Play(0);
             System.Threading.Thread.Sleep(1000);
             Assert.Equal(File.ReadAllBytes(wavOut.Replace('\\', '/')), File.ReadAllBytes(Application.StartupPath + "/tmppaly.wav"));
