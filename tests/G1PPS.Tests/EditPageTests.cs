@@ -36,6 +36,15 @@ namespace G1PPS.Tests
             return GlobalValue.sCodeplugVar;
         }
 
+        /// <summary>The variables through the codeplug bytes and back, as Save As and Read File take them.</summary>
+        static string[] Reread()
+        {
+            VarToCp.setValue(GlobalValue.sCodeplugVar);
+            GlobalValue.sCodeplugVar = new string[20000];
+            CpToVar.getValue();
+            return GlobalValue.sCodeplugVar;
+        }
+
         static T F<T>(object page, string name) where T : class
         {
             for (Type t = page.GetType(); t != null; t = t.BaseType)
@@ -182,9 +191,11 @@ namespace G1PPS.Tests
             page.VarToUI();
             Assert.Equal("4711", F<Control>(page, "txt_Unique_ID_Number").Text);
 
-            F<Control>(page, "txt_Unique_ID_Number").Text = "815";
+            F<Control>(page, "txt_Unique_ID_Number").Text = "1A2B";
             page.UIToVar();
-            Assert.Equal("815", v[intName.VAR_Unique_ID_Number]);
+            Assert.Equal("1A2B", v[intName.VAR_Unique_ID_Number]);
+            // The hex text comes back from the codeplug bytes, as after Save As and Read File.
+            Assert.Equal("1A2B", Reread()[intName.VAR_Unique_ID_Number]);
         }
 
         [Fact]
@@ -205,9 +216,14 @@ namespace G1PPS.Tests
             Assert.Equal("Chief", contact.Text);
 
             SelectVal(contact, 5);
+            Cbo(page, "cbo_GSM_Reply_Manual_ACK").SelectedIndex = 2;     // Manual ACK
             page.UIToVar();
             Assert.Equal("5", v[intName.VAR_GSM_Reply1_Phone_Number_Reference + 2]);
             Assert.Equal("0", v[intName.VAR_GSM_Reply1_Phone_Number_Reference]);
+            // Each of the four ACK types has room in the codeplug beside the reference.
+            v = Reread();
+            Assert.Equal("2", v[intName.VAR_GSM_Reply1_Manual_ACK + 2]);
+            Assert.Equal("5", v[intName.VAR_GSM_Reply1_Phone_Number_Reference + 2]);
 
             contact.SelectedIndex = contact.Items.Count - 1;
             Assert.Equal("None", contact.Text);

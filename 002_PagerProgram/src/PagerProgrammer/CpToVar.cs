@@ -92,7 +92,7 @@ namespace PagerProgrammer
             Number(se.CP_OTAP_Revision, 0, 1, intName.VAR_OTAP_Revision);
             Text(se.CP_OTA_Password, 0, 10, intName.VAR_OTA_Password);
             Number(se.CP_OTA_Reply_Setting, 0, 1, intName.VAR_OTA_Reply_Contact_Book);
-            Number(se.CP_Local_ID, 0, 2, intName.VAR_Unique_ID_Number);
+            Hex(se.CP_Local_ID, 0, 2, intName.VAR_Unique_ID_Number);
             Bits(ref se.CP_STUN_Env_Record[0], 0, 4, intName.VAR_Stun_Zone_Position);
             Bits(ref se.CP_STUN_Env_Record[0], 4, 4, intName.VAR_Stun_Zone_Index);
             // Error flags, then error counts: codeplug read/write (2 bytes), voice, text.
@@ -477,13 +477,13 @@ namespace PagerProgrammer
                 Text(cp.CP_GSMContactBook.CP_GSMContactBookIndex[i].CP_GSM_Alias, 0, 11, intName.VAR_GSM_Phone_Alias1 + i);
                 Text(cp.CP_GSMContactBook.CP_GSMContactBookIndex[i].CP_GSM_Phone, 0, 20, intName.VAR_GSM_Phone_Number1 + i);
             }
-            // Replies: phone number reference in bits 4-7, manual ACK bit 0, manual resend bit 1;
+            // Replies: phone number reference in bits 4-7, ACK type in bits 0-1, resend type in bits 2-3;
             // the ACK time-out and four canned message indexes.
             for (int i = 0; i < 7; i++)
             {
                 Bits(ref ack.CP_GSM_Reply[i].CP_Phone_Number, 4, 4, intName.VAR_GSM_Reply1_Phone_Number_Reference + i);
-                Bits(ref ack.CP_GSM_Reply[i].CP_Phone_Number, 0, 1, intName.VAR_GSM_Reply1_Manual_ACK + i);
-                Bits(ref ack.CP_GSM_Reply[i].CP_Phone_Number, 1, 1, intName.VAR_GSM_Reply1_Manual_Resend + i);
+                Bits(ref ack.CP_GSM_Reply[i].CP_Phone_Number, 0, 2, intName.VAR_GSM_Reply1_Manual_ACK + i);
+                Bits(ref ack.CP_GSM_Reply[i].CP_Phone_Number, 2, 2, intName.VAR_GSM_Reply1_Manual_Resend + i);
                 Bits(ref ack.CP_GSM_Reply[i].CP_ACK_Time_Out, 0, 8, intName.VAR_GSM_Reply1_ACK_TimeOut + i);
                 Bits(ref ack.CP_GSM_Reply[i].CP_Reply_Can_Message_Index1, 0, 8, intName.VAR_GSM_Reply1_Message_Index1 + i);
                 Bits(ref ack.CP_GSM_Reply[i].CP_Reply_Can_Message_Index2, 0, 8, intName.VAR_GSM_Reply2_Message_Index1 + i);
