@@ -539,6 +539,7 @@ namespace PagerProgram
             Pnl_SecMenu.Visible = nVisable;
             pnl_Edit_Frame.Visible = nVisable;
             pnl_ToolBar.Visible = nVisable;
+            pnl_Edit.Visible = nVisable;
             eUserGuide.Hide();
         }
 

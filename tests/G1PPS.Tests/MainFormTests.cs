@@ -227,6 +227,26 @@ namespace G1PPS.Tests
             }
         }
 
+        // The welcome page is what the edit area shows after login, and again after End.
+        [Fact]
+        public void WelcomePageShowsAfterLoginAndAfterEnd()
+        {
+            using (var boxes = new Boxes())
+            {
+                var f = Start();
+                var big = (Control)F(f, "pnl_BigEdit");
+                Func<string> onTop = () => big.GetChildAtPoint(new System.Drawing.Point(big.Width / 2, big.Height / 2), GetChildAtPointSkip.Invisible).GetType().Name;
+                Assert.True(f.Login("12345678"));
+                Assert.Equal("Welcome", onTop());
+                boxes.File = CodeplugFile(0);
+                Click(f, "cFirst_Menu", "btn_EditFile");
+                Assert.NotEqual("Welcome", onTop());
+                Click(f, "cTool_Menu", "btn_End");
+                Assert.Equal("Welcome", onTop());
+                f.Close();
+            }
+        }
+
         // Save As writes back what Read File opened, byte for byte.
         [Fact]
         public void SaveAsWritesTheOpenedCodeplugBack()
