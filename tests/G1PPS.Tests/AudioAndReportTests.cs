@@ -15,7 +15,7 @@ namespace G1PPS.Tests
     public class AudioAndReportTests
     {
         // A 16-bit PCM WAV of a 440 Hz tone, the same in every channel.
-        static string WriteWav(string path, int rate, short channels, double seconds)
+        internal static string WriteWav(string path, int rate, short channels, double seconds)
         {
             int frames = (int)(rate * seconds), dataSize = frames * channels * 2;
             using (var w = new BinaryWriter(File.Create(path)))

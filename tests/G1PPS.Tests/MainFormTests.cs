@@ -247,6 +247,28 @@ namespace G1PPS.Tests
             }
         }
 
+        // Browse on the Voice Prompt page takes a WAV by a path with '/' and keeps its file name.
+        [Fact]
+        public void VoicePromptBrowseTakesASlashPath()
+        {
+            using (var boxes = new Boxes())
+            {
+                var f = Start();
+                Assert.True(f.Login("12345678"));
+                Click(f, "cFirst_Menu", "btn_Prompt");
+                Click(f, "cSec_Prompt", "btn_Voice_Prompt");
+                string dir = Path.Combine(Path.GetTempPath(), "g1pps-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                boxes.File = AudioAndReportTests.WriteWav(Path.Combine(dir, "fire.wav"), 14400, 1, 0.2);
+                Click(f, "eVoicePrompt_Edit", "btn_Browse1");
+                Assert.Empty(boxes.Texts);
+                object slots = F(F(f, "eVoicePrompt_Edit"), "voicePrompt");
+                object slot = slots.GetType().GetProperty("Item").GetValue(slots, new object[] { 0 });
+                Assert.Equal("fire.wav", slot.GetType().GetProperty("FileName").GetValue(slot, null));
+                f.Close();
+            }
+        }
+
         // Save As writes back what Read File opened, byte for byte.
         [Fact]
         public void SaveAsWritesTheOpenedCodeplugBack()

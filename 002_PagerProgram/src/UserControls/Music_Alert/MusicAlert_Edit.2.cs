@@ -56,10 +56,10 @@ namespace PagerProgram.UserControls.Music_Alert
                 get { return fullName; }
                 set
                 {
-                    // The name is the part after the last backslash. It is set before fullName, so
+                    // The name is the part after the last \ or /. It is set before fullName, so
                     // a name that is too long throws and leaves the node unchanged.
                     if (!string.IsNullOrEmpty(value))
-                    { FileName = value.Substring(value.LastIndexOf('\\') + 1); }
+                    { FileName = value.Substring(value.LastIndexOfAny(new[] { '\\', '/' }) + 1); }
                     fullName = value;
                     // A new WAV path replaces any data read from the device. Setting null or empty
                     // keeps the existing data.

@@ -44,7 +44,7 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                     // Setting a path stores only its last segment as the file name, and clears any
                     // compressed data so the file becomes the source of the clip.
                     if (!string.IsNullOrEmpty(value))
-                        FileName = value.Substring(value.LastIndexOf('\\') + 1);
+                        FileName = value.Substring(value.LastIndexOfAny(new[] { '\\', '/' }) + 1);
                     fullName = value;
                     if (!string.IsNullOrEmpty(value))
                         ADPCM = null;

@@ -334,10 +334,10 @@ namespace PagerProgram.UserControls.Voice_Prompt
                     // were.
                     if (!string.IsNullOrEmpty(value))
                     {
-                        // FileName is the text after the last backslash. Its setter throws above
+                        // FileName is the text after the last \ or /. Its setter throws above
                         // 20 characters, before fullName is stored, so the slot keeps its old
                         // source.
-                        FileName = value.Substring(value.LastIndexOf('\\') + 1);
+                        FileName = value.Substring(value.LastIndexOfAny(new[] { '\\', '/' }) + 1);
                     }
                     fullName = value;
                     if (!string.IsNullOrEmpty(value))
