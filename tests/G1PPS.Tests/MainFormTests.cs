@@ -96,7 +96,7 @@ namespace G1PPS.Tests
                 t.Start();
             }
 
-            static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
+            internal static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
 
             public void Dispose() { t.Dispose(); }
         }
@@ -265,6 +265,34 @@ namespace G1PPS.Tests
                 object slots = F(F(f, "eVoicePrompt_Edit"), "voicePrompt");
                 object slot = slots.GetType().GetProperty("Item").GetValue(slots, new object[] { 0 });
                 Assert.Equal("fire.wav", slot.GetType().GetProperty("FileName").GetValue(slot, null));
+                f.Close();
+            }
+        }
+
+        // At the window's own size each button of the prompt pages lies across within the panel
+        // that shows it: the slots' buttons within the slot list, left of the help pane, and the
+        // toolbar's within the toolbar.
+        [Theory]
+        [InlineData("")]
+        [InlineData("btn_Voice_Prompt")]
+        public void PromptPageButtonsLieWithinTheirPanels(string secButton)
+        {
+            using (new Boxes())
+            {
+                var f = Start();
+                Assert.True(f.Login("12345678"));
+                Click(f, "cFirst_Menu", "btn_Prompt");
+                if (secButton != "")
+                    Click(f, "cSec_Prompt", secButton);
+                var page = ((Control)F(f, "pnl_Edit_Frame")).Controls.Cast<Control>().Last();
+                Control list = (Control)F(page, "arcPanel1"), tools = (Control)F(f, "pnl_ToolBar");
+                Func<Control, System.Drawing.Rectangle> onScreen = c => c.RectangleToScreen(c.ClientRectangle);
+                var outside = Boxes.All(page).Concat(Boxes.All(tools)).Where(b => b.Name.StartsWith("btn_") && b.Visible).Where(b =>
+                {
+                    System.Drawing.Rectangle r = onScreen(b), p = onScreen(tools.Contains(b) ? tools : list);
+                    return r.Left < p.Left || r.Right > p.Right;
+                }).Select(b => b.Name);
+                Assert.Empty(outside);
                 f.Close();
             }
         }

@@ -144,7 +144,7 @@ namespace PagerProgram.ToolMenu
             // Tool_Music
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.panel1);
             this.Name = "Tool_Music";
             this.Size = new System.Drawing.Size(748, 50);

@@ -388,7 +388,7 @@ namespace PagerProgram.ToolMenu
             // Tool_Prompt
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.panel1);
             this.Name = "Tool_Prompt";
             this.Size = new System.Drawing.Size(748, 50);

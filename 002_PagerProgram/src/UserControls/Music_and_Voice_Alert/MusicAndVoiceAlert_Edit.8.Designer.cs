@@ -142,7 +142,7 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
             // MusicAndVoiceAlert_Edit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.ppSsplitContainer1);
             this.Name = "MusicAndVoiceAlert_Edit";
             this.Size = new System.Drawing.Size(748, 584);

@@ -1726,7 +1726,7 @@ namespace PagerProgram.UserControls.Voice_Prompt
             // VoicePrompt_Edit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.ppSsplitContainer1);
             this.Name = "VoicePrompt_Edit";
             this.Size = new System.Drawing.Size(748, 584);
