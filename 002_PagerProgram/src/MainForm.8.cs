@@ -289,8 +289,9 @@ namespace PagerProgram
 						// On the last valid calibration point for the band (index num5 - 1), there
 						// is no next point to interpolate toward. The band's upper edge num10
 						// stands in for it, and the two points below (num3, num4) supply the
-						// slope.
-						if (k + 1 == num5 && num9 > 0)
+						// slope. The last of the 20 points has no next point either; a band with
+						// no upper edge here leaves the RF values unchanged.
+						if (k + 1 == num5 && num9 > 0 || k + 1 == array.Length)
 						{
 							if (!flag)
 							{

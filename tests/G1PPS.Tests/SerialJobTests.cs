@@ -88,7 +88,7 @@ namespace G1PPS.Tests
         }
 
         /// <summary>A codeplug image with channel 1 named alias, made through the program's own codeplug model.</summary>
-        static string Codeplug(string alias)
+        static string Codeplug(string alias, byte band = 0)
         {
             GlobalValue.sCodeplugVar = new string[20000];
             new GlobalStruct().InitialCodeplugData(new byte[13768]);
@@ -98,6 +98,7 @@ namespace G1PPS.Tests
             // Codeplug version D020000: older than this PPS, so a pager read checks the firmware.
             byte[] v = GlobalValue.Cpp.CP_PagerInformation.CP_Latest_Codeplug;
             v[0] = 0x00; v[1] = 0x00; v[2] = 0x02; v[3] = (byte)'D';
+            GlobalValue.Cpp.CP_PagerInformation.CP_Freq_Range[0] = band;
             // Factory calibration points rising from 150 MHz, as a tuned pager holds them.
             for (int i = 0; i < 20; i++)
                 BitConverter.GetBytes(150000000 + i * 1000000).CopyTo(GlobalValue.Cpp.CP_ProductiveParameter.CP_PLL_NR[i].CP_PLL_NR_Index, 0);
@@ -165,6 +166,23 @@ namespace G1PPS.Tests
                 Assert.Contains(boxes, b => b.Contains("Pager Success"));
                 byte[] time = pager.Get("systemtime.bin");
                 Assert.Equal(DateTime.Now.Year, time[0] * 1000 + time[1] * 100 + time[2] * 10 + time[3]);
+            }
+        }
+
+        [Fact]
+        public void WritePagerTakesAChannelAboveTheTopCalibrationPoint()
+        {
+            // Band split 35 (158 - 174 MHz); the calibration points end at 169 MHz.
+            using (var pager = new Pager("COM3", "--codeplug " + Codeplug("PAGER CH1", 35)))
+            {
+                var boxes = Run(form =>
+                {
+                    form.ReadPager(GlobalEnum.OPCode.ReadCodeplugPager);
+                    GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable] = "1";
+                    GlobalValue.sCodeplugVar[intName.VAR_Channel1_Frequency] = "172";
+                    form.WritePager(GlobalEnum.OPCode.WriteCodeplugPager);
+                }, 180);
+                Assert.Contains(boxes, b => b.Contains("Pager Success"));
             }
         }
 
