@@ -110,6 +110,8 @@ namespace G1PPS.Tests
             new GlobalStruct().InitialCodeplugData(new byte[13768]);
             CpToVar.getValue();
             GlobalValue.sCodeplugVar[(int)intName.VAR_MSN_Serial_Number] = "T8SN42";
+            GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable] = "1";
+            GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_Enable] = "1";
 
             var form = new Form();
             var report = new PagerProgram.UserControls.Report.Report();
@@ -143,6 +145,10 @@ namespace G1PPS.Tests
                     for (int c = 0; c < 10; c++)
                         Assert.Equal(grid[c, r].Value.ToString(), ws.Cell(r + 1, c + 1).GetString());
                 Assert.Equal("T8SN42", ws.Cell(2, 2).GetString());
+                // The enabled channel's tone Call ID rows, on the page and in the sheet.
+                int call = grid.Rows.Cast<DataGridViewRow>().First(r => "Call ID 1".Equals(r.Cells[0].Value)).Index;
+                Assert.Equal("Yes", grid[1, call].Value);
+                Assert.Equal(new[] { "Call ID 1", "Yes" }, new[] { ws.Cell(call + 1, 1).GetString(), ws.Cell(call + 1, 2).GetString() });
             }
             form.Close();
         }

@@ -345,97 +345,97 @@ namespace PagerProgram.UserControls.Report
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 2", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 3", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 4", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 5", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 6", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 7", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 8", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 9", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 10", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 11", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 12", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 13", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 14", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 15", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("Call ID 16", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                       
                         dt.Rows.Add("◆Signaling MSK Type", getMSKToneType(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_MSK_Type + i]), "", "", "", "", "", "", "", "");
@@ -448,97 +448,97 @@ namespace PagerProgram.UserControls.Report
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 2", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 3", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 4", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 5", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 6", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 7", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 8", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 9", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 10", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 11", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 12", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 13", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 14", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 15", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_OTA_Enable + i])
-                                               , "", "", "", "", "");                        
+                                               , "", "", "", "");                        
                         dt.Rows.Add("Call ID 16", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_OffDuty_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_Priority_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_OOR_Enable + i])
                                                , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_OTA_Enable + i])
-                                               , "", "", "", "", "");
+                                               , "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                     }
                 }
