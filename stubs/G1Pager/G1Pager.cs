@@ -45,6 +45,8 @@ namespace G1Pager
             Pager pager = new Pager(state ?? Path.Combine(dir, "G1Pager_" + port), version, drop);
             if (codeplug != null)
                 File.Copy(codeplug, pager.StateFile(Pager.CodeplugFile), true);
+            else if (!File.Exists(pager.StateFile(Pager.CodeplugFile)))
+                File.WriteAllBytes(pager.StateFile(Pager.CodeplugFile), Pager.FactoryCodeplug());
             Pty pty = new Pty(Path.Combine(dir, port));
             Console.CancelKeyPress += (s, e) => pty.RemoveLink();
             Console.WriteLine("G1 pager " + version + " on " + pty.LinkPath + " -> " + pty.SlavePath + ", state " + Path.GetFullPath(pager.StateDir));
@@ -104,6 +106,21 @@ namespace G1Pager
                 dropKind = p[0];
                 dropAt = p.Length > 1 ? int.Parse(p[1]) : 1;
             }
+        }
+
+        /// <summary>
+        /// The codeplug of a pager as it leaves the factory: band split 34 (147 - 167 MHz) and 20
+        /// calibration points from 150 MHz up in 1 MHz steps; all else zero.
+        /// </summary>
+        public static byte[] FactoryCodeplug()
+        {
+            byte[] cp = new byte[CodeplugSize];
+            // Receiver parameters: after the reference OSC byte, each point is 4 bytes in Hz, least significant first.
+            for (int i = 0; i < 20; i++)
+                BitConverter.GetBytes(150000000 + i * 1000000).CopyTo(cp, 1 + 4 * i);
+            // Pager information follows the 576 bytes of receiver parameters; the band split is its 30th byte.
+            cp[576 + 29] = 34;
+            return cp;
         }
 
         public string StateFile(string name)
