@@ -90,6 +90,10 @@ namespace PagerProgram.UserControls.Signaling
                 new ComboxItem("1125", 20),  new ComboxItem("1250", 24),  new ComboxItem("1375", 28),  new ComboxItem("1500", 32),  new ComboxItem("1625", 36),  new ComboxItem("1750", 40),  new ComboxItem("1875", 44),  new ComboxItem("2000", 48)});
             this.cbo_Extra_First_Tone_Width.Items.AddRange(new ComboxItem[13] { new ComboxItem("500", 0), new ComboxItem("625", 4), new ComboxItem("750", 8), new ComboxItem("875", 12), new ComboxItem("1000", 16), 
                 new ComboxItem("1125", 20),  new ComboxItem("1250", 24),  new ComboxItem("1375", 28),  new ComboxItem("1500", 32),  new ComboxItem("1625", 36),  new ComboxItem("1750", 40),  new ComboxItem("1875", 44),  new ComboxItem("2000", 48)});
+            // The first items stand until a 5-tone table is loaded, so a table turned 5-tone here
+            // stores them rather than "no selection" (-1).
+            foreach (ComboBox cbo in new ComboBox[] { cbo_5_Tone_Power_Saving_Option, cbo_5_Tone_Power_Saving_Type, cbo_Preamble_Tone_Index, cbo_Preamble_Tone_width, cbo_Extra_First_Tone_Width })
+                cbo.SelectedIndex = 0;
 
 			((Control)this.tpl_Engineer_2Tone).Visible = false;
             ((Control)this.tpl_Engineer_5Tone).Visible = false;
