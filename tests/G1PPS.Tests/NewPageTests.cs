@@ -101,6 +101,7 @@ namespace G1PPS.Tests
             var db = new DBInit();
             db.SetConnection(); db.CheckTable(); db.DelConnection();
             V[intName.VAR_Signaling1_Tone_Type + 2] = "1";
+            V[intName.VAR_Signaling1_2Tone_Paging_System + 2] = "1";
             V[intName.VAR_Signaling1_MSK_Type + 4] = "1";
             VarToDatabase.setValue(GlobalValue.sCodeplugVar);
 
@@ -111,6 +112,7 @@ namespace G1PPS.Tests
             Assert.Equal(8, tones.Rows.Count);
             Assert.Equal("3", tones.Rows[2]["Table"].ToString());
             Assert.Equal("2 Tone", tones.Rows[2]["Tone Type"]);
+            Assert.Equal("GE", tones.Rows[2]["Paging System"]);
             Assert.Equal("MDC", mdc.Rows[4]["MSK Type"]);
             Assert.Equal("Yes", mdc.Rows[4]["Status"]);
         }

@@ -110,6 +110,16 @@ namespace G1PPS.Tests
 
         static Control Find(MainForm form, string name) { return form.Controls.Find(name, true).Single(); }
 
+        /// <summary>Double-clicks row of the grid on the page shown, as the user opens a table or call; gives the page shown then.</summary>
+        static string DoubleClick(MainForm form, string grid, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Find(form, grid), new object[] { new DataGridViewCellEventArgs(0, row) });
+            return Find(form, "pnl_Edit_Frame").Controls[0].Name;
+        }
+
+        static string Cell(MainForm form, string grid, int row, string column) { return ((DataGridView)Find(form, grid)).Rows[row].Cells[column].Value.ToString(); }
+
         [Fact]
         public void ReadPagerLoadsCodeplugAndTable()
         {
@@ -181,6 +191,42 @@ namespace G1PPS.Tests
                     GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable] = "1";
                     GlobalValue.sCodeplugVar[intName.VAR_Channel1_Frequency] = "172";
                     form.WritePager(GlobalEnum.OPCode.WriteCodeplugPager);
+                }, 180);
+                Assert.Contains(boxes, b => b.Contains("Pager Success"));
+            }
+        }
+
+        [Fact]
+        public void ToneAndMdcCallsOpenFromTheirTablesAndEditsComeBackAfterWriteAndRead()
+        {
+            using (var pager = new Pager("COM3", "--codeplug " + Codeplug("PAGER CH1")))
+            {
+                var boxes = Run(form =>
+                {
+                    form.ReadPager(GlobalEnum.OPCode.ReadCodeplugPager);
+                    // Table 3 turned 5-tone on its page, its call 4 edited; then call 2 of MDC table 2.
+                    form.SetSignaling_View();
+                    DoubleClick(form, "gv_ToneTable", 2);
+                    ((ComboBox)Find(form, "cbo_Signaling_Tone_Type")).SelectedIndex = 2;
+                    Assert.Equal("Signaling_5Tone_Edit", DoubleClick(form, "gv_ToneSetting", 3));
+                    Find(form, "txt_Call_ID").Text = "123456";
+                    form.Back();
+                    form.Back();
+                    DoubleClick(form, "gv_MDCTable", 1);
+                    Assert.Equal("Signaling_MDC_Edit", DoubleClick(form, "gv_MDCSetting", 1));
+                    Find(form, "txt_Call_ID").Text = "0042";
+                    form.Back();
+                    form.WritePager(GlobalEnum.OPCode.WriteCodeplugPager);
+                    form.ReadPager(GlobalEnum.OPCode.ReadCodeplugPager);
+
+                    form.SetSignaling_View();
+                    DoubleClick(form, "gv_MDCTable", 1);
+                    Assert.Equal("0042", Cell(form, "gv_MDCSetting", 1, "MDC ID"));
+                    form.SetSignaling_View();
+                    DoubleClick(form, "gv_ToneTable", 2);
+                    Assert.Equal("123456", Cell(form, "gv_ToneSetting", 3, "Tone1"));
+                    Assert.Equal("Signaling_5Tone_Edit", DoubleClick(form, "gv_ToneSetting", 3));
+                    Assert.Equal("123456", Find(form, "txt_Call_ID").Text);
                 }, 180);
                 Assert.Contains(boxes, b => b.Contains("Pager Success"));
             }

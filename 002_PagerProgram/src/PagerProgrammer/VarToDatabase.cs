@@ -22,6 +22,26 @@ namespace PagerProgrammer
         private static readonly string[] ContactType = { "Phone Number", "IP & Port" };
         private static readonly string[] AckType = { "None", "Auto ACK", "Manual ACK", "Auto and Manual ACK" };
         private static readonly string[] ResendType = { "None", "Auto Resend", "Manual Resend", "Auto and Manual Resend" };
+        private static readonly string[] TwoToneSystem = { "Motorola", "GE", "Plectron", "Fast Plectron", "Reach", "Fast Reach", "User Define" };
+        private static readonly string[] FiveToneSystem = { "ZVEI1", "ZVEI2", "ZVEI3", "PZVEI", "DZVEI", "PDZVEI", "CCIR1", "CCIR2", "PCCIR", "EEA", "Euro Signal", "NATEL", "EIA", "MODAT", "User Define" };
+        private static readonly string[] AlertTone = { "By Zone", "Standard Tone 1", "Standard Tone 2", "Standard Tone 3", "Standard Tone 4",
+            "Pleasing Tone 1", "Pleasing Tone 2", "Pleasing Tone 3", "Pleasing Tone 4", "Pleasing Tone 5", "Pleasing Tone 6", "Pleasing Tone 7", "Pleasing Tone 8",
+            "Music Tone 1", "Music Tone 2", "Music Tone 3", "Music Tone 4", "Music Tone 5", "Music Tone 6", "Music Tone 7", "Music Tone 8",
+            "Music Tone 9", "Music Tone 10", "Music Tone 11", "Music Tone 12", "Music Tone 13", "Music Tone 14", "Music Tone 15", "Music Tone 16" };
+        private static readonly string[] Backlight = { "By Zone", "Green", "Blue", "Cyan", "Red", "Yellow", "Magenta", "White" };
+
+        // A call's variables as its call page reads them: source prompt, alert tone, backlight,
+        // voice storage, reply setting and the ID (tone 1 of a 2-tone call).
+        private static readonly int[] TwoToneCall = { intName.VAR_Signaling1_2Tone_Source_Prompt_Reference, intName.VAR_Signaling1_2Tone_Alert_Tone_Index,
+            intName.VAR_Signaling1_2Tone_Backlight_Index, intName.VAR_Signaling1_2Tone_Voice_Storage_Enable, intName.VAR_Signaling1_2Tone_Reply_Setting, intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index };
+        private static readonly int[] FiveToneCall = { intName.VAR_Signaling1_5Tone_Source_Prompt_Reference, intName.VAR_Signaling1_5Tone_Alert_Tone_Index,
+            intName.VAR_Signaling1_5Tone_Backlight_Index, intName.VAR_Signaling1_5Tone_Voice_Storage_Enable, intName.VAR_Signaling1_5Tone_Reply_Setting, intName.VAR_Signaling1_5Tone_ID };
+        private static readonly int[] MdcCall = { intName.VAR_Signaling1_MSK_Source_Prompt_Refer, intName.VAR_Signaling1_MSK_Alert_Tone_Index,
+            intName.VAR_Signaling1_MSK_Backlight_Index, intName.VAR_Signaling1_MSK_Voice_Storage_Enable, intName.VAR_Signaling1_MSK_Reply_Setting, intName.VAR_Signaling1_MSK_ID };
+        // The call lists' columns in the order Call() gives the values; the 5-tone and MDC lists
+        // hold the ID as Tone, the 2-tone lists as Tone1.
+        private static readonly string[] IdColumns = { "Table_Index", "Tone_Type", "Pager_System", "Call_ID", "SourcePrompt", "AlertTone", "BackLight", "StorageVoice", "ReplySetting", "Tone" };
+        private static readonly string[] ToneColumns = { "Table_Index", "Tone_Type", "Pager_System", "Call_ID", "SourcePrompt", "AlertTone", "BackLight", "StorageVoice", "ReplySetting", "Tone1", "Tone2", "LongTone_Type" };
 
         private static string[] var;
         private static DBInit db;
@@ -144,17 +164,50 @@ namespace PagerProgrammer
         {
             db.SQLNonQuery("delete from tab_SignalingTone_View;");
             db.SQLNonQuery("delete from tab_SignalingMSK_View;");
+            foreach (string sTable in new string[] { "tab_SignalingToneCall_View", "tab_Signaling2ToneCall_View", "tab_Signaling5ToneCall_View", "tab_SignalingMSKCall_View" })
+                db.SQLNonQuery("delete from " + sTable + ";");
             for (int i = 0; i < 8; i++)
             {
                 int iType = Num(intName.VAR_Signaling1_Tone_Type + i);
-                string sSystem = iType == 1 ? Text(intName.VAR_Signaling1_2Tone_Paging_System + i)
-                               : iType == 2 ? Text(intName.VAR_Signaling1_5Tone_Paging_System + i) : "0";
+                string sType = Item(ToneType, intName.VAR_Signaling1_Tone_Type + i);
+                string sSystem = iType == 1 ? Item(TwoToneSystem, intName.VAR_Signaling1_2Tone_Paging_System + i)
+                               : iType == 2 ? Item(FiveToneSystem, intName.VAR_Signaling1_5Tone_Paging_System + i) : "None";
                 Insert("tab_SignalingTone_View", new string[] { "Table_Index", "Tone_Type", "Pager_System", "Status" },
-                       (i + 1).ToString(), Item(ToneType, intName.VAR_Signaling1_Tone_Type + i), sSystem, NoYes[iType == 0 ? 0 : 1]);
+                       (i + 1).ToString(), sType, sSystem, NoYes[iType == 0 ? 0 : 1]);
                 int iMsk = Num(intName.VAR_Signaling1_MSK_Type + i);
+                string sMsk = Item(MskType, intName.VAR_Signaling1_MSK_Type + i);
                 Insert("tab_SignalingMSK_View", new string[] { "Table_Index", "Tone_Type", "Pager_System", "Status" },
-                       (i + 1).ToString(), Item(MskType, intName.VAR_Signaling1_MSK_Type + i), "0", NoYes[iMsk == 0 ? 0 : 1]);
+                       (i + 1).ToString(), sMsk, "0", NoYes[iMsk == 0 ? 0 : 1]);
+                for (int k = 0; k < 16; k++)
+                {
+                    // Calls 13 to 16 of a 2-tone table are long tones, without tone 2. The tone
+                    // table's own list holds its 5-tone calls when it is 5-tone, else its 2-tone calls.
+                    string[] two = Call(TwoToneCall, i, k, sType, sSystem, k < 12 ? Text(intName.VAR_Signaling1_2Tone_Call_ID_Tone2_Index + i * 16 + k) : "", NoYes[k < 12 ? 0 : 1]);
+                    string[] five = Call(FiveToneCall, i, k, sType, sSystem, "", NoYes[0]);
+                    Insert("tab_SignalingToneCall_View", ToneColumns, iType == 2 ? five : two);
+                    Insert("tab_Signaling2ToneCall_View", ToneColumns, two);
+                    Insert("tab_Signaling5ToneCall_View", IdColumns, five);
+                    Insert("tab_SignalingMSKCall_View", IdColumns, Call(MdcCall, i, k, sMsk, "0", "", ""));
+                }
             }
+        }
+
+        /// <summary>
+        /// Call k of table i as the call pages show it, table and call counted from 1: the source
+        /// prompt and the reply contact's alias or number, "None" when unset (255 and 15 none), then
+        /// tone 2 and the long-tone mark as given.
+        /// </summary>
+        private static string[] Call(int[] vars, int i, int k, string sType, string sSystem, string sTone2, string sLong)
+        {
+            int v = i * 16 + k;
+            int iPrompt = Num(vars[0] + v);
+            int iContact = Num(vars[4] + v);
+            string sPrompt = iPrompt < 97 ? Text(intName.VAR_Source_Prompt1 + iPrompt) : "";
+            string sContact = iContact < 8 ? Text(intName.VAR_GSM_Phone_Alias1 + iContact) : "";
+            if (sContact == "" && iContact < 8) sContact = Text(intName.VAR_GSM_Phone_Number1 + iContact);
+            return new string[] { (i + 1).ToString(), sType, sSystem, (k + 1).ToString(), sPrompt != "" ? sPrompt : "None",
+                                  Item(AlertTone, vars[1] + v), Item(Backlight, vars[2] + v), Item(NoYes, vars[3] + v),
+                                  sContact != "" ? sContact : "None", Text(vars[5] + v), sTone2, sLong };
         }
 
         private static void GSMContactBook()
