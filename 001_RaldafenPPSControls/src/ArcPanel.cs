@@ -116,12 +116,18 @@ namespace Raldafen.PPS.Controls
         {
             // The full-size outline becomes the Region, so the pixels outside the rounded corners
             // are clipped away.
+            GraphicsPath oldBound = clientBound;
             clientBound = ArcRegion.GetArcRegion(new Rectangle(0, 0, Width, Height), Radius);
             this.Region = new Region(ClientBound);
+            clientBound.Dispose();
 
             // The border path is inset one pixel on each side so the pen stays inside the clipped
             // Region. For example, a 100x50 panel draws along (1,1,98,48).
             clientBound = ArcRegion.GetArcRegion(new Rectangle(1, 1, Width - 2, Height - 2), Radius);
+            if (oldBound != null)
+            {
+                oldBound.Dispose();
+            }
             Invalidate();
         }
     }

@@ -208,9 +208,15 @@ namespace Raldafen.PPS.Controls
             // Order matters. The full-size path becomes the Region that clips the control. The
             // field is then replaced with a path inset by 1 px, which the fill, border and
             // disabled wash use. For 70 x 36 the clip is 0,0,70,36 and the outline is 1,1,68,34.
+            GraphicsPath oldBound = this.clientBound;
             this.clientBound = ArcRegion.GetArcRegion(new System.Drawing.Rectangle(0, 0, base.Width, base.Height), this.Radius);
             base.Region = new Region(this.ClientBound);
+            this.clientBound.Dispose();
             this.clientBound = ArcRegion.GetArcRegion(new System.Drawing.Rectangle(1, 1, base.Width - 2, base.Height - 2), this.Radius);
+            if (oldBound != null)
+            {
+                oldBound.Dispose();
+            }
         }
 
         public void SetTextValue(string languageKey, string defaultValue)

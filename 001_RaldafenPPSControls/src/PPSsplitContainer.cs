@@ -178,9 +178,15 @@ namespace Raldafen.PPS.Controls
             // The window region is clipped to the full-size rounded shape first. ClientBound is
             // then rebuilt one pixel smaller on each side, so outlines drawn from it stay inside
             // the clip.
+            GraphicsPath oldBound = clientBound;
             clientBound = ArcRegion.GetArcRegion(new Rectangle(0, 0, this.Width, this.Height), Radius);
             this.Region = new Region(ClientBound);
+            clientBound.Dispose();
             clientBound = ArcRegion.GetArcRegion(new Rectangle(1, 1, this.Width - 2, this.Height - 2), Radius);
+            if (oldBound != null)
+            {
+                oldBound.Dispose();
+            }
             this.Invalidate();
         }
 
