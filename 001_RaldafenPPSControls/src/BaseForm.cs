@@ -223,8 +223,10 @@ namespace Raldafen.PPS.Controls
       if ((this.Width == 0) || (this.Height == 0)) return;
       // The Region clips both painting and mouse hit-testing to the rounded shape. It is rebuilt
       // on every resize, otherwise the old outline would cut off the form.
+      GraphicsPath oldPath = clientPath;
       clientPath=ArcRegion.GetHypotenuseRegion(new Rectangle(0,0,this.Width,this.Height),this.Radius);
       this.Region = new Region(clientPath);
+      if (oldPath != null) oldPath.Dispose();
 
     }
     #endregion 
@@ -514,7 +516,8 @@ namespace Raldafen.PPS.Controls
       Rectangle rec = new Rectangle(this.Radius / 2, 1, this.Width - Radius, TitleBarHeight / 2);
       using (LinearGradientBrush gradientBrush = new LinearGradientBrush(rec, Color.FromArgb(180, 255, 255, 255), TitleBarLightColor, LinearGradientMode.Vertical))
       {
-        g.FillPath(gradientBrush, ArcRegion.GetArcRegion(rec, Radius));
+        using (GraphicsPath hl = ArcRegion.GetArcRegion(rec, Radius))
+          g.FillPath(gradientBrush, hl);
       }
 
       //写title
@@ -526,13 +529,15 @@ namespace Raldafen.PPS.Controls
         int iconHeight = FormIcon.Height > TitleBarHeight - 2 * ICONTOP ? TitleBarHeight - 2 * ICONTOP : FormIcon.Height;
         int iconWidth = FormIcon.Height > TitleBarHeight - 2 * ICONTOP ? Convert.ToInt32((float)FormIcon.Width * iconHeight / FormIcon.Height) : FormIcon.Width;
         int iconTop = (TitleBarHeight - iconHeight) / 2;
-        Bitmap bmp = new Bitmap(FormIcon, iconWidth, iconHeight);
-        g.DrawImage(bmp, ICONLEFT, iconTop);
+        using (Bitmap bmp = new Bitmap(FormIcon, iconWidth, iconHeight))
+        {
+          g.DrawImage(bmp, ICONLEFT, iconTop);
+        }
         titleLocation += iconWidth + ICONGAP;
       }
       using (SolidBrush sb = new SolidBrush(TitleBarColor))
+      using (StringFormat format = new StringFormat())
       {
-        StringFormat format = new StringFormat();
         format.Alignment = StringAlignment.Near;
         format.LineAlignment = StringAlignment.Center;
         // The caption is left-aligned and vertically centred in the title bar.
@@ -615,7 +620,7 @@ namespace Raldafen.PPS.Controls
       {
         CurrentPoint = e.Location;
       }
-      if (formMove)
+      if (formMove && !(startStretch && Stretch && WindowState == FormWindowState.Normal))
       {
         Point p = System.Windows.Forms.Control.MousePosition;
         p.Offset(formPoint.X, formPoint.Y);
