@@ -370,7 +370,7 @@ namespace Raldafen.PPS.Controls
                 // The caption starts 10 px right of the picture. With X = 2 and a 24 px picture it
                 // starts at 36.
                 int _X = X + 10;            //文本输出位置的X坐标
-                int _Y = 0;                 //文本输出位置的Y坐标
+                int _Y = ItemImage == null ? this.Height / 2 : 0;                 //文本输出位置的Y坐标
                 if (ItemImage != null)
                 {
                     _X = _X + ItemImage.Width;
@@ -464,11 +464,17 @@ namespace Raldafen.PPS.Controls
             // outside the rounded outline are clipped. The stored path is then rebuilt one pixel
             // in on each side, and the border and fill are drawn on that. For an 80×40 item the
             // region uses (0,0,80,40) and the drawn path uses (1,1,78,38).
+            GraphicsPath oldBound = this.clientBound;
             this.clientBound =
                 ArcRegion.GetArcRegion(new Rectangle(0, 0, this.Width, this.Height), Radius);
             this.Region = new Region(this.ClientBound);
+            this.clientBound.Dispose();
             this.clientBound =
                 ArcRegion.GetArcRegion(new Rectangle(1, 1, this.Width - 2, this.Height - 2), Radius);
+            if (oldBound != null)
+            {
+                oldBound.Dispose();
+            }
             this.Invalidate();
         }
 
