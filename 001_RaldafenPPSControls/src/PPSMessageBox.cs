@@ -91,13 +91,15 @@ namespace Raldafen.PPS.Controls
         /// </summary>
         private void ResetSizeByString(string msg)
         {            
-            Size sz = TextRenderer.MeasureText(msg, this.Font);
+            Size sz = TextRenderer.MeasureText(msg, this.lblMsg.Font);
             int bottom = 13;
-            if (this.lblMsg.Height > 500 && this.lblMsg.Width > 600)
+            if (sz.Height > 500 || sz.Width > 600)
             {
                 this.lblMsg.AutoSize = false;
-                this.lblMsg.Width = Math.Min(600, sz.Width);
-                this.lblMsg.Height = Math.Min(500, sz.Height);
+                int w = Math.Min(600, sz.Width);
+                Size wrapped = TextRenderer.MeasureText(msg, this.lblMsg.Font, new Size(w, int.MaxValue), TextFormatFlags.WordBreak);
+                this.lblMsg.Width = w;
+                this.lblMsg.Height = Math.Min(500, wrapped.Height);
             }
             else
             {
