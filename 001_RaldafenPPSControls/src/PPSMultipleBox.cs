@@ -183,6 +183,8 @@ namespace Raldafen.PPS.Controls
                 if (itemValues != value)
                 {
                     itemValues = value;
+                    DisplaySourceData();
+                    DisplayDestinationData();
                 }
             }
         }
@@ -333,7 +335,7 @@ namespace Raldafen.PPS.Controls
                         dis = item;
                         break;
                     }
-                    else
+                    else if (!string.IsNullOrEmpty(ValueField))
                     {
                         if (string.Compare(item.Row[ValueField].ToString(), value, true) == 0)
                         {
@@ -370,7 +372,7 @@ namespace Raldafen.PPS.Controls
                     if (newValue.IndexOf(Separator + item.ItemValue.Key + Separator) >= 0)
                         newValue = newValue.Replace(Separator + item.ItemValue.Key + Separator, Separator);
                 }
-                else if (newValue.IndexOf(Separator + item.Row[ValueField].ToString() + Separator) >= 0)
+                else if (!string.IsNullOrEmpty(ValueField) && newValue.IndexOf(Separator + item.Row[ValueField].ToString() + Separator) >= 0)
                     newValue = newValue.Replace(Separator + item.Row[ValueField].ToString() + Separator, Separator);
             }
 
@@ -411,7 +413,7 @@ namespace Raldafen.PPS.Controls
                 {
                     newValue += item.ItemValue.Key + Separator;
                 }
-                else
+                else if (!string.IsNullOrEmpty(ValueField))
                 {
                     newValue += item.Row[ValueField].ToString() + Separator;
                 }
