@@ -16,6 +16,8 @@ namespace Raldafen.PPS.Controls
 
         private bool setLocation = true;
 
+        private Image flippedImage = null;
+
         #endregion
 
         #region Properties
@@ -73,7 +75,11 @@ namespace Raldafen.PPS.Controls
                 // 400, X 20 and width 100 give 280.
                 this.Location = new Point(this.Parent.Size.Width - this.PreLocation.X - this.Width, this.PreLocation.Y);
                 this.RightToLeft = RightToLeft.Yes;
-                if (Image != null) Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                if (Image != null && !ReferenceEquals(Image, flippedImage))
+                {
+                    Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                    flippedImage = Image;
+                }
             }
         }
 
