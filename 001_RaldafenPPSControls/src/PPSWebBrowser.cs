@@ -23,6 +23,7 @@ namespace Raldafen.PPS.Controls
     public class PPSWebBrowser : WebBrowser
     {
         System.Threading.Timer timer;
+        object timerState;
         WebStatus webStatus;
         EventHandler webStatusChangedHandler;
         /// <summary>
@@ -92,7 +93,8 @@ namespace Raldafen.PPS.Controls
             TimeoutClose();
             if (timeout <= 0)
                 return;
-            timer = new System.Threading.Timer(new System.Threading.TimerCallback(TimeoutProcess), null, timeout, timeout);
+            timerState = new object();
+            timer = new System.Threading.Timer(new System.Threading.TimerCallback(TimeoutProcess), timerState, timeout, timeout);
         }
         void TimeoutClose()
         {
@@ -104,11 +106,34 @@ namespace Raldafen.PPS.Controls
         }
         void TimeoutProcess(object obj)
         {
+            // A browser whose window is gone has nothing left to stop.
+            if (IsDisposed || !IsHandleCreated)
+                return;
+            if (InvokeRequired)
+            {
+                try
+                {
+                    BeginInvoke(new System.Threading.TimerCallback(TimeoutProcess), obj);
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                return;
+            }
+            // A tick from a timer that was already closed or replaced is ignored.
+            if (timer == null || obj != timerState)
+                return;
             // The timer is periodic with period equal to the timeout, so it is disposed first to
             // make it fire only once.
             TimeoutClose();
             this.Stop();
             WebStatus = WebStatus.Timeout;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                TimeoutClose();
+            base.Dispose(disposing);
         }
         /// <summary>
         /// 当前的webBrowser状态。
