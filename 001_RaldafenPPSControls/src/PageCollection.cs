@@ -17,6 +17,20 @@ namespace Raldafen.PPS.Controls
         }
 
         private PageControl pageControl;
+        protected override void OnClear()
+        {
+            base.OnClear();
+            foreach (Page p in InnerList)
+            {
+                pageControl.Controls.Remove(p);
+            }
+            pageControl.SelectPage = null;
+            foreach (Page p in InnerList)
+            {
+                p.PageControl = null;
+            }
+        }
+
         protected override void OnRemoveComplete(int index, object value)
         {
             base.OnRemoveComplete(index, value);

@@ -359,8 +359,8 @@ namespace Raldafen.PPS.Controls
             }
             set
             {
-                // A page that is not in this control's Pages is ignored.
-                if (!Pages.Contains(value))
+                // A page that is not in this control's Pages is ignored; null clears the selection.
+                if (value != null && !Pages.Contains(value))
                 {
                     return;
                 }

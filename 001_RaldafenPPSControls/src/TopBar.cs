@@ -395,6 +395,19 @@ namespace Raldafen.PPS.Controls
             b.Invalidate();
         }
 
+        protected override void OnClear()
+        {
+            base.OnClear();
+            foreach (IBarItem b in InnerList)
+            {
+                b.ToolBar = null;
+            }
+            if (this.toolBar != null)
+            {
+                this.toolBar.Invalidate();
+            }
+        }
+
 
 
 
