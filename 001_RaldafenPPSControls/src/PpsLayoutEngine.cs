@@ -9,6 +9,7 @@ namespace Raldafen.PPS.Controls
     /// </summary>
     public class PpsLayoutEngine : LayoutEngine
     {
+        private static readonly LayoutEngine defaultEngine = new Control().LayoutEngine;
         public override bool Layout(object container, LayoutEventArgs layoutEventArgs)
         {
             Control c = container as Control;
@@ -21,7 +22,7 @@ namespace Raldafen.PPS.Controls
                     layoutContorl.LayoutMySelf();
                 }
             }
-            return base.Layout(container, layoutEventArgs);
+            return defaultEngine.Layout(container, layoutEventArgs);
         }
     }
 }
