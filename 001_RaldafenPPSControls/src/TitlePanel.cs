@@ -127,16 +127,15 @@ namespace Raldafen.PPS.Controls
 
             // The title bar fills the TitleHeight strip just inside the border, with the same
             // inset as DisplayRectangle.
-            GraphicsPath clientBound = ArcRegion.GetUpArcRegion(new Rectangle(BorderWidth + 1, BorderWidth + 1, Width - (BorderWidth + 1) * 2, TitleHeight), Radius);
-
+            using (GraphicsPath clientBound = ArcRegion.GetUpArcRegion(new Rectangle(BorderWidth + 1, BorderWidth + 1, Width - (BorderWidth + 1) * 2, TitleHeight), Radius))
             using (SolidBrush brush = new SolidBrush(TitleBackColor))
             {
                 e.Graphics.FillPath(brush, clientBound);
             }
 
             using (SolidBrush brush = new SolidBrush(ForeColor))
+            using (StringFormat format = new StringFormat())
             {
-                StringFormat format = new StringFormat();
                 LanguageFeatures feature = LanguageConfig.GetCurrentLanguageFeatures();
                 // A right-to-left language aligns the title to the far side. When no language
                 // features are found, the title uses near alignment.
@@ -157,8 +156,10 @@ namespace Raldafen.PPS.Controls
                 // at 0.5 points smaller and may still be clipped.
                 if (width > Width - (BorderWidth + 1 + 12) * 2)
                 {
-                    Font font = new Font(Font.FontFamily, Font.Size - 0.5f, Font.Style);
-                    e.Graphics.DrawString(Text, font, brush, new Rectangle(BorderWidth + 1 + 12, BorderWidth + 1, Width - (BorderWidth + 1 + 12) * 2, TitleHeight), format);
+                    using (Font font = new Font(Font.FontFamily, Font.Size - 0.5f, Font.Style))
+                    {
+                        e.Graphics.DrawString(Text, font, brush, new Rectangle(BorderWidth + 1 + 12, BorderWidth + 1, Width - (BorderWidth + 1 + 12) * 2, TitleHeight), format);
+                    }
 
                 }
                 else
