@@ -462,6 +462,11 @@ namespace Raldafen.PPS.Controls
             {
                 if (this.left != value)
                 {
+                    this.Invalidate();
+                    if (this.displayRectangle != Rectangle.Empty)
+                    {
+                        this.displayRectangle.Offset(value - this.left, 0);
+                    }
                     this.left = value;
                     this.Invalidate();
                 }
@@ -475,6 +480,11 @@ namespace Raldafen.PPS.Controls
             {
                 if (this.top != value)
                 {
+                    this.Invalidate();
+                    if (this.displayRectangle != Rectangle.Empty)
+                    {
+                        this.displayRectangle.Offset(0, value - this.top);
+                    }
                     this.top = value;
                     this.Invalidate();
                 }
@@ -489,7 +499,8 @@ namespace Raldafen.PPS.Controls
 
         public virtual void Invalidate()
         {
-            // Only the rectangle recorded by the last Draw repaints. Before the first Draw, or
+            // Only the rectangle recorded by the last Draw, moved along with Left and Top,
+            // repaints. Before the first Draw, or
             // after a Draw with nothing to show, the rectangle is empty and nothing repaints.
             if (this.toolBar != null && this.DisplayRectangle != Rectangle.Empty)
             {
