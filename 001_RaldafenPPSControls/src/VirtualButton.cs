@@ -75,25 +75,25 @@ namespace Raldafen.PPS.Controls
             get { return left; }
             // Every appearance setter repaints only when the value changes, and the repaint does
             // nothing until Parent has a window handle.
-            set { if (left != value) { left = value; Refresh(); } }
+            set { if (left != value) { InvalidateOldBounds(); left = value; Refresh(); } }
         }
 
         public int Top
         {
             get { return top; }
-            set { if (top != value) { top = value; Refresh(); } }
+            set { if (top != value) { InvalidateOldBounds(); top = value; Refresh(); } }
         }
 
         public int Width
         {
             get { return width; }
-            set { if (width != value) { width = value; Refresh(); } }
+            set { if (width != value) { InvalidateOldBounds(); width = value; Refresh(); } }
         }
 
         public int Height
         {
             get { return height; }
-            set { if (height != value) { height = value; Refresh(); } }
+            set { if (height != value) { InvalidateOldBounds(); height = value; Refresh(); } }
         }
 
         public int Radius
@@ -297,7 +297,20 @@ namespace Raldafen.PPS.Controls
             if (this.Parent != null && this.Parent.Created == true)
             {
                 this.Parent.Invalidate(this.ClientRectangle);
-                this.OnPaint(this.Parent.CreateGraphics());
+                using (Graphics g = this.Parent.CreateGraphics())
+                {
+                    this.OnPaint(g);
+                }
+            }
+        }
+
+        private void InvalidateOldBounds()
+        {
+            if (this.Parent != null && this.Parent.Created == true)
+            {
+                Rectangle r = this.ClientRectangle;
+                r.Inflate(BorderSize + 1, BorderSize + 1);
+                this.Parent.Invalidate(r);
             }
         }
 
@@ -313,12 +326,14 @@ namespace Raldafen.PPS.Controls
             }
             g.SmoothingMode = SmoothingMode.HighQuality;
 
-            GraphicsPath gp = ClientBound;
-            Rectangle rec = ClientRectangle;
+            using (GraphicsPath gp = ClientBound)
+            {
+                Rectangle rec = ClientRectangle;
 
-            DrawBackground(g, gp, rec);
-            DrawBorder(g, gp, rec);
-            DrawImageAndString(g, gp, rec);
+                DrawBackground(g, gp, rec);
+                DrawBorder(g, gp, rec);
+                DrawImageAndString(g, gp, rec);
+            }
         }
 
         protected virtual void DrawBackground(Graphics g, GraphicsPath gp, Rectangle rec)
