@@ -518,10 +518,21 @@ namespace PagerProgram
                             GlobalValue.FirmwareVersion = Global.ByteToString(bReadVersion, 0, bReadVersion.Length);
 
                         // Characters 3 to 6 of the version string are parsed as a number. The
-                        // string must be at least 7 characters long with digits there, or
-                        // Substring or Parse throws while the port is open. The first character
-                        // picks which minimum applies, R or A.
-                        int iFirmwareVersion = int.Parse(GlobalValue.FirmwareVersion.Substring(3, 4));
+                        // string must be at least 7 characters long with digits there, or the
+                        // operation stops with an error and the port is closed. The first
+                        // character picks which minimum applies, R or A.
+                        int iFirmwareVersion;
+                        try
+                        {
+                            iFirmwareVersion = int.Parse(GlobalValue.FirmwareVersion.Substring(3, 4));
+                        }
+                        catch (Exception excp)
+                        {
+                            eProgressBar.Visible = false;
+                            this.serial.Close();
+                            MessageBox.Show(excp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         // Only R and A firmware are compared with a minimum version. Any other
                         // prefix is allowed to go ahead.

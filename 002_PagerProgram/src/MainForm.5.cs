@@ -331,9 +331,21 @@ namespace PagerProgram
                             GlobalValue.FirmwareVersion = Global.ByteToString(result, 0, result.Length);
                         }
                         // Substring(3,4) needs a version string of at least seven characters, and
-                        // int.Parse throws if those four are not digits. Characters 3 to 6 are
-                        // read as the build number.
-                        int verNum = int.Parse(GlobalValue.FirmwareVersion.Substring(3,4));
+                        // int.Parse throws if those four are not digits; then the read stops with
+                        // an error and the port is closed. Characters 3 to 6 are read as the build
+                        // number.
+                        int verNum;
+                        try
+                        {
+                            verNum = int.Parse(GlobalValue.FirmwareVersion.Substring(3,4));
+                        }
+                        catch (Exception ex)
+                        {
+                            eProgressBar.Visible = false;
+                            serial.Close();
+                            MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         // && binds tighter than ||, so this is two checks: an "R" build below the
                         // R limit, or an "A" build below the A limit. A version that starts with
                         // any other letter is never blocked here.
