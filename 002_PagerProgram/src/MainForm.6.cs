@@ -589,7 +589,7 @@ namespace PagerProgram
                     else if (this.iM5CloneStep == 3 || this.iM5CloneStep == 5)
                     {
                         this.iM5CloneStep = 4;
-                        this.SetMinitorComportSetting();
+                        this.SetReadG1Default();
                     }
                     this.cTool_Clone.setVoicePager(false);
                     this.cTool_Clone.setBack(false);
