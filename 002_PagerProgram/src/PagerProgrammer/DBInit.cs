@@ -443,7 +443,7 @@ namespace PagerProgrammer
             // The group row is created once and is never updated. Its Create_Datetime therefore
             // keeps the time of the first save.
             CommandText = "SELECT COUNT(*)  as CNT FROM tab_Group_List where Group_Name=@Group_Name;";
-            DT = getDataTable(CommandText, new SQLiteParameter("@Group_Name", GlobalValue.strWriteGroupName ?? ""));
+            DT = getDataTable(CommandText, new SQLiteParameter("@Group_Name", sGroup ?? ""));
             // A null group name is stored as an empty string, so all null names share a single
             // group row.
             if (DT.Rows[0][0].ToString() == "0")
@@ -451,13 +451,13 @@ namespace PagerProgrammer
                 // The timestamp is put into the SQL as local time text. The fixed format contains
                 // no quotes, so it cannot break the literal.
                 SQLNonQuery("insert into tab_Group_List (Group_Name,Create_Datetime) values(@Group_Name,'" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "');",
-                            new SQLiteParameter("@Group_Name", GlobalValue.strWriteGroupName ?? ""));
+                            new SQLiteParameter("@Group_Name", sGroup ?? ""));
             }
 
             CommandText = "SELECT COUNT(*)  as CNT FROM tab_UserPath_List where User_Name=@User_Name and Group_Name=@Group_Name";
             DT = getDataTable(CommandText,
-                              new SQLiteParameter("@User_Name", GlobalValue.strWriteUserName ?? ""),
-                              new SQLiteParameter("@Group_Name", GlobalValue.strWriteGroupName ?? ""));
+                              new SQLiteParameter("@User_Name", sUser ?? ""),
+                              new SQLiteParameter("@Group_Name", sGroup ?? ""));
             // A count of "0" means this user and group pair is new. Otherwise the existing row is
             // overwritten in place.
             if (DT.Rows[0][0].ToString() == "0")
@@ -475,8 +475,8 @@ namespace PagerProgrammer
                             "@Pager_Type," +
                             "@File_Name," +
                             "'" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "');",
-                            new SQLiteParameter("@User_Name", GlobalValue.strWriteUserName ?? ""),
-                            new SQLiteParameter("@Group_Name", GlobalValue.strWriteGroupName ?? ""),
+                            new SQLiteParameter("@User_Name", sUser ?? ""),
+                            new SQLiteParameter("@Group_Name", sGroup ?? ""),
                             new SQLiteParameter("@Band_Splite", Global.math_NRFrequency._getRange() ?? ""),
                             new SQLiteParameter("@Pager_Type", GlobalValue.PagerType ?? ""),
                             new SQLiteParameter("@File_Name", GlobalValue.tmpFileName ?? ""));
@@ -494,8 +494,8 @@ namespace PagerProgrammer
                             "File_Name=@File_Name," +
                             "Create_Datetime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "' " +
                             "where User_Name=@User_Name and Group_Name=@Group_Name;",
-                            new SQLiteParameter("@User_Name", GlobalValue.strWriteUserName ?? ""),
-                            new SQLiteParameter("@Group_Name", GlobalValue.strWriteGroupName ?? ""),
+                            new SQLiteParameter("@User_Name", sUser ?? ""),
+                            new SQLiteParameter("@Group_Name", sGroup ?? ""),
                             new SQLiteParameter("@Band_Splite", Global.math_NRFrequency._getRange() ?? ""),
                             new SQLiteParameter("@Pager_Type", GlobalValue.PagerType ?? ""),
                             new SQLiteParameter("@File_Name", GlobalValue.tmpFileName ?? ""));
