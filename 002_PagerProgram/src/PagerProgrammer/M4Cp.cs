@@ -171,9 +171,10 @@ namespace PagerProgrammer
             {
                 M4ReadOk = false;
                 m_Logger.Error(ex);
-                // On any port error, 128 zero bytes are returned instead of null.
+                // On any port error, the buffer is cleared and null is returned.
                 buffer = new byte[128];
                 sa.Close();
+                return null;
             }
             return buffer;
         }
@@ -249,17 +250,19 @@ namespace PagerProgrammer
                     Dataline.Dispose();
 
                     M4ReadOk = false;
-                    // Any read or parse error yields 128 zero bytes.
+                    // Any read or parse error clears the buffer and yields null.
                     buffer = new byte[128];
                     m_Logger.Error(e);
+                    return null;
                    
                 }
 
             }
             else
             {
-                // Cancelling the dialog also leaves 128 zero bytes to return.
+                // Cancelling the dialog also yields null.
                 M4ReadOk = false;
+                return null;
             }
 
             return buffer;
