@@ -300,13 +300,13 @@ namespace PagerProgrammer
 
             try
             {
+                M5ReadOk = true;
                 M5_Buffer = ReadPager(sPort);
-                if (M5_Buffer != null)
+                if (M5ReadOk && M5_Buffer != null)
                 {
                     M5_Codeplug = getCp(M5_Buffer);
                     sCodeplugVar = M5CpToVar.getValue(M5_Codeplug);
-                    // M5ReadOk is set true here even after ReadPager has set it false, because the
-                    // zero-filled buffer it returns is not null.
+                    // M5ReadOk is set true here only when ReadPager has not set it false.
                     M5ReadOk = true;
                 }
                 else
@@ -360,8 +360,9 @@ namespace PagerProgrammer
             M5_Codeplug = new byte[250, 4];
             try
             {
+                M5ReadOk = true;
                 M5_Buffer = ReadPager();
-                if (M5_Buffer != null)
+                if (M5ReadOk && M5_Buffer != null)
                 {
                     M5_Codeplug = getCp(M5_Buffer);
                     sCodeplugVar = M5CpToVar.getValue(M5_Codeplug);
