@@ -136,9 +136,9 @@ namespace PagerProgrammer
                     if (iCall == 0x00)
                     {
                         // The low six bits can be as large as 63, but F1_ToneCall has only 20
-                        // entries, so an index above 19 throws IndexOutOfRangeException.
+                        // entries, so an index above 19 is reported as "0".
                         int id = (M5_Codeplug[intM5Name.F1_1A + i, 0] & 0x3F);
-                        sCodeplugVar[intM5Name.VAR_F1_Tone1_Call_ID1 + i] = Convert.ToString(F1_ToneCall[id]);
+                        sCodeplugVar[intM5Name.VAR_F1_Tone1_Call_ID1 + i] = id < F1_ToneCall.Length ? Convert.ToString(F1_ToneCall[id]) : "0";
                     }
                     else
                     {
@@ -152,7 +152,7 @@ namespace PagerProgrammer
                     if (M5_Codeplug[intM5Name.F1_1A + i, 0] != 0x80)
                     {
                         int id = (M5_Codeplug[intM5Name.F1_1A + i, 0] & 0x3F);
-                        sCodeplugVar[intM5Name.VAR_F1_Tone1_Call_ID1 + i] = Convert.ToString(F1_ToneCall[id]);
+                        sCodeplugVar[intM5Name.VAR_F1_Tone1_Call_ID1 + i] = id < F1_ToneCall.Length ? Convert.ToString(F1_ToneCall[id]) : "0";
                     }
                     else
                     {
@@ -207,7 +207,7 @@ namespace PagerProgrammer
                     if (iCall == 0x00)
                     {
                         int id = (M5_Codeplug[intM5Name.F2_1A + i, 0] & 0x3F);
-                        sCodeplugVar[intM5Name.VAR_F2_Tone1_Call_ID1 + i] = Convert.ToString(F2_ToneCall[id]);
+                        sCodeplugVar[intM5Name.VAR_F2_Tone1_Call_ID1 + i] = id < F2_ToneCall.Length ? Convert.ToString(F2_ToneCall[id]) : "0";
                     }
                     else
                     {
@@ -219,7 +219,7 @@ namespace PagerProgrammer
                     if (M5_Codeplug[intM5Name.F2_1A + i, 0] != 0x80)
                     {
                         int id = (M5_Codeplug[intM5Name.F2_1A + i, 0] & 0x3F);
-                        sCodeplugVar[intM5Name.VAR_F2_Tone1_Call_ID1 + i] = Convert.ToString(F2_ToneCall[id]);
+                        sCodeplugVar[intM5Name.VAR_F2_Tone1_Call_ID1 + i] = id < F2_ToneCall.Length ? Convert.ToString(F2_ToneCall[id]) : "0";
                     }
                     else
                     {
