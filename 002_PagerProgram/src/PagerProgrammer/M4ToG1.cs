@@ -556,8 +556,8 @@ namespace PagerProgrammer
         {
             sG1_Codeplug[intName.VAR_Pager_Language_Default] = Convert.ToString(1);
 
-            dF1 = Convert.ToDouble(sM4_Codeplug[intM4Name.VAR_F1_Frequency]);
-            dF2 = Convert.ToDouble(sM4_Codeplug[intM4Name.VAR_F2_Frequency]);
+            dF1 = String.IsNullOrWhiteSpace(sM4_Codeplug[intM4Name.VAR_F1_Frequency]) ? 0 : Convert.ToDouble(sM4_Codeplug[intM4Name.VAR_F1_Frequency]);
+            dF2 = String.IsNullOrWhiteSpace(sM4_Codeplug[intM4Name.VAR_F2_Frequency]) ? 0 : Convert.ToDouble(sM4_Codeplug[intM4Name.VAR_F2_Frequency]);
             int i = Convert.ToInt32(sM4_Codeplug[intM4Name.VAR_BandSplit]);
             // The band name must match "LB", "VHF" or "UHF" exactly, including case; any other
             // value is only logged, and the split and limits keep their input values.

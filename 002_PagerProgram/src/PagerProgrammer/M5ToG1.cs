@@ -1026,8 +1026,8 @@ namespace PagerProgrammer
             // The pager language default is always set to 1, whatever the input.
             sG1_Codeplug[(int)intName.VAR_Pager_Language_Default] = Convert.ToString(1);
 
-            dF1 = Convert.ToDouble(sM5_Codeplug[(int)intM5Name.VAR_F1_Frequency]);
-            dF2 = Convert.ToDouble(sM5_Codeplug[(int)intM5Name.VAR_F2_Frequency]);
+            dF1 = String.IsNullOrWhiteSpace(sM5_Codeplug[(int)intM5Name.VAR_F1_Frequency]) ? 0 : Convert.ToDouble(sM5_Codeplug[(int)intM5Name.VAR_F1_Frequency]);
+            dF2 = String.IsNullOrWhiteSpace(sM5_Codeplug[(int)intM5Name.VAR_F2_Frequency]) ? 0 : Convert.ToDouble(sM5_Codeplug[(int)intM5Name.VAR_F2_Frequency]);
 
             // The band text must be exactly "LB", "VHF" or "UHF". Each M5 band split maps to a G1
             // band split code and a fixed scan range in MHz. The third argument to Freq is the
