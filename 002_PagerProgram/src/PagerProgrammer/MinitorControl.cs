@@ -112,6 +112,7 @@ namespace PagerProgrammer
                                 i++;
                             }
                             M4ReadOk = true;
+                            M5ReadOk = false;
                         }
                         else
                         {
@@ -126,6 +127,7 @@ namespace PagerProgrammer
                                 i++;
                             }
                             M5ReadOk = true;
+                            M4ReadOk = false;
                         }
                     }
                 }
