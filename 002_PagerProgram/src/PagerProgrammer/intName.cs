@@ -650,7 +650,7 @@ namespace PagerProgrammer
                              VAR_ScanList1_Fast_Scan_Interval = VAR_ScanList1_Scan_Interval + 16,   // 2012 02 08,   16 * ( MAX_SCAN_LIST_COUNT-1 ) Byte  
                              VAR_ScanList1_Member_Setted_Count = VAR_ScanList1_Fast_Scan_Interval + 16,   // 2012 02 08,   16 * ( MAX_SCAN_LIST_COUNT-1 ) Byte 
                              VAR_ScanList1_Power_Saving_Cycle = VAR_ScanList1_Member_Setted_Count + 16,   // 2012 02 08,   16 * ( MAX_SCAN_LIST_COUNT-1 ) Byte 
-                             VAR_ScanList1_Channel_Setted_indicated = VAR_ScanList1_Member_Setted_Count + 16,// 2012 02 08,   16 * ( MAX_SCAN_LIST_COUNT-1 ) Byte 
+                             VAR_ScanList1_Channel_Setted_indicated = VAR_ScanList1_Power_Saving_Cycle + 16,// 2012 02 08,   16 * ( MAX_SCAN_LIST_COUNT-1 ) Byte 
 
 
                              // Zone Setting
