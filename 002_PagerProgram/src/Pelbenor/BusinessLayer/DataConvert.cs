@@ -476,9 +476,9 @@ namespace PagerProgram.Pelbenor.BusinessLayer
         public static int ToInt(byte value, int index)
         {
             // index counts from the top bit: 0 returns bit 8 and 7 returns bit 1. This works
-            // because the int shift does not drop upper bits and the shift right by 7 keeps
+            // because the shifted value is masked to its low 8 bits, so the shift right by 7 keeps
             // exactly the chosen bit, e.g. value 0x80, index 0 gives 1.
-            int valuea = value << index;
+            int valuea = (value << index) & 0xFF;
             return valuea >> 7;
         }
 
