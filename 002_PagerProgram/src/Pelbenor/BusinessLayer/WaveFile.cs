@@ -257,16 +257,22 @@ namespace PagerProgram.Pelbenor.BusinessLayer
                     //data
                     buffer = DataConvert.ToBytes("6461746100E80300", false);
                     this.data.Check(buffer, 0x2cL);
+                    this.preSample = 128L;
+                    this.preIndex = 0;
                     for (int i = 0; i < voiceByte.Length; i++)
                     {
                         byte num3 = voiceByte[i];
                         int code = num3 >> 4;
-                        byte[] buffer2 = BitConverter.GetBytes(this.ADPCMDecoder(code));
+                        short sample = (short)this.ADPCMDecoder(code);
+                        sample = (short)((sample - 0x80) * 0x100);
+                        byte[] buffer2 = BitConverter.GetBytes(sample);
                         buffer7[index] = buffer2[0];
                         buffer7[index + 1] = buffer2[1];
                         index += 2;
                         code = num3 & 15;
-                        buffer2 = BitConverter.GetBytes(this.ADPCMDecoder(code));
+                        sample = (short)this.ADPCMDecoder(code);
+                        sample = (short)((sample - 0x80) * 0x100);
+                        buffer2 = BitConverter.GetBytes(sample);
                         buffer7[index] = buffer2[0];
                         buffer7[index + 1] = buffer2[1];
                         index += 2;
@@ -512,6 +518,7 @@ namespace PagerProgram.Pelbenor.BusinessLayer
                 uint outputSize = 0;
                 acmStreamSize(handle, this.data.Size, ref outputSize, 0);
                 byte[] buffer = new byte[this.data.Size];
+                this.audioStream.Position = this.data.BeginIndex;
                 this.audioStream.Read(buffer, 0, (int) this.data.Size);
                 zero = Marshal.AllocHGlobal((int) this.data.Size);
                 Marshal.Copy(buffer, 0, zero, (int) this.data.Size);
