@@ -1072,13 +1072,11 @@ namespace PagerProgram.Pelbenor.Connection
                 {
                     bRet = ReadDataTransmission(opCode, eProgressBar, opcode);
 
-                    // Copying before the failure check means ReadData must not be null here. A
-                    // failed CheckData leaves it null.
-                    byte[] bufferArray = new byte[this.ReadData.Length];
-                    Array.Copy(this.ReadData, bufferArray, bufferArray.Length);
-
+                    // A failed CheckData leaves ReadData null, so it is copied only on success.
                     if (bRet)
                     {
+                        byte[] bufferArray = new byte[this.ReadData.Length];
+                        Array.Copy(this.ReadData, bufferArray, bufferArray.Length);
                         this.ReadData = new byte[bufferArray.Length];
                         Array.Copy(bufferArray, this.ReadData, bufferArray.Length);
                     }
@@ -1134,11 +1132,10 @@ namespace PagerProgram.Pelbenor.Connection
             {
                 bRet = ReadDataTransmission(opCode, eProgressBar, opcode);
 
-                byte[] bufferArray = new byte[this.ReadData.Length];
-                Array.Copy(this.ReadData, bufferArray, bufferArray.Length);
-
                 if (bRet)
                 {
+                    byte[] bufferArray = new byte[this.ReadData.Length];
+                    Array.Copy(this.ReadData, bufferArray, bufferArray.Length);
                     this.ReadData = new byte[bufferArray.Length];
                     Array.Copy(bufferArray, this.ReadData, bufferArray.Length);
                 }
@@ -1184,9 +1181,8 @@ namespace PagerProgram.Pelbenor.Connection
             this.requestCount = 0;
 
             // Up to number attempts the reply is read and checked. Once requestCount reaches
-            // number, a further pass still writes the frame but counts as success without reading
-            // anything. With number = 2 and requestMaximum = 3, the third send is accepted
-            // unchecked.
+            // number, a further pass still writes the frame and its reply is checked the same
+            // way. With number = 2 and requestMaximum = 3, the third send is also verified.
             while (this.requestCount < this.requestMaximum)
             {
                 // Discarding both buffers before each send drops stale bytes, so the reply is
@@ -1204,7 +1200,8 @@ namespace PagerProgram.Pelbenor.Connection
                 }
                 else
                 {
-                    bRet = true;
+                    bRet = this.Verify(length);
+                    this.bBuffer.Clear();
                     this.requestCount++;
                 }
 
@@ -1435,7 +1432,7 @@ namespace PagerProgram.Pelbenor.Connection
                     //// Header 14byte + Data + CRC 2byte
                     packages = 14 + dataPackages + 2;
                     // Passing 2 allows two checked attempts per data frame. A third send is
-                    // accepted unchecked by CheckData.
+                    // also checked by CheckData.
                     bRet = this.CheckData(packages, dataArray, 2);
 
                     if (!bRet)
@@ -2119,15 +2116,15 @@ namespace PagerProgram.Pelbenor.Connection
                 this.serialDevice.Write(writeData, 0, writeData.Length);
 
                 // Same rule as the length-based overload: attempts below number are verified
-                // against confirmData, and later attempts are written and accepted without
-                // reading.
+                // against confirmData, and later attempts are written and verified the same
+                // way.
                 if (this.requestCount < number)
                 {
                     bRet = this.Verify(confirmData);
                 }
                 else
                 {
-                    bRet = true;
+                    bRet = this.Verify(confirmData);
                     this.requestCount++;
                 }
 
