@@ -909,7 +909,7 @@ namespace PagerProgram.Pelbenor
                 buffer = new byte[bytesLen / 2];
                 for (int index = 0; index < bytesLen; index += 2)
                 {
-                    buffer[index / 2] = Convert.ToByte(hexString.Substring(index, 2), 16);
+                    buffer[index / 2] = Convert.ToByte(hexString.Substring(offset + index, 2), 16);
                 }
             }
             catch (Exception)
@@ -1139,7 +1139,7 @@ namespace PagerProgram.Pelbenor
             if (b1 == b2) return true;
             if (b1 == null || b2 == null) return false;
             if (b1.Length != b2.Length) return false;
-            for (int i = index; i < length; i++)
+            for (int i = index; i < index + length; i++)
             {
                 if (b1[i] != b2[i]) return false;
             }
