@@ -201,7 +201,7 @@ namespace PagerProgram.PpsSetting
 				}
 				cbx_BaudRate.Text = "115200";
 
-				if (!System.IO.File.Exists("Set.ini"))
+				if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Set.ini")))
 				{
 					// Throws when no ports were found. The finally block's blank checks then
 					// decide the shared values.
@@ -263,7 +263,7 @@ namespace PagerProgram.PpsSetting
 				PagerProgram.Pelbenor.GlobalValue.BaudRate = cbx_BaudRate.Text;
 			
 			}
-			catch { }
+			catch (Exception ex) { MessageBox.Show(ex.Message); return; }
 			finally
 			{
 				if (PagerProgram.Pelbenor.GlobalValue.ComPort.Trim() == "") { PagerProgram.Pelbenor.GlobalValue.ComPort = "COM1"; }
