@@ -26,9 +26,9 @@ namespace PagerProgram {
             // The root copy is removed first so the copy matching this machine always replaces
             // whatever was left from an earlier run.
             File.Delete(Application.StartupPath + "\\System.Data.SQLite.DLL");
-            // The choice follows the processor's address width, not whether this process runs as
+            // The choice follows the processor's address width and whether this process runs as
             // 32 or 64 bit.
-            if (DetectIf64bit()) {
+            if (DetectIf64bit() && IntPtr.Size == 8) {
                 File.Copy(Application.StartupPath + "\\x64\\System.Data.SQLite.DLL",Application.StartupPath + "\\System.Data.SQLite.DLL", true);
             }
             else {
