@@ -157,8 +157,8 @@ namespace PagerProgram.UserControls.Channel
                     }
                     break;
                 }
-                // Code "8" looks up the digital code; code "9" below does not, leaving it on the
-                // first item.
+                // Code "8" looks up the digital code; code "9" below does the same by continuing
+                // into this case.
                 case "8":
                     this.cbo_VAR_Channel_Squelch.SelectedIndex = 2;
                     this.cbo_CTCSS_Clone.SelectedIndex = Convert.ToInt32(Convert.ToByte(GlobalValue.sCodeplugVar[intName.VAR_Channel1_CTCSS_Clone + iIndex]));
@@ -184,7 +184,7 @@ namespace PagerProgram.UserControls.Channel
                 case "9":
                     this.cbo_VAR_Channel_Squelch.SelectedIndex = 2;
                     this.cbo_CTCSS_Clone.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Channel1_CTCSS_Clone + iIndex]);
-                    break;
+                    goto case "8";
 
                 default:
                     // Same two-way lookup as code "8", with the exact match tested before the
