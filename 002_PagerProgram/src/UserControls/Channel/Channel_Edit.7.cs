@@ -26,8 +26,8 @@ namespace PagerProgram.UserControls.Channel
             lab_Default_Frequency.Cursor = Cursors.Hand;
             lab_Default_Frequency.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             lab_Default_Frequency.ForeColor = Color.Blue;
-            lab_Default_Frequency.HelpKey = "lab_Channel_Enable";
-            lab_Default_Frequency.LanguageKey = "lab_Channel_Enable";
+            lab_Default_Frequency.HelpKey = "lab_Default_Frequency";
+            lab_Default_Frequency.LanguageKey = "lab_Default_Frequency";
             lab_Default_Frequency.Location = new Point(37, 78);
             lab_Default_Frequency.Name = "lab_Default_Frequency";
             lab_Default_Frequency.SetLocation = false;

@@ -896,8 +896,8 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             this.lab_Default_Frequency.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lab_Default_Frequency.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lab_Default_Frequency.ForeColor = System.Drawing.Color.Blue;
-            this.lab_Default_Frequency.HelpKey = "lab_Channel_Enable";
-            this.lab_Default_Frequency.LanguageKey = "lab_Channel_Enable";
+            this.lab_Default_Frequency.HelpKey = "lab_Default_Frequency";
+            this.lab_Default_Frequency.LanguageKey = "lab_Default_Frequency";
             this.lab_Default_Frequency.Location = new System.Drawing.Point(37, 116);
             this.lab_Default_Frequency.Name = "lab_Default_Frequency";
             this.lab_Default_Frequency.SetLocation = false;
