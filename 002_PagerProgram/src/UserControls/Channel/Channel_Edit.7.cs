@@ -37,8 +37,8 @@ namespace PagerProgram.UserControls.Channel
             cbo_Default_Frequency.DropDownStyle = ComboBoxStyle.DropDownList;
             cbo_Default_Frequency.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             cbo_Default_Frequency.FormattingEnabled = true;
-            cbo_Default_Frequency.HelpKey = "cbo_Channel_Enable";
-            cbo_Default_Frequency.LanguageKey = "cbo_Channel_Enable";
+            cbo_Default_Frequency.HelpKey = "cbo_Default_Frequency";
+            cbo_Default_Frequency.LanguageKey = "cbo_Default_Frequency";
             cbo_Default_Frequency.Location = new Point(249, 78);
             cbo_Default_Frequency.Name = "cbo_Default_Frequency";
             cbo_Default_Frequency.SetLocation = false;

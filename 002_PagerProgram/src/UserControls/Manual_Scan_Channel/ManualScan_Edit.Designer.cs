@@ -910,8 +910,8 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             this.cbo_Default_Frequency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbo_Default_Frequency.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbo_Default_Frequency.FormattingEnabled = true;
-            this.cbo_Default_Frequency.HelpKey = "cbo_Channel_Enable";
-            this.cbo_Default_Frequency.LanguageKey = "cbo_Channel_Enable";
+            this.cbo_Default_Frequency.HelpKey = "cbo_Default_Frequency";
+            this.cbo_Default_Frequency.LanguageKey = "cbo_Default_Frequency";
             this.cbo_Default_Frequency.Location = new System.Drawing.Point(249, 116);
             this.cbo_Default_Frequency.Name = "cbo_Default_Frequency";
             this.cbo_Default_Frequency.SetLocation = false;
