@@ -237,7 +237,7 @@ namespace PagerProgram.UserControls.Music_Alert
                         }
                         catch
                         {
-                            //do nothings
+                            throw;
                         }
                         finally
                         {
