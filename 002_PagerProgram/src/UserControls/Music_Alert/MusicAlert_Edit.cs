@@ -384,6 +384,7 @@ namespace PagerProgram.UserControls.Music_Alert {
                     count++;
                 }
             }
+            EnableGBX(count);
             return true;
         }
 
@@ -443,6 +444,7 @@ namespace PagerProgram.UserControls.Music_Alert {
                             MessageBox.Show("The Wave File [" + fPathTarget + "] format error!\n[SamplesPerSec:" + waveFile.SamplesPerSec.ToString() + ";BitsPerSample:16]", "Error", MessageBoxButtons.OK);
                             voicePrompt[int.Parse(btn.Tag.ToString())].ClearVoice();
                             lst_txt[int.Parse(btn.Tag.ToString())].Text = "";
+                            NoError = false;
                             // This lets the cleared text box repaint before the next message box
                             // opens.
                             Application.DoEvents();
@@ -456,8 +458,15 @@ namespace PagerProgram.UserControls.Music_Alert {
                     }
                     catch (Exception ex) {
                         MessageBox.Show(ex.Message);
+                        if (voicePrompt[int.Parse(btn.Tag.ToString())].FullName == fPathTarget) {
+                            voicePrompt[int.Parse(btn.Tag.ToString())].ClearVoice();
+                            lst_txt[int.Parse(btn.Tag.ToString())].Text = "";
+                        }
+                        NoError = false;
                     }
-                    MessageBox.Show("Success!!");
+                    if (NoError) {
+                        MessageBox.Show("Success!!");
+                    }
                 }
                 else {
                     MessageBox.Show("Convert Error!!");
