@@ -64,6 +64,10 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                     // reads list entry 5.
                     lst_VoiceTxt[i].Text = this.MusicAlertVoicePrompt[i + j].FileName;
                 }
+                else
+                {
+                    lst_VoiceTxt[i].Text = "";
+                }
             }
 
             return true;
