@@ -241,6 +241,11 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                     catch (Exception ee)
                     {
                         MessageBox.Show(ee.Message);
+                        if (this.MusicAlertVoicePrompt[int.Parse(btn.Tag.ToString())].FullName == wavFile)
+                        {
+                            this.MusicAlertVoicePrompt[int.Parse(btn.Tag.ToString())].ClearVoice();
+                            this.lst_txt[int.Parse(btn.Tag.ToString())].Text = "";
+                        }
                     }
                 }
                 else
@@ -302,6 +307,11 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                     catch (Exception ee)
                     {
                         MessageBox.Show(ee.Message);
+                        if (this.MusicAlertVoicePrompt[int.Parse(btn.Tag.ToString()) + 16].FullName == wavFile)
+                        {
+                            this.MusicAlertVoicePrompt[int.Parse(btn.Tag.ToString()) + 16].ClearVoice();
+                            this.lst_VoiceTxt[int.Parse(btn.Tag.ToString())].Text = "";
+                        }
                     }
 
                 }

@@ -238,7 +238,7 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                             }
                             v = wf.ADPCMEncoder();
                         }
-                        catch { }
+                        catch { throw; }
                         finally
                         {
                             if (wf != null) 
