@@ -26,7 +26,15 @@ namespace PagerProgram.UserControls.Pager_Configuration
             GlobalValue.sCodeplugVar[intName.PageInfo] = this.sPageName;
             // The value comes from ComboxItem.Value, not from the list position, so reordering the
             // list does not change what is stored.
+            if (this.cbo_Menu_TimeOut.SelectedIndex == -1)
+            {
+                this.cbo_Menu_TimeOut.SelectedIndex = 0;
+            }
             GlobalValue.sCodeplugVar[intName.VAR_Menu_TimeOut] = Convert.ToString(((ComboxItem)this.cbo_Menu_TimeOut.Items[this.cbo_Menu_TimeOut.SelectedIndex]).Value);
+            if (this.cbo_Backlight_TimeOut.SelectedIndex == -1)
+            {
+                this.cbo_Backlight_TimeOut.SelectedIndex = 0;
+            }
             GlobalValue.sCodeplugVar[intName.VAR_Backlight_TimeOut] = Convert.ToString(((ComboxItem)this.cbo_Backlight_TimeOut.Items[this.cbo_Backlight_TimeOut.SelectedIndex]).Value);
             if (this.cbo_Zoom_Mode_Default_Set.SelectedIndex == -1)
             {
@@ -82,6 +90,10 @@ namespace PagerProgram.UserControls.Pager_Configuration
                 this.cbo_Storage_Voice_Compress.SelectedIndex = 0;
             }
             GlobalValue.sCodeplugVar[intName.VAR_Storage_Voice_Compress] = Convert.ToString(this.cbo_Storage_Voice_Compress.SelectedIndex);
+            if (this.cbo_Voice_Message_Recording_Limit.SelectedIndex == -1)
+            {
+                this.cbo_Voice_Message_Recording_Limit.SelectedIndex = 0;
+            }
             GlobalValue.sCodeplugVar[intName.VAR_Voice_Message_Recording_Limit] = Convert.ToString(((ComboxItem)this.cbo_Voice_Message_Recording_Limit.Items[this.cbo_Voice_Message_Recording_Limit.SelectedIndex]).Value);
             if (this.cbo_Duplicate_Text_Message_Detection.SelectedIndex == -1)
             {
