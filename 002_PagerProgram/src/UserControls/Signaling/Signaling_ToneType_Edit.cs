@@ -207,10 +207,12 @@ namespace PagerProgram.UserControls.Signaling
                 dgvc.SortMode = DataGridViewColumnSortMode.NotSortable;
             }
             DBinit.DelConnection();
-            // Unlike LoadData(int), this overload touches Rows[0] with no row-count check, so an
-            // empty result throws here.
-            gv_ToneSetting.Rows[0].Selected = false;
-            gv_ToneSetting.Rows[GlobalValue.tmpToneCallCount].Selected = true;	
+            // Like LoadData(int), the row selection runs only when rows exist.
+            if (gv_ToneSetting.Rows.Count > 0)
+            {
+                gv_ToneSetting.Rows[0].Selected = false;
+                gv_ToneSetting.Rows[GlobalValue.tmpToneCallCount].Selected = true;	
+            }
         }
 
         /// <summary>
