@@ -444,7 +444,16 @@ namespace PagerProgram
                         System.Windows.Forms.SaveFileDialog dlg = new System.Windows.Forms.SaveFileDialog();
                         // The prompt data is built before the dialog opens, so it is built even
                         // when the user cancels.
-                        bUIData = eVoicePrompt_Edit.UIToVar();
+                        try
+                        {
+                            bUIData = eVoicePrompt_Edit.UIToVar();
+                        }
+                        catch (Exception excp)
+                        {
+                            PelbenorMessageBox.Show(excp.Message, this);
+                            cTool_Prompt.setToolBarImage();
+                            break;
+                        }
                         dlg.Filter = "PPS files (*.VP)|*.VP";
                         dlg.FilterIndex = 1;
                         dlg.RestoreDirectory = true;
@@ -475,7 +484,16 @@ namespace PagerProgram
                         System.Windows.Forms.SaveFileDialog dlg = new System.Windows.Forms.SaveFileDialog();
                         // The music data is built before the dialog opens, so it is built even
                         // when the user cancels.
-                        bUIData = eMusicAlert_Edit.UIToVar();
+                        try
+                        {
+                            bUIData = eMusicAlert_Edit.UIToVar();
+                        }
+                        catch (Exception excp)
+                        {
+                            PelbenorMessageBox.Show(excp.Message, this);
+                            cTool_Music.setToolBarImage();
+                            break;
+                        }
                         dlg.Filter = "PPS files (*.MP)|*.MP";
                         dlg.FilterIndex = 1;
                         dlg.RestoreDirectory = true;
@@ -505,7 +523,16 @@ namespace PagerProgram
                         // Filled by UIToVar through ref. It holds the table that goes into the
                         // companion file.
                         byte[] bMusicTable = null;
-                        bUIData = eMusicAndVoiceAlert_Edit.UIToVar(ref bMusicTable);  
+                        try
+                        {
+                            bUIData = eMusicAndVoiceAlert_Edit.UIToVar(ref bMusicTable);  
+                        }
+                        catch (Exception excp)
+                        {
+                            PelbenorMessageBox.Show(excp.Message, this);
+                            cTool_Music.setToolBarImage();
+                            break;
+                        }
                         dlg.Filter = "PPS files (*.MP)|*.MP";
                         dlg.FilterIndex = 1;
                         dlg.RestoreDirectory = true;

@@ -386,7 +386,17 @@ namespace PagerProgram
 
                         // This writes the voice prompt data as built from the editor UI, without
                         // reading the firmware version first.
-                        temp = eVoicePrompt_Edit.UIToVar();
+                        try
+                        {
+                            temp = eVoicePrompt_Edit.UIToVar();
+                        }
+                        catch (Exception excp)
+                        {
+                            eProgressBar.Visible = false;
+                            this.serial.Close();
+                            MessageBox.Show(excp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         bResult = protocolManager.PerformPagerWrite(PagerProgramming.PP_OperateCode.WriteVoicePromptFlash, temp, BussinessCode, eProgressBar, opcode);
 
                         if (bResult)
@@ -450,7 +460,17 @@ namespace PagerProgram
 
                         // This works the same as the voice prompt case, using the music alert
                         // editor and the flash write code.
-                        temp = eMusicAlert_Edit.UIToVar();
+                        try
+                        {
+                            temp = eMusicAlert_Edit.UIToVar();
+                        }
+                        catch (Exception excp)
+                        {
+                            eProgressBar.Visible = false;
+                            this.serial.Close();
+                            MessageBox.Show(excp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         bResult = protocolManager.PerformPagerWrite(PagerProgramming.PP_OperateCode.WriteMusicAlertFlash, temp, BussinessCode, eProgressBar, opcode);
 
                         if (bResult)
@@ -548,7 +568,17 @@ namespace PagerProgram
                             // UIToVar returns the data block and fills temp with the table. A null
                             // data block cancels the operation without any message, after the
                             // progress bar is hidden and the port is closed.
-                            temp1 = eMusicAndVoiceAlert_Edit.UIToVar(ref temp);
+                            try
+                            {
+                                temp1 = eMusicAndVoiceAlert_Edit.UIToVar(ref temp);
+                            }
+                            catch (Exception excp)
+                            {
+                                eProgressBar.Visible = false;
+                                this.serial.Close();
+                                MessageBox.Show(excp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
                             if (temp1 == null)
                             {
                                 eProgressBar.Visible = false;

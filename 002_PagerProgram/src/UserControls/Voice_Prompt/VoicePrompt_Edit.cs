@@ -252,8 +252,9 @@ namespace PagerProgram.UserControls.Voice_Prompt
                 try
                 {
 
-                    // Assigning FullName may throw for a long file name. The text box below is
-                    // then left unchanged and the catch shows the message.
+                    // Assigning FullName may throw for a long file name, and the slot keeps its
+                    // old source. The catch shows the message, and empties a slot that took the
+                    // rejected file.
                     voicePrompt[int.Parse(btn.Tag.ToString())].FullName = ofd.FileName;
                     lst_txt[int.Parse(btn.Tag.ToString())].Text = ofd.FileName;
 
@@ -273,6 +274,11 @@ namespace PagerProgram.UserControls.Voice_Prompt
                 catch (Exception ee)
                 {
                     MessageBox.Show(ee.Message);
+                    if (voicePrompt[int.Parse(btn.Tag.ToString())].FullName == ofd.FileName)
+                    {
+                        voicePrompt[int.Parse(btn.Tag.ToString())].ClearVoice();
+                        lst_txt[int.Parse(btn.Tag.ToString())].Text = "";
+                    }
                 }
             }
         }
@@ -533,6 +539,7 @@ namespace PagerProgram.UserControls.Voice_Prompt
                         }
                         catch
                         {
+                            throw;
                         }
                         finally
                         {
