@@ -127,6 +127,9 @@ namespace PagerProgram.UserControls.Zone
 
             this.DBinit.DelConnection();
 
+            if (this.gv_Zone.Rows.Count == 0)
+                return;
+
             this.gv_Zone.Rows[0].Selected = false;
             this.gv_Zone.Rows[PagerProgram.Pelbenor.GlobalValue.tmpZoneCount].Selected = true;
 
