@@ -45,6 +45,8 @@ namespace RenleVik
                     config.m_imageFolder = ndList.Attributes["ImageFolder"].Value;
                 foreach(XmlNode nd in ndList.ChildNodes)
                 {
+                    if(nd.NodeType != XmlNodeType.Element)
+                        continue;
                     ConfigItem item = new ConfigItem();
                     if(nd.Attributes["NormalImage"] != null)
                         item.NormalImage = nd.Attributes["NormalImage"].Value;
@@ -100,9 +102,9 @@ namespace RenleVik
         private static LanguageFeatures ParserLanguageFeatures(XmlNode featuresNode)
         {
             LanguageFeatures features = new LanguageFeatures();
-            // Only the first child is read, and its value attribute is required and must be an
-            // integer, otherwise an exception is thrown.
-            XmlNode ndLayoutMode = featuresNode.ChildNodes[0];
+            // Only the first element child is read, and its value attribute is required and must
+            // be an integer, otherwise an exception is thrown.
+            XmlNode ndLayoutMode = featuresNode.SelectSingleNode("*");
             features.LayoutMode = (LayoutMode)Convert.ToInt32(ndLayoutMode.Attributes["value"].Value);
             return features;
         }

@@ -226,6 +226,8 @@ namespace RenleVik
             List<LanguageItem> _list = new List<LanguageItem>();
             foreach(XmlNode node in listnode.ChildNodes)
             {
+                if(node.NodeType != XmlNodeType.Element)
+                    continue;
                 // Items without a key attribute get an empty key.
                 string key = (node.Attributes["key"] == null ? "" : node.Attributes["key"].Value);
                 _list.Add(new LanguageItem(key, node.InnerText));
