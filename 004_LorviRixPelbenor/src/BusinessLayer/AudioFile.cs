@@ -61,9 +61,17 @@ namespace LorviRix.Pelbenor.BusinessLayer
         {
             this.fileName = fileName;
             audioStream = new FileStream(fileName, FileMode.Open);
-            if (!AudioFileCheck())
+            try
             {
-                throw new ADPCMException("Illegal audio files", fileName);
+                if (!AudioFileCheck())
+                {
+                    throw new ADPCMException("Illegal audio files", fileName);
+                }
+            }
+            catch
+            {
+                audioStream.Close();
+                throw;
             }
         }
         /// <summary>

@@ -30,8 +30,16 @@ namespace PagerProgram.Pelbenor.BusinessLayer
             // Opens with the default share mode, so the file must not be held open elsewhere; the
             // format check then reads from this stream.
             this.audioStream = new FileStream(fileName, FileMode.Open);
-            if (!AudioFileCheck())
-                throw new ADPCMException("Illegal audio files",fileName); //如果编码不为ADPCM则返回
+            try
+            {
+                if (!AudioFileCheck())
+                    throw new ADPCMException("Illegal audio files",fileName); //如果编码不为ADPCM则返回
+            }
+            catch
+            {
+                this.audioStream.Close();
+                throw;
+            }
         }
 
         /// <summary>
