@@ -38,7 +38,7 @@ namespace LorviRix.Pelbenor.BusinessLayer
 
 			temp=new byte[8];
 			audioStream.Read(temp,0,8);
-			ulong size=(ulong)BitConverter.ToUInt64(temp,0);
+			ulong size=(ulong)BitConverter.ToUInt64(temp,0)-24;
 			if(audioStream.Position>audioStream.Length ||
 				size>(ulong)(audioStream.Length-audioStream.Position))
 				throw new ADPCMException("Illegal WMA audio files",fileName);

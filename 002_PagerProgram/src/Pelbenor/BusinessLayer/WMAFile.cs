@@ -37,7 +37,7 @@ namespace PagerProgram.Pelbenor.BusinessLayer
             }
             chunk = new byte[8];
             this.audioStream.Read(chunk, 0, 8);
-            ulong num = BitConverter.ToUInt64(chunk, 0);
+            ulong num = BitConverter.ToUInt64(chunk, 0) - 24;
             long remaining = Math.Max(0L, this.audioStream.Length - this.audioStream.Position);
             long headerLength = (long) Math.Min(num, (ulong) remaining);
             chunk = new byte[headerLength];
