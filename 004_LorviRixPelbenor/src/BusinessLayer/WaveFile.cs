@@ -733,6 +733,9 @@ namespace LorviRix.Pelbenor.BusinessLayer
 			try
 			{
 				byte[] code_sample = new byte[voiceByte.Length * 4];
+				//初始化值
+				preSample = 128;
+				preIndex = 0;
 				int sampleCount = 0;
     
 				//文件头的硬编码部分
@@ -747,13 +750,13 @@ namespace LorviRix.Pelbenor.BusinessLayer
 				{
 					byte voiceData=voiceByte[i];
 					int useDataNibble = (voiceData >> 4);//取高4位
-					byte[] b_short=BitConverter.GetBytes( ADPCMDecoder(useDataNibble));
+					byte[] b_short=BitConverter.GetBytes((Int16)((ADPCMDecoder(useDataNibble) - 128) * 256));
 					code_sample[sampleCount]=b_short[0];
 					code_sample[sampleCount+1]=b_short[1];
 					sampleCount+=2;
 
 					useDataNibble=voiceData&0x0F;//取低4位
-					b_short=BitConverter.GetBytes( ADPCMDecoder(useDataNibble));
+					b_short=BitConverter.GetBytes((Int16)((ADPCMDecoder(useDataNibble) - 128) * 256));
 					code_sample[sampleCount]=b_short[0];
 					code_sample[sampleCount+1]=b_short[1];
 					sampleCount+=2;
@@ -1079,6 +1082,7 @@ namespace LorviRix.Pelbenor.BusinessLayer
 
 				//为输入流分配内存,把输入流复制到新分配的内存里
 				byte[] sourceBuffer = new byte[data.Size];
+				audioStream.Position = data.BeginIndex;
 				audioStream.Read(sourceBuffer,0,(int)data.Size);
 
 				SrcIntPtr = Marshal.AllocHGlobal((int)data.Size );
