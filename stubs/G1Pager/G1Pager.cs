@@ -14,9 +14,9 @@ namespace G1Pager
     {
         const string Usage =
             "usage: mono G1Pager.exe [--dir DIR] [--port COM3] [--state DIR] [--codeplug FILE]\n" +
-            "                        [--version RVV0114EN] [--drop-once KIND[:N]]\n" +
+            "                        [--version RVV0114EN] [--drop-once KIND[:N[:COUNT]]]\n" +
             "  --dir: folder of the COMn link; --state: files kept, default <dir>/G1Pager_<port>\n" +
-            "  --drop-once KIND[:N]: the Nth (default first) reply of KIND is not sent;\n" +
+            "  --drop-once KIND[:N[:COUNT]]: COUNT (default one) replies of KIND from the Nth (default first) are not sent;\n" +
             "    KIND: entry version confirm data ack complete alert";
 
         static int Main(string[] args)
@@ -86,7 +86,7 @@ namespace G1Pager
         public readonly string StateDir;
         readonly string version;
         readonly string dropKind;
-        readonly int dropAt;
+        readonly int dropAt, dropCount = 1;
         readonly Dictionary<string, int> sent = new Dictionary<string, int>();
 
         // The open session: its opcode, counter, data, and for reads which chunks went out.
@@ -105,6 +105,7 @@ namespace G1Pager
                 string[] p = drop.Split(':');
                 dropKind = p[0];
                 dropAt = p.Length > 1 ? int.Parse(p[1]) : 1;
+                if (p.Length > 2) dropCount = int.Parse(p[2]);
             }
         }
 
@@ -222,13 +223,13 @@ namespace G1Pager
             return null;
         }
 
-        /// <summary>Gives the reply back, or null when it is the one reply to drop.</summary>
+        /// <summary>Gives the reply back, or null when it is a reply to drop.</summary>
         byte[] Reply(string kind, byte[] frame)
         {
             int n;
             sent.TryGetValue(kind, out n);
             sent[kind] = ++n;
-            if (kind == dropKind && n == dropAt)
+            if (kind == dropKind && n >= dropAt && n < dropAt + dropCount)
             {
                 Log("drop " + kind + " reply #" + n);
                 return null;

@@ -95,6 +95,15 @@ namespace G1PPS.Tests
         }
 
         [Fact]
+        public void VoicePromptPackRefusesAClipOver65535Bytes()
+        {
+            // 10 s at 14400 Hz: 72000 ADPCM bytes, more than the slot's 2-byte length holds
+            var slots = new PagerProgram.UserControls.Voice_Prompt.VoicePrompt_Edit.VoicePromptIndex(0x1000);
+            slots[0].FullName = WriteWav(Path.Combine(Dir(), "long.wav"), 14400, 1, 10.0);
+            Assert.ThrowsAny<Exception>(() => slots.Pack());
+        }
+
+        [Fact]
         public void AcmConvertSampleBringsAWavTo14400HzForTheEncoder()
         {
             string wav = WriteWav(Path.Combine(Dir(), "tone.wav"), 44100, 2, 1.0);

@@ -177,8 +177,12 @@ namespace G1PPS.Tests
             m5[single + intM5Name.BLK_SELFNC] = 0x05;   // reset function 5
             m5[single + intM5Name.AUTO_N] = 200;        // delay timer past 127
             m5[single + intM5Name.MODE_POSA] = 0x02;    // switch A mode 2
+            m5[single + intM5Name.F1_1A + 12] = 0xFF;   // call 13 of both frequencies erased
+            m5[single + intM5Name.F2_1A + 12] = 0xFF;
             string[] sM5 = M5CpToVar.getValue(M5Cp.getCp(m5));
             Assert.Equal("VHF", sM5[intM5Name.VAR_Band]);
+            Assert.Equal("0", sM5[intM5Name.VAR_F1_Tone1_Call_ID1 + 12]);
+            Assert.Equal("0", sM5[intM5Name.VAR_F2_Tone1_Call_ID1 + 12]);
             string[] g1 = M5ToG1.M5ToG1Value(sM5, new string[20000]);
             Assert.Equal("154.43", g1[intName.VAR_Channel1_Frequency]);
             Assert.Equal("1", g1[intName.VAR_Channel1_Enable]);

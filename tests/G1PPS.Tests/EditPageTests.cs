@@ -164,7 +164,8 @@ namespace G1PPS.Tests
         [Fact]
         public void PagerConfigurationShowsAndSavesMenuTimeout()
         {
-            var v = Load(9, s => s[intName.VAR_Menu_TimeOut] = "12");
+            // A recording limit that no item holds is saved as the first item's.
+            var v = Load(9, s => { s[intName.VAR_Menu_TimeOut] = "12"; s[intName.VAR_Voice_Message_Recording_Limit] = "6"; });
             var page = new PagerConfiguration_Edit();
             page.VarToUI();
             Assert.Equal(12, Val(Cbo(page, "cbo_Menu_TimeOut")));
@@ -172,6 +173,7 @@ namespace G1PPS.Tests
             SelectVal(Cbo(page, "cbo_Menu_TimeOut"), 7);
             page.UIToVar();
             Assert.Equal("7", v[intName.VAR_Menu_TimeOut]);
+            Assert.Equal("0", v[intName.VAR_Voice_Message_Recording_Limit]);
         }
 
         [Fact]

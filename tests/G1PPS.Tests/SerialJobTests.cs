@@ -289,17 +289,39 @@ namespace G1PPS.Tests
             }
         }
 
-        [Fact]
-        public void ReadPagerRecoversOneLostDataReply()
+        [Theory]
+        [InlineData("data:3")]
+        [InlineData("data:13:2")]
+        public void ReadPagerRecoversLostDataReplies(string drop)
         {
-            using (var pager = new Pager("COM3", "--drop-once data:3 --codeplug " + Codeplug("PAGER CH1")))
+            string codeplug = Codeplug("PAGER CH1");
+            using (var pager = new Pager("COM3", "--drop-once " + drop + " --codeplug " + codeplug))
             {
                 var boxes = Run(form =>
                 {
                     form.ReadPager(GlobalEnum.OPCode.ReadCodeplugPager);
                     Assert.Equal("PAGER CH1", GlobalValue.sCodeplugVar[intName.VAR_Channel1_Alias]);
+                    // The third send of a chunk is checked too, so no chunk is taken twice.
+                    Assert.Equal(File.ReadAllBytes(codeplug), HelpStruct.StructToBytes(GlobalValue.Cpp));
                 });
                 Assert.DoesNotContain(boxes, b => b.StartsWith("Error"));
+            }
+        }
+
+        [Fact]
+        public void PromptProgrammingStopsAndClosesThePortOnAnUnreadableVersion()
+        {
+            using (var pager = new Pager("COM3", "--version RVVXXXXEN"))
+            {
+                var boxes = Run(form =>
+                {
+                    var serial = typeof(MainForm).GetField("serial", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    form.ReadPager(GlobalEnum.OPCode.ReadVoiceMusicFlashDataPager);
+                    Assert.False(((System.IO.Ports.SerialPort)serial.GetValue(form)).IsOpen);
+                    form.WritePager(GlobalEnum.OPCode.WriteVoiceMusicPager);
+                    Assert.False(((System.IO.Ports.SerialPort)serial.GetValue(form)).IsOpen);
+                });
+                Assert.Equal(2, boxes.Count(b => b.StartsWith("Error")));
             }
         }
 
