@@ -5,7 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build G1PPS.slnx -nologo -v:q -clp:ErrorsOnly
-bin=$PWD/002_PagerProgram/bin/Debug
+bin=$PWD/PagerProgram/bin/Debug
 mono stubs/G1Pager/bin/Debug/G1Pager.exe --dir "$bin" --port COM3 "$@" &
 pager=$!
 trap 'kill $pager 2>/dev/null; rm -f "$bin/COM3"' EXIT
