@@ -233,12 +233,12 @@ namespace PagerProgram
                                                         // Convert.ToInt32 throws if the band split or GSM
                                                         // type string is not numeric. That exception is not
                                                         // caught here and the serial port is left open.
-                                                        setNoteContend = GlobalValue.sCodeplugVar[(int)intName.VAR_MSN_Serial_Number] + "   " +
-                                                                            getBand_Split(System.Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Pager_Band_Split])) + "   " +
-                                                                            getGSM_Type(System.Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Pager_GSM_Module_Type])) + "   " +
-                                                                            GlobalValue.sCodeplugVar[(int)intName.VAR_Original_PPS_Version] + "   " +
-                                                                            GlobalValue.sCodeplugVar[(int)intName.VAR_Original_Codeplug_Version] + "   " +
-                                                                            GlobalValue.sCodeplugVar[(int)intName.VAR_Original_Programming_Date];
+                                                        setNoteContend = GlobalValue.sCodeplugVar[intName.VAR_MSN_Serial_Number] + "   " +
+                                                                            getBand_Split(System.Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Pager_Band_Split])) + "   " +
+                                                                            getGSM_Type(System.Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Pager_GSM_Module_Type])) + "   " +
+                                                                            GlobalValue.sCodeplugVar[intName.VAR_Original_PPS_Version] + "   " +
+                                                                            GlobalValue.sCodeplugVar[intName.VAR_Original_Codeplug_Version] + "   " +
+                                                                            GlobalValue.sCodeplugVar[intName.VAR_Original_Programming_Date];
 
 
                                                         Utilits.WriteTxt(sFileLocation, setNoteContend);

@@ -47,11 +47,11 @@ namespace PagerProgram
             try {
                 // The band index comes straight from the configuration and is converted to a byte,
                 // so a value above 255 or a non-number throws and ends this method with false.
-                Global.math_NRFrequency.Freq_Range = Convert.ToByte(GlobalValue.sCodeplugVar[(int)intName.VAR_Pager_Band_Split]);
+                Global.math_NRFrequency.Freq_Range = Convert.ToByte(GlobalValue.sCodeplugVar[intName.VAR_Pager_Band_Split]);
                 Global.math_NRFrequency.IF_VCO_Reg_Ferq = GlobalValue.Cpp.CP_PagerInformation.CP_IF_VCO_Ref_Freq;
                 // Maps the stored step code to a step size; codes 0 to 4 are valid, and any other
                 // code leaves the step at 0.
-                switch (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_RF_VCO_Step_Freq])) { 
+                switch (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_RF_VCO_Step_Freq])) { 
                     case 0:
                         GlobalValue.VCO_Step = 2.5f;
                         break;
@@ -129,14 +129,14 @@ namespace PagerProgram
                 for (int i = 0; i < 64; i++) {
                     // Any nonzero enable value counts as enabled; a non-numeric value throws and
                     // leaves the earlier shared arrays in place.
-                    if (Convert.ToBoolean(Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable + i]))) {
-                        tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Alias + i]);
+                    if (Convert.ToBoolean(Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable + i]))) {
+                        tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Alias + i]);
                         
                     }
                     else {
                         tmp[i] = "";
                     }
-                    tmpCheck[i] = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable + i]);
+                    tmpCheck[i] = Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable + i]);
                 }
                 GlobalValue.ChanelAlias = tmp;
                 GlobalValue.ChanelCheck = tmpCheck;
@@ -159,12 +159,12 @@ namespace PagerProgram
             int i;
             try {
                 for (i = 0; i < 8; i++) {
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Manual_Scan1_Channel_Enable + i]) != 0) {
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Manual_Scan1_Channel_Enable + i]) != 0) {
                         // A single space marks an empty slot in these lists instead of an empty
                         // string.
                         tmp[i] = ("Manual Scan Channel " + (i + 1).ToString()).ToString();
 
-                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Scan1_Mode + i]) != 0) {
+                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Scan1_Mode + i]) != 0) {
                             BAndSloyd[i] = ("Manual Scan Channel " + (i + 1).ToString()).ToString();
                             SjustBR[i] = " ";
                         }
@@ -204,16 +204,16 @@ namespace PagerProgram
                     sp2[i] = " ";
                     STmp[i] = " ";
                     BTmp[i] = " ";
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Enable + i]) != 0) {
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Enable + i]) != 0) {
                         //S_List
-                        if ((Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index1_Enable + i]) == 1) && (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index2 + i]) > 63)) {
-                            STmp[i] = GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Scan_List_Alias + i];
-                            sp2[i] = GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Scan_List_Alias + i];
+                        if ((Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index1_Enable + i]) == 1) && (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index2 + i]) > 63)) {
+                            STmp[i] = GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Scan_List_Alias + i];
+                            sp2[i] = GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Scan_List_Alias + i];
                         }
                         //B_List
-                        if ((Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index1_Enable + i]) == 1) && (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index2 + i]) <= 63)) {
-                            BTmp[i] = GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Scan_List_Alias + i];
-                            sp2[i] = GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Scan_List_Alias + i];
+                        if ((Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index1_Enable + i]) == 1) && (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index2 + i]) <= 63)) {
+                            BTmp[i] = GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Scan_List_Alias + i];
+                            sp2[i] = GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Scan_List_Alias + i];
                         }
                     }
 
@@ -244,13 +244,13 @@ namespace PagerProgram
                 for (i = 0; i < 8; i++) {//8X16
                     // A tone type of 1 is a 2-tone table and 2 is a 5-tone table, so a table fills
                     // at most one of these two lists.
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_Tone_Type + i]) == 1) {
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + i]) == 1) {
                         pagerTmp1[i] = ("Table " + (i + 1) + " (2 Tone)").ToString();
                         for (o = 0; o < 16; o++) {
                             if (i < 16) {
                                 // In the 2-tone table, 63 marks an unused ID, while the 5-tone and
                                 // MDC1200 tables treat any value above 0 as in use.
-                                if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Call_ID_Tone_Enable + i * 16 + o]) != 63) {
+                                if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Call_ID_Tone_Enable + i * 16 + o]) != 63) {
                                     Two[i][o] = 1;
                                 }
                                 else {
@@ -263,10 +263,10 @@ namespace PagerProgram
                         pagerTmp1[i] = "";
                     }
 
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_Tone_Type + i]) == 2) {
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + i]) == 2) {
                         pagerTmp2[i] = ("Table " + (i + 1) + " (5 Tone)").ToString();
                         for (k = 0; k < 16; k++) {
-                            if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Call_ID_Tone_Enable + i * 16 + k]) > 0) {
+                            if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Call_ID_Tone_Enable + i * 16 + k]) > 0) {
                                 Five[i][k] = 1;
                             }
                             else {
@@ -280,10 +280,10 @@ namespace PagerProgram
                     }
                 }
                 for (j = 0; j < 8; j++) {
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Type + j]) == 1) {
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Type + j]) == 1) {
                         pagerTmp3[j] = ("Table " + (j + 1) + " (MDC1200)").ToString();
                         for (n = 0; n < 16; n++) {
-                            if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Call_ID_Tone_Enable + j * 16 + n]) > 0) {
+                            if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Call_ID_Tone_Enable + j * 16 + n]) > 0) {
                                 MSK[j][n] = 1;
                             }
                             else {
@@ -328,7 +328,7 @@ namespace PagerProgram
             int[] tmp = new int[7];
             try {
                 for (int i = 0; i < tmp.Length; i++) {
-                    tmp[i] = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_Phone_Number_Reference + i]);
+                    tmp[i] = Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_Phone_Number_Reference + i]);
                 }
                 GlobalValue.GSMACK = tmp;
                 return true;
@@ -349,11 +349,11 @@ namespace PagerProgram
             List<string> noIP = new List<string>();
             try {
                 for (int i = 0; i < tmp.Length; i++) {
-                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]);
+                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]);
                     if (tmp[i].Trim() == "") {
-                        tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i]);
+                        tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1 + i]);
                     }
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1_Type + i])) {
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1_Type + i])) {
                         ip.Add(tmp[i]);
                     }
                     else {
@@ -395,7 +395,7 @@ namespace PagerProgram
             string[] tmp = new string[40];
             try {
                 for (int i = 0; i < tmp.Length; i++) {
-                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_CAN_Message1 + i]);
+                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[intName.VAR_GSM_CAN_Message1 + i]);
                 }
                 GlobalValue.GSMCanMsg = tmp;
                 return true;
@@ -418,10 +418,10 @@ namespace PagerProgram
 
                 
                 for (int i = 0; i < 8; i++) {
-                    tmp2[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + i]);
+                    tmp2[i] = Global.delNULL(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + i]);
                 }
                 for (int i = 0; i < 97; i++) {
-                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[(int)intName.VAR_Source_Prompt1 + i]);                    
+                    tmp[i] = Global.delNULL(GlobalValue.sCodeplugVar[intName.VAR_Source_Prompt1 + i]);                    
                 }
 
                 GlobalValue.Profile = tmp2;
@@ -441,7 +441,7 @@ namespace PagerProgram
                 // Fills alert patterns 4 to 11 from configured patterns 1 to 8; entries 0 to 3 are
                 // left as they are.
                 for (int i = 0; i < (12 - 4); i++) {
-                    GlobalValue.AlertPattem[i + 4] = Global.ValueStringtoByteArray(GlobalValue.sCodeplugVar[(int)intName.VAR_Pleasing_Alert_Pattern_1 + i]);
+                    GlobalValue.AlertPattem[i + 4] = Global.ValueStringtoByteArray(GlobalValue.sCodeplugVar[intName.VAR_Pleasing_Alert_Pattern_1 + i]);
                 }
                 return true;
             }
@@ -459,7 +459,7 @@ namespace PagerProgram
             ba.SetAll(false);
             try {
                 for (int i = 0; i < 8; i++) {
-                    ba.Set(i, Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + i]) == 0 ? false : true);
+                    ba.Set(i, Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + i]) == 0 ? false : true);
                 }
                 // BitArray.CopyTo packs bit 0 into the lowest bit of the first byte; zones 1 and 3
                 // enabled give 0x05.

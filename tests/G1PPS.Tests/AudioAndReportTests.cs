@@ -118,9 +118,9 @@ namespace G1PPS.Tests
             GlobalValue.sCodeplugVar = new string[20000];
             new GlobalStruct().InitialCodeplugData(new byte[13768]);
             CpToVar.getValue();
-            GlobalValue.sCodeplugVar[(int)intName.VAR_MSN_Serial_Number] = "T8SN42";
-            GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable] = "1";
-            GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_Enable] = "1";
+            GlobalValue.sCodeplugVar[intName.VAR_MSN_Serial_Number] = "T8SN42";
+            GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable] = "1";
+            GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID1_Enable] = "1";
 
             var form = new Form();
             var report = new PagerProgram.UserControls.Report.Report();

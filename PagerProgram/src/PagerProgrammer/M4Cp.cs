@@ -51,10 +51,10 @@ namespace PagerProgrammer
             {
                 // Two-byte fields start at twice their enum value, so a value of 3 would read
                 // bytes 6 and 7.
-                aCp[(int)intM4Name.F1_N, i] = aArray[(int)intM4Name.F1_N * num_of_Freq + i];
-                aCp[(int)intM4Name.F1_R, i] = aArray[(int)intM4Name.F1_R * num_of_Freq + i];
-                aCp[(int)intM4Name.F2_N, i] = aArray[(int)intM4Name.F2_N * num_of_Freq + i];
-                aCp[(int)intM4Name.F2_R, i] = aArray[(int)intM4Name.F2_R * num_of_Freq + i];
+                aCp[intM4Name.F1_N, i] = aArray[intM4Name.F1_N * num_of_Freq + i];
+                aCp[intM4Name.F1_R, i] = aArray[intM4Name.F1_R * num_of_Freq + i];
+                aCp[intM4Name.F2_N, i] = aArray[intM4Name.F2_N * num_of_Freq + i];
+                aCp[intM4Name.F2_R, i] = aArray[intM4Name.F2_R * num_of_Freq + i];
             }
             num_of_Freq = 4;
             int ADDR = 0x08;
@@ -64,84 +64,84 @@ namespace PagerProgrammer
                 // Four-byte fields follow from 0x08 in enum order counted from F1_1A. The entry n
                 // places after F1_1A starts at 0x08 + 4n, so n = 2 gives 0x10. Reordering the enum
                 // moves every one of these reads.
-                aCp[(int)intM4Name.F1_1A, k] = aArray[ADDR + ((int)intM4Name.F1_1A - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_1B, k] = aArray[ADDR + ((int)intM4Name.F1_1B - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_1C, k] = aArray[ADDR + ((int)intM4Name.F1_1C - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_1D, k] = aArray[ADDR + ((int)intM4Name.F1_1D - (int)intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_1A, k] = aArray[ADDR + (intM4Name.F1_1A - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_1B, k] = aArray[ADDR + (intM4Name.F1_1B - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_1C, k] = aArray[ADDR + (intM4Name.F1_1C - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_1D, k] = aArray[ADDR + (intM4Name.F1_1D - intM4Name.F1_1A) * num_of_Freq + k];
 
-                aCp[(int)intM4Name.F1_LNGA, k] = aArray[ADDR + ((int)intM4Name.F1_LNGA - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_LNGB, k] = aArray[ADDR + ((int)intM4Name.F1_LNGB - (int)intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_LNGA, k] = aArray[ADDR + (intM4Name.F1_LNGA - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_LNGB, k] = aArray[ADDR + (intM4Name.F1_LNGB - intM4Name.F1_1A) * num_of_Freq + k];
 
-                aCp[(int)intM4Name.F1_2A, k] = aArray[ADDR + ((int)intM4Name.F1_2A - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_2B, k] = aArray[ADDR + ((int)intM4Name.F1_2B - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_2C, k] = aArray[ADDR + ((int)intM4Name.F1_2C - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F1_2D, k] = aArray[ADDR + ((int)intM4Name.F1_2D - (int)intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_2A, k] = aArray[ADDR + (intM4Name.F1_2A - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_2B, k] = aArray[ADDR + (intM4Name.F1_2B - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_2C, k] = aArray[ADDR + (intM4Name.F1_2C - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F1_2D, k] = aArray[ADDR + (intM4Name.F1_2D - intM4Name.F1_1A) * num_of_Freq + k];
 
-                aCp[(int)intM4Name.F2_1A, k] = aArray[ADDR + ((int)intM4Name.F2_1A - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_1B, k] = aArray[ADDR + ((int)intM4Name.F2_1B - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_1C, k] = aArray[ADDR + ((int)intM4Name.F2_1C - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_1D, k] = aArray[ADDR + ((int)intM4Name.F2_1D - (int)intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_1A, k] = aArray[ADDR + (intM4Name.F2_1A - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_1B, k] = aArray[ADDR + (intM4Name.F2_1B - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_1C, k] = aArray[ADDR + (intM4Name.F2_1C - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_1D, k] = aArray[ADDR + (intM4Name.F2_1D - intM4Name.F1_1A) * num_of_Freq + k];
 
-                aCp[(int)intM4Name.F2_LNGA, k] = aArray[ADDR + ((int)intM4Name.F2_LNGA - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_LNGB, k] = aArray[ADDR + ((int)intM4Name.F2_LNGB - (int)intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_LNGA, k] = aArray[ADDR + (intM4Name.F2_LNGA - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_LNGB, k] = aArray[ADDR + (intM4Name.F2_LNGB - intM4Name.F1_1A) * num_of_Freq + k];
 
-                aCp[(int)intM4Name.F2_2A, k] = aArray[ADDR + ((int)intM4Name.F2_2A - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_2B, k] = aArray[ADDR + ((int)intM4Name.F2_2B - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_2C, k] = aArray[ADDR + ((int)intM4Name.F2_2C - (int)intM4Name.F1_1A) * num_of_Freq + k];
-                aCp[(int)intM4Name.F2_2D, k] = aArray[ADDR + ((int)intM4Name.F2_2D - (int)intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_2A, k] = aArray[ADDR + (intM4Name.F2_2A - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_2B, k] = aArray[ADDR + (intM4Name.F2_2B - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_2C, k] = aArray[ADDR + (intM4Name.F2_2C - intM4Name.F1_1A) * num_of_Freq + k];
+                aCp[intM4Name.F2_2D, k] = aArray[ADDR + (intM4Name.F2_2D - intM4Name.F1_1A) * num_of_Freq + k];
 
             }
             // Single-byte fields run from 0x58, one byte per enum step after OFF1_DUTY, and are
             // stored in column 0 only.
             int ADDRIndex = 0x58;
-            aCp[(int)intM4Name.OFF1_DUTY, 0] = aArray[ADDRIndex + ((int)intM4Name.OFF1_DUTY - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.OFF2_DUTY, 0] = aArray[ADDRIndex + ((int)intM4Name.OFF2_DUTY - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.BLK_SELFNC, 0] = aArray[ADDRIndex + ((int)intM4Name.BLK_SELFNC - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.AUTO_N, 0] = aArray[ADDRIndex + ((int)intM4Name.AUTO_N - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.OFF1_DUTY, 0] = aArray[ADDRIndex + (intM4Name.OFF1_DUTY - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.OFF2_DUTY, 0] = aArray[ADDRIndex + (intM4Name.OFF2_DUTY - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.BLK_SELFNC, 0] = aArray[ADDRIndex + (intM4Name.BLK_SELFNC - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.AUTO_N, 0] = aArray[ADDRIndex + (intM4Name.AUTO_N - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.OPTION, 0] = aArray[ADDRIndex + ((int)intM4Name.OPTION - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.PositionA_B, 0] = aArray[ADDRIndex + ((int)intM4Name.PositionA_B - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.PositionC_D, 0] = aArray[ADDRIndex + ((int)intM4Name.PositionC_D - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.ALRT_LNG, 0] = aArray[ADDRIndex + ((int)intM4Name.ALRT_LNG - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.OPTION, 0] = aArray[ADDRIndex + (intM4Name.OPTION - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.PositionA_B, 0] = aArray[ADDRIndex + (intM4Name.PositionA_B - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.PositionC_D, 0] = aArray[ADDRIndex + (intM4Name.PositionC_D - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.ALRT_LNG, 0] = aArray[ADDRIndex + (intM4Name.ALRT_LNG - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.TONE_SYS, 0] = aArray[ADDRIndex + ((int)intM4Name.TONE_SYS - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.CODE_OPT, 0] = aArray[ADDRIndex + ((int)intM4Name.CODE_OPT - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.SCAN_BACK, 0] = aArray[ADDRIndex + ((int)intM4Name.SCAN_BACK - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.RF_OFF_DUTY, 0] = aArray[ADDRIndex + ((int)intM4Name.RF_OFF_DUTY - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.TONE_SYS, 0] = aArray[ADDRIndex + (intM4Name.TONE_SYS - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.CODE_OPT, 0] = aArray[ADDRIndex + (intM4Name.CODE_OPT - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.SCAN_BACK, 0] = aArray[ADDRIndex + (intM4Name.SCAN_BACK - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.RF_OFF_DUTY, 0] = aArray[ADDRIndex + (intM4Name.RF_OFF_DUTY - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.PRE_STABL, 0] = aArray[ADDRIndex + ((int)intM4Name.PRE_STABL - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.SQ_V10_LVL, 0] = aArray[ADDRIndex + ((int)intM4Name.SQ_V10_LVL - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.SQ_V4_LVL, 0] = aArray[ADDRIndex + ((int)intM4Name.SQ_V4_LVL - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.SQ_ON_OFF, 0] = aArray[ADDRIndex + ((int)intM4Name.SQ_ON_OFF - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.PRE_STABL, 0] = aArray[ADDRIndex + (intM4Name.PRE_STABL - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.SQ_V10_LVL, 0] = aArray[ADDRIndex + (intM4Name.SQ_V10_LVL - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.SQ_V4_LVL, 0] = aArray[ADDRIndex + (intM4Name.SQ_V4_LVL - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.SQ_ON_OFF, 0] = aArray[ADDRIndex + (intM4Name.SQ_ON_OFF - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.Fixed_Sam, 0] = aArray[ADDRIndex + ((int)intM4Name.Fixed_Sam - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.GAP_TOL, 0] = aArray[ADDRIndex + ((int)intM4Name.GAP_TOL - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.T1D_T2D, 0] = aArray[ADDRIndex + ((int)intM4Name.T1D_T2D - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.LONG_DUR, 0] = aArray[ADDRIndex + ((int)intM4Name.LONG_DUR - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Fixed_Sam, 0] = aArray[ADDRIndex + (intM4Name.Fixed_Sam - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.GAP_TOL, 0] = aArray[ADDRIndex + (intM4Name.GAP_TOL - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.T1D_T2D, 0] = aArray[ADDRIndex + (intM4Name.T1D_T2D - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.LONG_DUR, 0] = aArray[ADDRIndex + (intM4Name.LONG_DUR - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.BAT_LVL_H, 0] = aArray[ADDRIndex + ((int)intM4Name.BAT_LVL_H - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.BAT_LVL_L, 0] = aArray[ADDRIndex + ((int)intM4Name.BAT_LVL_L - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.RF_PAR, 0] = aArray[ADDRIndex + ((int)intM4Name.RF_PAR - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.Plug_version, 0] = aArray[ADDRIndex + ((int)intM4Name.Plug_version - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.BAT_LVL_H, 0] = aArray[ADDRIndex + (intM4Name.BAT_LVL_H - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.BAT_LVL_L, 0] = aArray[ADDRIndex + (intM4Name.BAT_LVL_L - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.RF_PAR, 0] = aArray[ADDRIndex + (intM4Name.RF_PAR - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Plug_version, 0] = aArray[ADDRIndex + (intM4Name.Plug_version - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.Raldafen, 0] = aArray[ADDRIndex + ((int)intM4Name.Raldafen - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.Serial_Number, 0] = aArray[ADDRIndex + ((int)intM4Name.Serial_Number - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.Build_Year, 0] = aArray[ADDRIndex + ((int)intM4Name.Build_Year - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.UnitID_middle, 0] = aArray[ADDRIndex + ((int)intM4Name.UnitID_middle - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Raldafen, 0] = aArray[ADDRIndex + (intM4Name.Raldafen - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Serial_Number, 0] = aArray[ADDRIndex + (intM4Name.Serial_Number - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Build_Year, 0] = aArray[ADDRIndex + (intM4Name.Build_Year - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.UnitID_middle, 0] = aArray[ADDRIndex + (intM4Name.UnitID_middle - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.UnitID_lower, 0] = aArray[ADDRIndex + ((int)intM4Name.UnitID_lower - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.SP, 0] = aArray[ADDRIndex + ((int)intM4Name.SP - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.Series, 0] = aArray[ADDRIndex + ((int)intM4Name.Series - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.Band_split, 0] = aArray[ADDRIndex + ((int)intM4Name.Band_split - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.UnitID_lower, 0] = aArray[ADDRIndex + (intM4Name.UnitID_lower - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.SP, 0] = aArray[ADDRIndex + (intM4Name.SP - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Series, 0] = aArray[ADDRIndex + (intM4Name.Series - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Band_split, 0] = aArray[ADDRIndex + (intM4Name.Band_split - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.SAMPL_DUR, 0] = aArray[ADDRIndex + ((int)intM4Name.SAMPL_DUR - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.GB_WEIGHT, 0] = aArray[ADDRIndex + ((int)intM4Name.GB_WEIGHT - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.RATIO_END, 0] = aArray[ADDRIndex + ((int)intM4Name.RATIO_END - (int)intM4Name.OFF1_DUTY)];
-            aCp[(int)intM4Name.Check_sum, 0] = aArray[ADDRIndex + ((int)intM4Name.Check_sum - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.SAMPL_DUR, 0] = aArray[ADDRIndex + (intM4Name.SAMPL_DUR - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.GB_WEIGHT, 0] = aArray[ADDRIndex + (intM4Name.GB_WEIGHT - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.RATIO_END, 0] = aArray[ADDRIndex + (intM4Name.RATIO_END - intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Check_sum, 0] = aArray[ADDRIndex + (intM4Name.Check_sum - intM4Name.OFF1_DUTY)];
 
-            aCp[(int)intM4Name.Security, 0] = aArray[ADDRIndex + ((int)intM4Name.Security - (int)intM4Name.OFF1_DUTY)];
+            aCp[intM4Name.Security, 0] = aArray[ADDRIndex + (intM4Name.Security - intM4Name.OFF1_DUTY)];
             // Security is the only field here that spans two bytes; it fills columns 0 and 1.
-            aCp[(int)intM4Name.Security, 1] = aArray[ADDRIndex + ((int)intM4Name.Security - (int)intM4Name.OFF1_DUTY) + 1];          
+            aCp[intM4Name.Security, 1] = aArray[ADDRIndex + (intM4Name.Security - intM4Name.OFF1_DUTY) + 1];          
                                   
             return aCp;
 

@@ -83,14 +83,14 @@ namespace PagerProgram.UserControls.Engineer
         {
             // Both directions first write this page's name into the PageInfo slot of the shared
             // data.
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
-            lab_ProductID_1.Text = GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Product_ID];
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo] = sPageName;
+            lab_ProductID_1.Text = GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Product_ID];
             // The stored value must be an index within the list built in InitUI. Setting
             // SelectedIndex out of range throws ArgumentOutOfRangeException.
-            cbo_OperationMode.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Development_Mode]);
-            txt_MainBoardSerialNo.Text = GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_LogicBoard_Serial_Number];
-            txt_RFModuleSerialNo.Text = GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RFboard_Serial_Number];
-            txt_GSMModuleSerialNo.Text = GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GsmModule_Serial_Number];
+            cbo_OperationMode.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Development_Mode]);
+            txt_MainBoardSerialNo.Text = GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_LogicBoard_Serial_Number];
+            txt_RFModuleSerialNo.Text = GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RFboard_Serial_Number];
+            txt_GSMModuleSerialNo.Text = GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GsmModule_Serial_Number];
             // Any index change here or in the loop below runs cbo_BandSplit_SelectedIndexChanged
             // and resets the six RF boxes.
             cbo_BandSplit.SelectedIndex = 0;
@@ -99,7 +99,7 @@ namespace PagerProgram.UserControls.Engineer
                 // The band is matched by stored code, not by position: a stored "34" selects "147
                 // - 167 MHz (VHF B Band)", which is index 7. A code with no match leaves the first
                 // band selected. A non-numeric string throws FormatException.
-                if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Pager_Band_Split]) == ((ComboxItem)(cbo_BandSplit.Items[i])).Value)
+                if (Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Pager_Band_Split]) == ((ComboxItem)(cbo_BandSplit.Items[i])).Value)
                 {
                     cbo_BandSplit.SelectedIndex = i;
                     break;
@@ -108,52 +108,52 @@ namespace PagerProgram.UserControls.Engineer
             // These six loads must follow the band selection above. Selecting a band runs
             // cbo_BandSplit_SelectedIndexChanged, which overwrites all six boxes with that band's
             // defaults. If they were loaded earlier, the stored values would be lost.
-            cbo_IF.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_IF_Freq]);
-            cbo_VCOStep.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_VCO_Step_Freq]);
-            cbo_ReferenceOSCFrequency.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_RF_Reference_OSC_Freq]);
-            cbo_FirstLocalMultipler.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_First_Local_Multiplier]);
-            cbo_LocalInjection.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_Local_Injection]);
-            cbo_PLLIC.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_PLL_IC]);
+            cbo_IF.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_IF_Freq]);
+            cbo_VCOStep.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_VCO_Step_Freq]);
+            cbo_ReferenceOSCFrequency.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_RF_Reference_OSC_Freq]);
+            cbo_FirstLocalMultipler.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_First_Local_Multiplier]);
+            cbo_LocalInjection.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_Local_Injection]);
+            cbo_PLLIC.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_PLL_IC]);
             // The flags are stored as the text Convert.ToString(bool) produces. Convert.ToBoolean
             // accepts "True"/"False" in any case, treats null as false, and throws on other text
             // such as "1".
-            chk_Today.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Today]);
-            chk_FunctionStatus.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Function_Status]);
-            chk_VoiceMessage.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Message]);
-            chk_TextMessage.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Message]);
-            chk_PagerSetting.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Setting]);
+            chk_Today.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Today]);
+            chk_FunctionStatus.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Function_Status]);
+            chk_VoiceMessage.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Message]);
+            chk_TextMessage.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Message]);
+            chk_PagerSetting.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Setting]);
             // The module type is stored as a number, and any non-zero value counts as present. The
             // GSM enable flag is stored as "True"/"False" text, hence the different conversions.
-            chk_EmergancyCall.Enabled = Convert.ToBoolean(Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Pager_GSM_Module_Type])) && Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Function_Enable]);
+            chk_EmergancyCall.Enabled = Convert.ToBoolean(Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Pager_GSM_Module_Type])) && Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Function_Enable]);
             // The box shows checked only when the stored flag is set and both GSM conditions hold.
             // Saving therefore writes False for Emergency Call whenever the GSM module type is
             // zero or the GSM function is off, even if True was stored.
-            chk_EmergancyCall.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Emergency_Call]) && Convert.ToBoolean(Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Pager_GSM_Module_Type])) && Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Function_Enable]);
-            chk_Bluetooth.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Bluetooth]);
+            chk_EmergancyCall.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Emergency_Call]) && Convert.ToBoolean(Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Pager_GSM_Module_Type])) && Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Function_Enable]);
+            chk_Bluetooth.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Bluetooth]);
             // The box is hidden and only displays the stored flag; UIToVar does not read it.
-            chk_UserGuide.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_User_Guide]);
-            chk_AlertMode.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Alert_Mode]);
-            chk_DateTime.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Date_Time]);
-            chk_DutyOnOff.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Duty_OnOff]);
-            chk_AutoOnOff.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Auto_OnOff]);
-            chk_ZoomMode.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Zoom_Mode]);
-            chk_ClockAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Alarm]);
-            chk_Profile.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Profile]);
-            chk_SQLevel.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_SQ_Level]);
-            chk_KeyTone.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Key_Tone]);
-            chk_LCDContrast.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_LCD_Contrast]);
-            chk_PagerInformation.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Information]);
-            chk_PagerTest.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Test]);
-            chk_ClearMemory.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Clear_Memory]);
-            chk_KeyLock.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Key_Lock]);
-            chk_VoicePrompt.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Prompt]);
-            chk_VoiceMessageAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Alarm]);
-            chk_VoiceMessageLook.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Lock]);
-            chk_VoiceMessageDelete.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Delete]);
-            chk_TextMessageAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Alarm]);
-            chk_TextMessageLock.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Lock]);
-            chk_TextMessageDelete.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Delete]);
-            chk_VoiceMemoAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Memo_Alarm]);
+            chk_UserGuide.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_User_Guide]);
+            chk_AlertMode.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Alert_Mode]);
+            chk_DateTime.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Date_Time]);
+            chk_DutyOnOff.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Duty_OnOff]);
+            chk_AutoOnOff.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Auto_OnOff]);
+            chk_ZoomMode.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Zoom_Mode]);
+            chk_ClockAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Alarm]);
+            chk_Profile.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Profile]);
+            chk_SQLevel.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_SQ_Level]);
+            chk_KeyTone.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Key_Tone]);
+            chk_LCDContrast.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_LCD_Contrast]);
+            chk_PagerInformation.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Information]);
+            chk_PagerTest.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Test]);
+            chk_ClearMemory.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Clear_Memory]);
+            chk_KeyLock.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Key_Lock]);
+            chk_VoicePrompt.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Prompt]);
+            chk_VoiceMessageAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Alarm]);
+            chk_VoiceMessageLook.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Lock]);
+            chk_VoiceMessageDelete.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Delete]);
+            chk_TextMessageAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Alarm]);
+            chk_TextMessageLock.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Lock]);
+            chk_TextMessageDelete.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Delete]);
+            chk_VoiceMemoAlarm.Checked = Convert.ToBoolean(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Memo_Alarm]);
             // Always true. A stored value that does not fit its control shows up as an exception
             // from Convert or SelectedIndex, not as false.
             return true;
@@ -162,59 +162,59 @@ namespace PagerProgram.UserControls.Engineer
         //UI保存到数据
         public bool UIToVar()
         {
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo] = sPageName;
             // The label is not editable, so this writes back the Product ID that VarToUI loaded.
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Product_ID] = lab_ProductID_1.Text;
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Development_Mode] = Convert.ToString(cbo_OperationMode.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RFboard_Serial_Number] = txt_RFModuleSerialNo.Text;
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_LogicBoard_Serial_Number] = txt_MainBoardSerialNo.Text;
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GsmModule_Serial_Number] = txt_GSMModuleSerialNo.Text;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Product_ID] = lab_ProductID_1.Text;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Development_Mode] = Convert.ToString(cbo_OperationMode.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RFboard_Serial_Number] = txt_RFModuleSerialNo.Text;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_LogicBoard_Serial_Number] = txt_MainBoardSerialNo.Text;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GsmModule_Serial_Number] = txt_GSMModuleSerialNo.Text;
             // Stores the Value code of the selected band, not its position, to match the lookup in
             // VarToUI. A band must be selected here, and VarToUI always selects one.
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Pager_Band_Split] = Convert.ToString(((ComboxItem)(cbo_BandSplit.Items[cbo_BandSplit.SelectedIndex])).Value);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_IF_Freq] = Convert.ToString(cbo_IF.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_VCO_Step_Freq] = Convert.ToString(cbo_VCOStep.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_RF_Reference_OSC_Freq] = Convert.ToString(cbo_ReferenceOSCFrequency.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_First_Local_Multiplier] = Convert.ToString(cbo_FirstLocalMultipler.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_Local_Injection] = Convert.ToString(cbo_LocalInjection.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_RF_PLL_IC] = Convert.ToString(cbo_PLLIC.SelectedIndex);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Today] = Convert.ToString(chk_Today.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Function_Status] = Convert.ToString(chk_FunctionStatus.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Message] = Convert.ToString(chk_VoiceMessage.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Message] = Convert.ToString(chk_TextMessage.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Setting] = Convert.ToString(chk_PagerSetting.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Emergency_Call] = Convert.ToString(chk_EmergancyCall.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Bluetooth] = Convert.ToString(chk_Bluetooth.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Pager_Band_Split] = Convert.ToString(((ComboxItem)(cbo_BandSplit.Items[cbo_BandSplit.SelectedIndex])).Value);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_IF_Freq] = Convert.ToString(cbo_IF.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_VCO_Step_Freq] = Convert.ToString(cbo_VCOStep.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_RF_Reference_OSC_Freq] = Convert.ToString(cbo_ReferenceOSCFrequency.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_First_Local_Multiplier] = Convert.ToString(cbo_FirstLocalMultipler.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_Local_Injection] = Convert.ToString(cbo_LocalInjection.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_RF_PLL_IC] = Convert.ToString(cbo_PLLIC.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Today] = Convert.ToString(chk_Today.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Function_Status] = Convert.ToString(chk_FunctionStatus.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Message] = Convert.ToString(chk_VoiceMessage.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Message] = Convert.ToString(chk_TextMessage.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Setting] = Convert.ToString(chk_PagerSetting.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Emergency_Call] = Convert.ToString(chk_EmergancyCall.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Bluetooth] = Convert.ToString(chk_Bluetooth.Checked);
             
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_User_Guide] = Convert.ToString(false); //UserGuide暂时不启用故先设置为false
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_User_Guide] = Convert.ToString(false); //UserGuide暂时不启用故先设置为false
             //强制开启
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Enable] = Convert.ToString(true); //设备开机
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Enable] = Convert.ToString(true); //设备开机
             
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Alert_Mode] = Convert.ToString(chk_AlertMode.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Date_Time] = Convert.ToString(chk_DateTime.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Duty_OnOff] = Convert.ToString(chk_DutyOnOff.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Auto_OnOff] = Convert.ToString(chk_AutoOnOff.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Zoom_Mode] = Convert.ToString(chk_ZoomMode.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Alarm] = Convert.ToString(chk_ClockAlarm.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Profile] = Convert.ToString(chk_Profile.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_SQ_Level] = Convert.ToString(chk_SQLevel.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Key_Tone] = Convert.ToString(chk_KeyTone.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_LCD_Contrast] = Convert.ToString(chk_LCDContrast.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Information] = Convert.ToString(chk_PagerInformation.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Pager_Test] = Convert.ToString(chk_PagerTest.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Clear_Memory] = Convert.ToString(chk_ClearMemory.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Zoom_Mode] = Convert.ToString(chk_ZoomMode.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_LCD_Contrast] = Convert.ToString(chk_LCDContrast.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Key_Lock] = Convert.ToString(chk_KeyLock.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Prompt] = Convert.ToString(chk_VoicePrompt.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Alert_Mode] = Convert.ToString(chk_AlertMode.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Date_Time] = Convert.ToString(chk_DateTime.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Duty_OnOff] = Convert.ToString(chk_DutyOnOff.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Auto_OnOff] = Convert.ToString(chk_AutoOnOff.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Zoom_Mode] = Convert.ToString(chk_ZoomMode.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Alarm] = Convert.ToString(chk_ClockAlarm.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Profile] = Convert.ToString(chk_Profile.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_SQ_Level] = Convert.ToString(chk_SQLevel.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Key_Tone] = Convert.ToString(chk_KeyTone.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_LCD_Contrast] = Convert.ToString(chk_LCDContrast.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Information] = Convert.ToString(chk_PagerInformation.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Pager_Test] = Convert.ToString(chk_PagerTest.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Clear_Memory] = Convert.ToString(chk_ClearMemory.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Zoom_Mode] = Convert.ToString(chk_ZoomMode.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_LCD_Contrast] = Convert.ToString(chk_LCDContrast.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Key_Lock] = Convert.ToString(chk_KeyLock.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Prompt] = Convert.ToString(chk_VoicePrompt.Checked);
             // chk_VoiceMessageLook is the box labelled "Voice Message Lock".
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Lock] = Convert.ToString(chk_VoiceMessageLook.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Alarm] = Convert.ToString(chk_VoiceMessageAlarm.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Delete] = Convert.ToString(chk_VoiceMessageDelete.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Lock] = Convert.ToString(chk_TextMessageLock.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Alarm] = Convert.ToString(chk_TextMessageAlarm.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Delete] = Convert.ToString(chk_TextMessageDelete.Checked);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_FunctionEnable_Voice_Memo_Alarm] = Convert.ToString(chk_VoiceMemoAlarm.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Lock] = Convert.ToString(chk_VoiceMessageLook.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Alarm] = Convert.ToString(chk_VoiceMessageAlarm.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Msg_Delete] = Convert.ToString(chk_VoiceMessageDelete.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Lock] = Convert.ToString(chk_TextMessageLock.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Alarm] = Convert.ToString(chk_TextMessageAlarm.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Text_Msg_Delete] = Convert.ToString(chk_TextMessageDelete.Checked);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_FunctionEnable_Voice_Memo_Alarm] = Convert.ToString(chk_VoiceMemoAlarm.Checked);
             return true;
         }
 

@@ -25,7 +25,7 @@ namespace PagerProgram.UserControls.Engineer
 
         public bool VarToUI()
         {
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo] = sPageName;
             DT = new DataTable();
             DT.Columns.Add("Point", typeof(int));
             DT.Columns.Add("PLL NR", typeof(long));
@@ -54,7 +54,7 @@ namespace PagerProgram.UserControls.Engineer
 
         public bool UIToVar()
         {
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo] = sPageName;
             gv_Parameter.EndEdit();
             for (int i = 0; i < 20; i++)
             {
@@ -68,7 +68,7 @@ namespace PagerProgram.UserControls.Engineer
                 GlobalValue.Cpp.CP_ProductiveParameter.CP_SQ_Tuning_Narrow[i] = Convert.ToByte(DT.Rows[i]["SQ Tuning Narrow"]);
                 GlobalValue.Cpp.CP_ProductiveParameter.CP_SQ_Tuning_Wide[i] = Convert.ToByte(DT.Rows[i]["SQ Tuning Wide"]);
             }
-            m_Logger.Debug("setValue: " + GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo]);
+            m_Logger.Debug("setValue: " + GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo]);
             return true;
         }
     }

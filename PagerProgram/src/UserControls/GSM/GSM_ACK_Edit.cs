@@ -126,8 +126,8 @@ namespace PagerProgram.UserControls.GSM
 
             // The whole reply panel is editable only when the GSM function flag reads "1" or
             // "True". Any other value, including a missing one, disables it.
-            if ("1".Equals(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Function_Enable]) ||
-                "True".Equals(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Function_Enable]))
+            if ("1".Equals(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Function_Enable]) ||
+                "True".Equals(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Function_Enable]))
             {
                 tpl_GSMACKReplySetting.Enabled = true;
             }
@@ -198,7 +198,7 @@ namespace PagerProgram.UserControls.GSM
         /// </summary>
         public bool VarToUI(int iIndex)
         {
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo] = sPageName;
 
             //將Codeplug中,所有register Contact_Book, CanMsg轉成可供下拉式選單使用的格式
             GetRelevance();
@@ -209,7 +209,7 @@ namespace PagerProgram.UserControls.GSM
             // selected just above remains selected.
             for (int iTempCount = 0; iTempCount < cbo_GSM_Phone_Number_Type.Items.Count; iTempCount++)
             {
-                if (((ComboxItem)cbo_GSM_Phone_Number_Type.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Phone_Number_Reference + iIndex]))
+                if (((ComboxItem)cbo_GSM_Phone_Number_Type.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Phone_Number_Reference + iIndex]))
                 {
                     cbo_GSM_Phone_Number_Type.SelectedIndex = iTempCount;
                 }
@@ -217,18 +217,18 @@ namespace PagerProgram.UserControls.GSM
 
             // The stored number is used directly as the combobox position, so the codeplug value
             // must be 0 to 3 here. Any other value makes the SelectedIndex assignment throw.
-            cbo_GSM_Reply_Manual_ACK.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Manual_ACK + iIndex]);
-            cbo_GSM_Reply_Manual_Resend.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Manual_Resend + iIndex]);
+            cbo_GSM_Reply_Manual_ACK.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Manual_ACK + iIndex]);
+            cbo_GSM_Reply_Manual_Resend.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Manual_Resend + iIndex]);
             // Position and minutes are the same number: position 0 is "None", and a stored "5"
             // selects "5" (min). The stored value must stay within 0 to 255.
-            cbo_GSM_Reply_ACK_TimeOut.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_ACK_TimeOut + iIndex]);
+            cbo_GSM_Reply_ACK_TimeOut.SelectedIndex = Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_ACK_TimeOut + iIndex]);
 
             if (cbo_GSM_Reply_Message_Index1.Items.Count > 0)
             {
                 for (int iTempCount = 0; iTempCount < cbo_GSM_Reply_Message_Index1.Items.Count; iTempCount++)
                 {
                     // A stored value that is not a number makes Convert.ToInt32 throw here.
-                    if (((ComboxItem)cbo_GSM_Reply_Message_Index1.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Message_Index1 + iIndex]))
+                    if (((ComboxItem)cbo_GSM_Reply_Message_Index1.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Message_Index1 + iIndex]))
                     {
                         cbo_GSM_Reply_Message_Index1.SelectedIndex = iTempCount;
                     }
@@ -256,7 +256,7 @@ namespace PagerProgram.UserControls.GSM
             {
                 for (int iTempCount = 0; iTempCount < cbo_GSM_Reply_Message_Index2.Items.Count; iTempCount++)
                 {
-                    if (((ComboxItem)cbo_GSM_Reply_Message_Index2.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply2_Message_Index1 + iIndex]))
+                    if (((ComboxItem)cbo_GSM_Reply_Message_Index2.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply2_Message_Index1 + iIndex]))
                     {
                         cbo_GSM_Reply_Message_Index2.SelectedIndex = iTempCount;
                     }
@@ -282,7 +282,7 @@ namespace PagerProgram.UserControls.GSM
             {
                 for (int iTempCount = 0; iTempCount < cbo_GSM_Reply_Message_Index3.Items.Count; iTempCount++)
                 {
-                    if (((ComboxItem)cbo_GSM_Reply_Message_Index3.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply3_Message_Index1 + iIndex]))
+                    if (((ComboxItem)cbo_GSM_Reply_Message_Index3.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply3_Message_Index1 + iIndex]))
                     {
                         cbo_GSM_Reply_Message_Index3.SelectedIndex = iTempCount;
                     }
@@ -308,7 +308,7 @@ namespace PagerProgram.UserControls.GSM
             {
                 for (int iTempCount = 0; iTempCount < cbo_GSM_Reply_Message_Index4.Items.Count; iTempCount++)
                 {
-                    if (((ComboxItem)cbo_GSM_Reply_Message_Index4.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply4_Message_Index1 + iIndex]))
+                    if (((ComboxItem)cbo_GSM_Reply_Message_Index4.Items[iTempCount]).Value == Convert.ToInt32(GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply4_Message_Index1 + iIndex]))
                     {
                         cbo_GSM_Reply_Message_Index4.SelectedIndex = iTempCount;
                     }
@@ -337,24 +337,24 @@ namespace PagerProgram.UserControls.GSM
 
         public bool UIToVar()
         {
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo] = sPageName;
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo] = sPageName;
             // This writes the contact book position (15 for None). Every combobox written
             // below must have a selection, or the Items lookup throws.
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Phone_Number_Reference + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Phone_Number_Type.Items[cbo_GSM_Phone_Number_Type.SelectedIndex]).Value);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Manual_ACK + iTempIndex] = Convert.ToString(cbo_GSM_Reply_Manual_ACK.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Phone_Number_Reference + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Phone_Number_Type.Items[cbo_GSM_Phone_Number_Type.SelectedIndex]).Value);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Manual_ACK + iTempIndex] = Convert.ToString(cbo_GSM_Reply_Manual_ACK.SelectedIndex);
             // Resend is always written as 0, because its controls are hidden in InitUI.
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Manual_Resend + iTempIndex] = Convert.ToString(0);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_ACK_TimeOut + iTempIndex] = Convert.ToString(cbo_GSM_Reply_ACK_TimeOut.SelectedIndex);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Manual_Resend + iTempIndex] = Convert.ToString(0);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_ACK_TimeOut + iTempIndex] = Convert.ToString(cbo_GSM_Reply_ACK_TimeOut.SelectedIndex);
             // The codeplug stores the position in GSMCanMsg, not the combobox position, because
             // blank messages are left out of the list. For example, if message 0 is blank, message
             // 1 sits at combobox position 0 with Value 1, and "1" is written. 255 is written for
             // "None".
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply1_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index1.Items[cbo_GSM_Reply_Message_Index1.SelectedIndex]).Value);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply2_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index2.Items[cbo_GSM_Reply_Message_Index2.SelectedIndex]).Value);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply3_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index3.Items[cbo_GSM_Reply_Message_Index3.SelectedIndex]).Value);
-            GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_GSM_Reply4_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index4.Items[cbo_GSM_Reply_Message_Index4.SelectedIndex]).Value);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply1_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index1.Items[cbo_GSM_Reply_Message_Index1.SelectedIndex]).Value);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply2_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index2.Items[cbo_GSM_Reply_Message_Index2.SelectedIndex]).Value);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply3_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index3.Items[cbo_GSM_Reply_Message_Index3.SelectedIndex]).Value);
+            GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_GSM_Reply4_Message_Index1 + iTempIndex] = Convert.ToString(((ComboxItem)cbo_GSM_Reply_Message_Index4.Items[cbo_GSM_Reply_Message_Index4.SelectedIndex]).Value);
 
-            m_Logger.Debug("setValue: " + GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.PageInfo]);
+            m_Logger.Debug("setValue: " + GlobalValue.sCodeplugVar[PagerProgrammer.intName.PageInfo]);
 
             return true;
         }

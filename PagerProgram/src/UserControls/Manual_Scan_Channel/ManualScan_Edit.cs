@@ -311,7 +311,7 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             for (int i = 0; i < this.cbo_MenuScan_Default_Channel_Index.Items.Count; i++)
             {
                 // If the stored default matches no item, no item is selected here.
-                if (Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_MenuScan1_Default_Channel_Index + this.iTempIndex]) == ((ComboxItem)this.cbo_MenuScan_Default_Channel_Index.Items[i]).Value)
+                if (Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_MenuScan1_Default_Channel_Index + this.iTempIndex]) == ((ComboxItem)this.cbo_MenuScan_Default_Channel_Index.Items[i]).Value)
                 {
                     this.cbo_MenuScan_Default_Channel_Index.SelectedIndex = i;
                     break;
@@ -327,7 +327,7 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             byte k = 0;
             for (int j = 0; j < 64; j++)
             {
-                if (Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_MenuScan1_Select_Scan_Channel + this.iTempIndex * 64 + j]) == 1)
+                if (Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_MenuScan1_Select_Scan_Channel + this.iTempIndex * 64 + j]) == 1)
                 {
                     k++;
                 }
@@ -488,8 +488,8 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             GetShare();
             this.dStart_Frequency = 0;
             this.dStop_Frequency = 0;
-            this.dStart_Frequency = Convert.ToDouble(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Band_Scan1_Start_Frequency + iIndex]);
-            this.dStop_Frequency = Convert.ToDouble(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Band_Scan1_Stop_Frequency + iIndex]);
+            this.dStart_Frequency = Convert.ToDouble(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Band_Scan1_Start_Frequency + iIndex]);
+            this.dStop_Frequency = Convert.ToDouble(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Band_Scan1_Stop_Frequency + iIndex]);
             // The bounds are strict, so a stored value equal to Minimum or Maximum takes the
             // fallback. Start falls back to Minimum and stop to Maximum. These bounds are the ones
             // left by the last getBandSplitRange call, or 0 to 1000 from the designer on first
@@ -513,15 +513,15 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             // Start and Stop were set above. Their ValueChanged handlers have already narrowed the
             // default control's Minimum and Maximum to start..stop, so this check and the fallback
             // use that narrower range.
-            if (Convert.ToDecimal(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Band_Scan1_Default_Frequency + iIndex]) > this.nud_Band_Scan_Default_Frequency.Minimum && Convert.ToDecimal(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Band_Scan1_Default_Frequency + iIndex]) < this.nud_Band_Scan_Default_Frequency.Maximum)
+            if (Convert.ToDecimal(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Band_Scan1_Default_Frequency + iIndex]) > this.nud_Band_Scan_Default_Frequency.Minimum && Convert.ToDecimal(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Band_Scan1_Default_Frequency + iIndex]) < this.nud_Band_Scan_Default_Frequency.Maximum)
             {
-                this.nud_Band_Scan_Default_Frequency.Value = Convert.ToDecimal(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Band_Scan1_Default_Frequency + iIndex]);
+                this.nud_Band_Scan_Default_Frequency.Value = Convert.ToDecimal(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Band_Scan1_Default_Frequency + iIndex]);
             }
             else
             {
                 this.nud_Band_Scan_Default_Frequency.Value = this.nud_Band_Scan_Default_Frequency.Minimum;
             }
-            this.cbo_Scan_Option_Bandwidth.SelectedIndex = Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_Scan1_Option_Bandwidth + iIndex]);
+            this.cbo_Scan_Option_Bandwidth.SelectedIndex = Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_Scan1_Option_Bandwidth + iIndex]);
             // A start or stop still at 0 after loading is replaced by the global minimum or
             // maximum frequency.
             if(this.nud_Band_Scan_Start_Frequency.Value==0)
@@ -771,7 +771,7 @@ namespace PagerProgram.UserControls.Manual_Scan_Channel
             this.cbo_MenuScan_Default_Channel_Index.SelectedIndex = this.cbo_MenuScan_Default_Channel_Index.Items.Count - 1;
             for (int i = 0; i < this.cbo_MenuScan_Default_Channel_Index.Items.Count; i++)
             {
-                if (Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[(int)PagerProgrammer.intName.VAR_MenuScan1_Default_Channel_Index + this.iTempIndex]) == ((ComboxItem)this.cbo_MenuScan_Default_Channel_Index.Items[i]).Value)
+                if (Convert.ToInt32(PagerProgram.Pelbenor.GlobalValue.sCodeplugVar[PagerProgrammer.intName.VAR_MenuScan1_Default_Channel_Index + this.iTempIndex]) == ((ComboxItem)this.cbo_MenuScan_Default_Channel_Index.Items[i]).Value)
                 {
                     this.cbo_MenuScan_Default_Channel_Index.SelectedIndex = i;
                     break;

@@ -96,33 +96,33 @@ namespace PagerProgram.UserControls.Report
                 // Rows added with only seven values leave the last three columns as DBNull. These
                 // display as empty and export as "'" plus an empty string.
                 dt.Rows.Add("■ A. Pager Information Display ", "", "", "", "", "", "");
-                dt.Rows.Add("Serial No", GlobalValue.sCodeplugVar[(int)intName.VAR_MSN_Serial_Number], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Inventory Control No", GlobalValue.sCodeplugVar[(int)intName.VAR_Inventory_Control_Number], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Band Split", getBandSplit(GlobalValue.sCodeplugVar[(int)intName.VAR_Pager_Band_Split]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Group Name", GlobalValue.sCodeplugVar[(int)intName.VAR_Group_Name], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("User Name", GlobalValue.sCodeplugVar[(int)intName.VAR_User_Name], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Pager Type", getPagerType(GlobalValue.sCodeplugVar[(int)intName.VAR_Pager_GSM_Module_Type]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Serial No", GlobalValue.sCodeplugVar[intName.VAR_MSN_Serial_Number], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Inventory Control No", GlobalValue.sCodeplugVar[intName.VAR_Inventory_Control_Number], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Band Split", getBandSplit(GlobalValue.sCodeplugVar[intName.VAR_Pager_Band_Split]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Group Name", GlobalValue.sCodeplugVar[intName.VAR_Group_Name], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("User Name", GlobalValue.sCodeplugVar[intName.VAR_User_Name], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Pager Type", getPagerType(GlobalValue.sCodeplugVar[intName.VAR_Pager_GSM_Module_Type]), "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Latest PPS Version", GlobalValue.sCodeplugVar[(int)intName.VAR_Latest_PPS_Version], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Latest Codeplug Version", GlobalValue.sCodeplugVar[(int)intName.VAR_Latest_Codeplug_Version], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Latest Programming Date", GlobalValue.sCodeplugVar[(int)intName.VAR_Latest_Programming_Date], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Original PPS Version", GlobalValue.sCodeplugVar[(int)intName.VAR_Original_PPS_Version], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Original Codeplug Version", GlobalValue.sCodeplugVar[(int)intName.VAR_Original_Codeplug_Version], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Original Programming Date", GlobalValue.sCodeplugVar[(int)intName.VAR_Original_Programming_Date], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Latest PPS Version", GlobalValue.sCodeplugVar[intName.VAR_Latest_PPS_Version], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Latest Codeplug Version", GlobalValue.sCodeplugVar[intName.VAR_Latest_Codeplug_Version], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Latest Programming Date", GlobalValue.sCodeplugVar[intName.VAR_Latest_Programming_Date], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Original PPS Version", GlobalValue.sCodeplugVar[intName.VAR_Original_PPS_Version], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Original Codeplug Version", GlobalValue.sCodeplugVar[intName.VAR_Original_Codeplug_Version], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Original Programming Date", GlobalValue.sCodeplugVar[intName.VAR_Original_Programming_Date], "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                 dt.Rows.Add("■ B. Pager Configuration Setting ", "", "", "", "", "", "");
-                dt.Rows.Add("Default Zone", GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_Default_Set], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Default SQ Level", getDefaultSQLv(GlobalValue.sCodeplugVar[(int)intName.VAR_SQ_Level_Default_Set]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Auto Alarm Turn On", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Auto_Alarm_Turn_On]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Screen Off", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Screen_Off]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Storage Voice Compress", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Storage_Voice_Compress]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Voice Message Recording Limit", getVoiceMsgRecordingLimit(GlobalValue.sCodeplugVar[(int)intName.VAR_Voice_Message_Recording_Limit]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Duplicate Text Message Detection", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Duplicate_Text_Message_Detection]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Sequential Lockout Period", getSequentialLockoutPeriod(GlobalValue.sCodeplugVar[(int)intName.VAR_Sequential_Lockout_Period]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Default Zone", GlobalValue.sCodeplugVar[intName.VAR_Zone_Default_Set], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Default SQ Level", getDefaultSQLv(GlobalValue.sCodeplugVar[intName.VAR_SQ_Level_Default_Set]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Auto Alarm Turn On", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Auto_Alarm_Turn_On]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Screen Off", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Screen_Off]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Storage Voice Compress", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Storage_Voice_Compress]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Voice Message Recording Limit", getVoiceMsgRecordingLimit(GlobalValue.sCodeplugVar[intName.VAR_Voice_Message_Recording_Limit]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Duplicate Text Message Detection", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Duplicate_Text_Message_Detection]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Sequential Lockout Period", getSequentialLockoutPeriod(GlobalValue.sCodeplugVar[intName.VAR_Sequential_Lockout_Period]), "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Reminder Alert Interval", getReminderAlert(GlobalValue.sCodeplugVar[(int)intName.VAR_Reminder_Alert_Interval]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Reminder Alert Timeout", getReminderAlert(GlobalValue.sCodeplugVar[(int)intName.VAR_Reminder_Alert_Timeout]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Reminder Alert Interval", getReminderAlert(GlobalValue.sCodeplugVar[intName.VAR_Reminder_Alert_Interval]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Reminder Alert Timeout", getReminderAlert(GlobalValue.sCodeplugVar[intName.VAR_Reminder_Alert_Timeout]), "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
 
@@ -132,31 +132,31 @@ namespace PagerProgram.UserControls.Report
                 {
                     // The GSM flag is accepted as either "1" or "True", so both storage forms
                     // enable the GSM sections.
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Function_Enable]) || "True".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Function_Enable]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Function_Enable]) || "True".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Function_Enable]))
                     {
                         dt.Rows.Add("■ C1. GSM Operation Parameter Setting ", "", "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Unique ID", GlobalValue.sCodeplugVar[(int)intName.VAR_Unique_ID_Number], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Unique ID", GlobalValue.sCodeplugVar[intName.VAR_Unique_ID_Number], "", "", "", "", "", "", "", "");
                         // ToYesNo only knows "0" and "1". A "True"/"False" value is logged as an
                         // error and shown raw.
-                        dt.Rows.Add("PIN Code", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_PIN_Code_Input]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("PIN Number", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_SIM_PIN_Number], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Reply Retry Count", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply_Retry_Times], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Reply Retry Interval (sec)", getReplyRetryInterval(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply_Retry_Interval]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Reply Retry Timeout (min)", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply_TimeOut], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("GPRS Enable", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_GPRS_Enable]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("GPRS ISP Name", GlobalValue.sCodeplugVar[(int)intName.VAR_GPRS_ISP_Name], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("GPRS APN", GlobalValue.sCodeplugVar[(int)intName.VAR_GPRS_Access_Point_Name], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("GPRS User Name", GlobalValue.sCodeplugVar[(int)intName.VAR_GPRS_User_Name], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("GPRS Password", GlobalValue.sCodeplugVar[(int)intName.VAR_GPRS_Password], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Power On/Off ACK", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Power_OnOff_Ack]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Duty On/Off ACK", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Duty_OnOff_Ack]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Out Of Range", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_OOR_Ack]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Dummy Msg Duration (min)", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_OOR_Dummy_Duration], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Dummy Msg Interval (min)", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_OOR_Dummy_Interval], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Dummy Msg Out Range Count", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Out_Range_Count], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Dummy Msg In Range Count", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_In_Range_Count], "", "", "", "", "", "", "", "");                        
-                        dt.Rows.Add("Status Reply Setting", getStatusReplySetting(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Status_Reply_Setting]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Emergency Phone Number", getEmergencyPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_Emergency_Phone_Number]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("PIN Code", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_GSM_PIN_Code_Input]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("PIN Number", GlobalValue.sCodeplugVar[intName.VAR_GSM_SIM_PIN_Number], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Reply Retry Count", GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply_Retry_Times], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Reply Retry Interval (sec)", getReplyRetryInterval(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply_Retry_Interval]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Reply Retry Timeout (min)", GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply_TimeOut], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("GPRS Enable", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_GPRS_Enable]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("GPRS ISP Name", GlobalValue.sCodeplugVar[intName.VAR_GPRS_ISP_Name], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("GPRS APN", GlobalValue.sCodeplugVar[intName.VAR_GPRS_Access_Point_Name], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("GPRS User Name", GlobalValue.sCodeplugVar[intName.VAR_GPRS_User_Name], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("GPRS Password", GlobalValue.sCodeplugVar[intName.VAR_GPRS_Password], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Power On/Off ACK", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_GSM_Power_OnOff_Ack]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Duty On/Off ACK", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_GSM_Duty_OnOff_Ack]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Out Of Range", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_GSM_OOR_Ack]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Dummy Msg Duration (min)", GlobalValue.sCodeplugVar[intName.VAR_GSM_OOR_Dummy_Duration], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Dummy Msg Interval (min)", GlobalValue.sCodeplugVar[intName.VAR_GSM_OOR_Dummy_Interval], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Dummy Msg Out Range Count", GlobalValue.sCodeplugVar[intName.VAR_GSM_Out_Range_Count], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Dummy Msg In Range Count", GlobalValue.sCodeplugVar[intName.VAR_GSM_In_Range_Count], "", "", "", "", "", "", "", "");                        
+                        dt.Rows.Add("Status Reply Setting", getStatusReplySetting(GlobalValue.sCodeplugVar[intName.VAR_GSM_Status_Reply_Setting]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Emergency Phone Number", getEmergencyPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_Emergency_Phone_Number]), "", "", "", "", "", "", "", "");
 
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
@@ -171,14 +171,14 @@ namespace PagerProgram.UserControls.Report
                             // The seventh entry (i == 6) is never listed, even when it has an
                             // alias. The other seven entries are shown only when their alias is
                             // not empty.
-                            if (!"".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]) && i != 6 )
+                            if (!"".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]) && i != 6 )
                             {
                                 dt.Rows.Add("◆GSM Contact Book Setting " + (i + 1), "", "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Type", getContactBookType(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1_Type + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Alias", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i], "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("IPv6", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_IP_Number1 + i], "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Phone Number / IP", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i], "", "", "", "", "", "", "", "");                             
-                                dt.Rows.Add("Port", GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Port_Number1 + i], "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Type", getContactBookType(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1_Type + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Alias", GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i], "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("IPv6", GlobalValue.sCodeplugVar[intName.VAR_GSM_IP_Number1 + i], "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Phone Number / IP", GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1 + i], "", "", "", "", "", "", "", "");                             
+                                dt.Rows.Add("Port", GlobalValue.sCodeplugVar[intName.VAR_GSM_Port_Number1 + i], "", "", "", "", "", "", "", "");
                             }
                         }
 
@@ -191,17 +191,17 @@ namespace PagerProgram.UserControls.Report
                             // ACK reply blocks are shown only when their phone reference is not
                             // empty. The six reply slots are also consecutive from their Reply1
                             // bases.
-                            if (!"".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_Phone_Number_Reference + i]))
+                            if (!"".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_Phone_Number_Reference + i]))
                             {
                                 dt.Rows.Add("◆GSM ACK Reply Setting " + (i + 1), "", "", "", "", "", "");
-                                dt.Rows.Add("Phone Number", getACKPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_Phone_Number_Reference + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("ACK Type", getACKType(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_Manual_ACK + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Resend Type", getResendType(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_Manual_Resend + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Time Out (min)", getACKTimeOut(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_ACK_TimeOut + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Reply Message 1", getACKReplyMessage(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply1_Message_Index1 + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Reply Message 2", getACKReplyMessage(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply2_Message_Index1 + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Reply Message 3", getACKReplyMessage(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply3_Message_Index1 + i]), "", "", "", "", "", "", "", "");
-                                dt.Rows.Add("Reply Message 4", getACKReplyMessage(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Reply4_Message_Index1 + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Phone Number", getACKPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_Phone_Number_Reference + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("ACK Type", getACKType(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_Manual_ACK + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Resend Type", getResendType(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_Manual_Resend + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Time Out (min)", getACKTimeOut(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_ACK_TimeOut + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Reply Message 1", getACKReplyMessage(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply1_Message_Index1 + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Reply Message 2", getACKReplyMessage(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply2_Message_Index1 + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Reply Message 3", getACKReplyMessage(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply3_Message_Index1 + i]), "", "", "", "", "", "", "", "");
+                                dt.Rows.Add("Reply Message 4", getACKReplyMessage(GlobalValue.sCodeplugVar[intName.VAR_GSM_Reply4_Message_Index1 + i]), "", "", "", "", "", "", "", "");
                             }
                         }
 
@@ -215,11 +215,11 @@ namespace PagerProgram.UserControls.Report
                 {
                     // Tone type "1" is 2-tone and "2" is 5-tone. Any other value shows no tone
                     // block for this table, but the MSK check below still runs.
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_Tone_Type + i]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + i]))
                     {
                         dt.Rows.Add("◆Tone Setting - Table " + (i + 1), "", "", "", "", "", "", "", "", "");
                         dt.Rows.Add("Tone Type", "2 Tone", "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Paging System", getPagingSystem(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Paging_System + i], "2Tone"), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Paging System", getPagingSystem(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Paging_System + i], "2Tone"), "", "", "", "", "", "", "", "");
                         // "Item" rows act as in-table column titles and are styled like ordinary
                         // rows.
                         dt.Rows.Add("Item", "Tone 1 (Hz)", "Tone 2 (Hz)", "Source Prompt", "Alert Tone", "Backlight", "Storage Voice", "Reply Setting", "", "");
@@ -234,13 +234,13 @@ namespace PagerProgram.UserControls.Report
                                 // Each of the eight tables owns 16 consecutive call slots in every
                                 // per-call field, so the offset is 16 * table + call. Table 3 (i =
                                 // 2), call 5 (j = 4) reads offset 36 from each base.
-                                dt.Rows.Add("Call " + (j + 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index + (16 * i) + j]
-                                                            , GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Call_ID_Tone2_Index + (16 * i) + j]
-                                                            , getSourcePrompt(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Source_Prompt_Reference + (16 * i) + j])
-                                                            , getAlertTone(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Alert_Tone_Index + (16 * i) + j])
-                                                            , getBacklight(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Backlight_Index + (16 * i) + j])
-                                                            , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Voice_Storage_Enable + (16 * i) + j])
-                                                            , getACKPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Reply_Setting + (16 * i) + j])
+                                dt.Rows.Add("Call " + (j + 1), GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index + (16 * i) + j]
+                                                            , GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Call_ID_Tone2_Index + (16 * i) + j]
+                                                            , getSourcePrompt(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Source_Prompt_Reference + (16 * i) + j])
+                                                            , getAlertTone(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Alert_Tone_Index + (16 * i) + j])
+                                                            , getBacklight(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Backlight_Index + (16 * i) + j])
+                                                            , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Voice_Storage_Enable + (16 * i) + j])
+                                                            , getACKPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Reply_Setting + (16 * i) + j])
                                                             , "", "");
                             }
                             else if (j == 12)
@@ -252,44 +252,44 @@ namespace PagerProgram.UserControls.Report
                                 // Long-tone calls are renumbered from 1. j = 12 is labelled "Call
                                 // 1" and j = 15 is labelled "Call 4", while still reading slot 16
                                 // * i + j.
-                                dt.Rows.Add("Call " + (j - 11), GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index + (16 * i) + j]
+                                dt.Rows.Add("Call " + (j - 11), GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index + (16 * i) + j]
                                                             , ""
-                                                            , getSourcePrompt(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Source_Prompt_Reference + (16 * i) + j])
-                                                            , getAlertTone(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Alert_Tone_Index + (16 * i) + j])
-                                                            , getBacklight(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Backlight_Index + (16 * i) + j])
-                                                            , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Voice_Storage_Enable + (16 * i) + j])
-                                                            , getACKPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Reply_Setting + (16 * i) + j])
+                                                            , getSourcePrompt(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Source_Prompt_Reference + (16 * i) + j])
+                                                            , getAlertTone(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Alert_Tone_Index + (16 * i) + j])
+                                                            , getBacklight(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Backlight_Index + (16 * i) + j])
+                                                            , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Voice_Storage_Enable + (16 * i) + j])
+                                                            , getACKPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Reply_Setting + (16 * i) + j])
                                                             , "", "");
                             }
                             else
                             {
-                                dt.Rows.Add("Call " + (j - 11), GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index + (16 * i) + j]
+                                dt.Rows.Add("Call " + (j - 11), GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Call_ID_Tone1_Index + (16 * i) + j]
                                                             , ""
-                                                            , getSourcePrompt(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Source_Prompt_Reference + (16 * i) + j])
-                                                            , getAlertTone(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Alert_Tone_Index + (16 * i) + j])
-                                                            , getBacklight(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Backlight_Index + (16 * i) + j])
-                                                            , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Voice_Storage_Enable + (16 * i) + j])
-                                                            , getACKPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_2Tone_Reply_Setting + (16 * i) + j])
+                                                            , getSourcePrompt(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Source_Prompt_Reference + (16 * i) + j])
+                                                            , getAlertTone(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Alert_Tone_Index + (16 * i) + j])
+                                                            , getBacklight(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Backlight_Index + (16 * i) + j])
+                                                            , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Voice_Storage_Enable + (16 * i) + j])
+                                                            , getACKPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_2Tone_Reply_Setting + (16 * i) + j])
                                                             , "", "");
                             }
                         }
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                     }
-                    else if ("2".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_Tone_Type + i]))
+                    else if ("2".Equals(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + i]))
                     {
                         dt.Rows.Add("◆Tone Setting - Table " + (i + 1), "", "", "", "", "", "", "", "", "");
                         dt.Rows.Add("Tone Type", "5 Tone", "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Paging System", getPagingSystem(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Paging_System + i], "5Tone"), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Paging System", getPagingSystem(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Paging_System + i], "5Tone"), "", "", "", "", "", "", "", "");
                         dt.Rows.Add("Item", "Tone ID", "", "Source Prompt", "Alert Tone", "Backlight", "Storage Voice", "Reply Setting", "", "");
                         for (int j = 0; j < 16; j++)
                         {
-                            dt.Rows.Add("Call " + (j + 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_ID + (16 * i) + j]
+                            dt.Rows.Add("Call " + (j + 1), GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_ID + (16 * i) + j]
                                                        , ""
-                                                       , getSourcePrompt(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Source_Prompt_Reference + (16 * i) + j])
-                                                       , getAlertTone(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Alert_Tone_Index + (16 * i) + j])
-                                                       , getBacklight(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Backlight_Index + (16 * i) + j])
-                                                        , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Voice_Storage_Enable + (16 * i) + j])
-                                                       , getACKPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_5Tone_Reply_Setting + (16 * i) + j])
+                                                       , getSourcePrompt(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Source_Prompt_Reference + (16 * i) + j])
+                                                       , getAlertTone(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Alert_Tone_Index + (16 * i) + j])
+                                                       , getBacklight(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Backlight_Index + (16 * i) + j])
+                                                        , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Voice_Storage_Enable + (16 * i) + j])
+                                                       , getACKPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_5Tone_Reply_Setting + (16 * i) + j])
                                                        , "", "");
                         }
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
@@ -297,20 +297,20 @@ namespace PagerProgram.UserControls.Report
 
                     // Any MSK type other than "0" is printed as "MDC"; the code is not decoded
                     // further.
-                    if (!"0".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Type + i]))
+                    if (!"0".Equals(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Type + i]))
                     {
                         dt.Rows.Add("◆MSK Setting - Table " + (i + 1), "", "", "", "", "", "", "", "", "");
                         dt.Rows.Add("MSK Type", "MDC", "", "", "", "", "", "", "", "");
                         dt.Rows.Add("Item", "MDC ID", "", "Source Prompt", "Alert Tone", "Backlight", "Storage Voice", "Reply Setting", "", "");
                         for (int j = 0; j < 16; j++)
                         {
-                            dt.Rows.Add("Call " + (j + 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_ID + (16 * i) + j]
+                            dt.Rows.Add("Call " + (j + 1), GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_ID + (16 * i) + j]
                                                          , ""
-                                                         , getSourcePrompt(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Source_Prompt_Refer + (16 * i) + j])
-                                                         , getAlertTone(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Alert_Tone_Index + (16 * i) + j])
-                                                         , getBacklight(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Backlight_Index + (16 * i) + j])
-                                                         , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Voice_Storage_Enable + (16 * i) + j])
-                                                         , getACKPhoneNumber(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Reply_Setting + (16 * i) + j])
+                                                         , getSourcePrompt(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Source_Prompt_Refer + (16 * i) + j])
+                                                         , getAlertTone(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Alert_Tone_Index + (16 * i) + j])
+                                                         , getBacklight(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Backlight_Index + (16 * i) + j])
+                                                         , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Voice_Storage_Enable + (16 * i) + j])
+                                                         , getACKPhoneNumber(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Reply_Setting + (16 * i) + j])
                                                          , "", "");
                         }
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
@@ -323,221 +323,221 @@ namespace PagerProgram.UserControls.Report
                 {
                     // Convert.ToInt32 throws on an empty or non-numeric enable value. That stops
                     // View, so no table is bound.
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable + i]) == 1)
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable + i]) == 1)
                     {
                         dt.Rows.Add("◆Channel " + (i + 1), "", "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Channel Alias", GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Alias + i], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Channel Bandwidth (MHz)", getChannelBandwidth(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Bandwidth + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Channel Frequency (MHz)", GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Frequency + i], "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Squelch Type", getSquelchType(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel_Squelch + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Squelch Level", getSQLv(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Squelch_Level + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Expander", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Expander + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("De-emphasis", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_De_emphasis + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Channel Alias", GlobalValue.sCodeplugVar[intName.VAR_Channel1_Alias + i], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Channel Bandwidth (MHz)", getChannelBandwidth(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Bandwidth + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Channel Frequency (MHz)", GlobalValue.sCodeplugVar[intName.VAR_Channel1_Frequency + i], "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Squelch Type", getSquelchType(GlobalValue.sCodeplugVar[intName.VAR_Channel_Squelch + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Squelch Level", getSQLv(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Squelch_Level + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Expander", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Expander + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("De-emphasis", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_De_emphasis + i]), "", "", "", "", "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
 
-                        dt.Rows.Add("◆Signaling Tone Type", getSignalingToneType(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_Tone_Type + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("◆Signaling Tone Type", getSignalingToneType(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_Tone_Type + i]), "", "", "", "", "", "", "", "");
                         // The channel index is passed so the lookup can compare against this
                         // channel's own signaling tone type.
-                        dt.Rows.Add("Reference Tone Table", getReferenceToneTable(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_Reference_Tone_Table + i], i), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Reference Tone Table", getReferenceToneTable(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_Reference_Tone_Table + i], i), "", "", "", "", "", "", "", "");
                         dt.Rows.Add("Item", "Enable", "Off Duty", "Priority", "OOR", "OTA", "", "", "", "");
-                        dt.Rows.Add("Call ID 1", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID1_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 1", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID1_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID1_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID1_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID1_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID1_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 2", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID2_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 2", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID2_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID2_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID2_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID2_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID2_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 3", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID3_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 3", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID3_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID3_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID3_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID3_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID3_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 4", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID4_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 4", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID4_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID4_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID4_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID4_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID4_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 5", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID5_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 5", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID5_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID5_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID5_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID5_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID5_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 6", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID6_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 6", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID6_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID6_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID6_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID6_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID6_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 7", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID7_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 7", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID7_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID7_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID7_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID7_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID7_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 8", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID8_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 8", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID8_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID8_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID8_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID8_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID8_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 9", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID9_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 9", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID9_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID9_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID9_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID9_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID9_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 10", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID10_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 10", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID10_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID10_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID10_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID10_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID10_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 11", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID11_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 11", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID11_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID11_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID11_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID11_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID11_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 12", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID12_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 12", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID12_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID12_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID12_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID12_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID12_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 13", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID13_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 13", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID13_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID13_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID13_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID13_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID13_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 14", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID14_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 14", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID14_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID14_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID14_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID14_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID14_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 15", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID15_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 15", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID15_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID15_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID15_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID15_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID15_OTA_Enable + i])
                                                , "", "", "", "");
-                        dt.Rows.Add("Call ID 16", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Tone_ID16_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 16", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID16_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID16_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID16_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID16_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Tone_ID16_OTA_Enable + i])
                                                , "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                       
-                        dt.Rows.Add("◆Signaling MSK Type", getMSKToneType(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_MSK_Type + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Reference MSK Table", getMDCReferenceToneTable(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel_Signaling_Refer_MSK_Table + i], i), "", "", "", "", "", "", "", "");                        
+                        dt.Rows.Add("◆Signaling MSK Type", getMSKToneType(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_MSK_Type + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Reference MSK Table", getMDCReferenceToneTable(GlobalValue.sCodeplugVar[intName.VAR_Channel_Signaling_Refer_MSK_Table + i], i), "", "", "", "", "", "", "", "");                        
 
                         dt.Rows.Add("Item", "Enable", "Off Duty", "Priority", "OOR", "OTA", "", "", "", "");
 
-                        dt.Rows.Add("Call ID 1", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID1_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 1", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID1_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID1_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID1_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID1_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID1_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 2", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID2_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 2", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID2_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID2_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID2_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID2_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID2_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 3", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID3_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 3", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID3_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID3_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID3_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID3_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID3_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 4", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID4_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 4", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID4_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID4_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID4_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID4_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID4_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 5", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID5_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 5", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID5_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID5_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID5_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID5_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID5_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 6", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID6_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 6", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID6_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID6_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID6_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID6_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID6_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 7", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID7_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 7", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID7_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID7_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID7_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID7_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID7_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 8", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID8_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 8", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID8_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID8_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID8_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID8_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID8_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 9", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID9_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 9", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID9_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID9_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID9_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID9_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID9_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 10", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID10_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 10", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID10_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID10_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID10_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID10_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID10_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 11", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID11_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 11", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID11_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID11_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID11_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID11_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID11_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 12", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID12_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 12", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID12_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID12_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID12_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID12_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID12_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 13", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID13_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 13", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID13_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID13_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID13_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID13_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID13_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 14", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID14_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 14", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID14_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID14_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID14_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID14_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID14_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 15", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID15_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 15", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID15_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID15_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID15_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID15_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID15_OTA_Enable + i])
                                                , "", "", "", "");                        
-                        dt.Rows.Add("Call ID 16", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_OffDuty_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_Priority_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_OOR_Enable + i])
-                                               , ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_MSK_ID16_OTA_Enable + i])
+                        dt.Rows.Add("Call ID 16", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID16_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID16_OffDuty_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID16_Priority_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID16_OOR_Enable + i])
+                                               , ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_Channel1_MSK_ID16_OTA_Enable + i])
                                                , "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                     }
@@ -548,7 +548,7 @@ namespace PagerProgram.UserControls.Report
                 {
                     // This loop only decides whether the G2 header is written. It stops at the
                     // first enabled manual scan, so the header appears at most once.
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Manual_Scan1_Channel_Enable + i]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Manual_Scan1_Channel_Enable + i]))
                     {
                         dt.Rows.Add("■ G2. Manual Scan Relative Parameter Setting ", "", "", "", "", "", "", "", "", "");
                         ManualScan = true;
@@ -559,14 +559,14 @@ namespace PagerProgram.UserControls.Report
                 // and band-scan frequency fields.
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Manual_Scan1_Channel_Enable + i]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Manual_Scan1_Channel_Enable + i]))
                     {
                         dt.Rows.Add("◆Manual Scan " + (i + 1), "", "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Scan Mode", getScanMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Scan1_Mode + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Default Channel", getDefaultChannel(GlobalValue.sCodeplugVar[(int)intName.VAR_MenuScan1_Default_Channel_Index + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Start Frequency (MHz)", getFrequency(GlobalValue.sCodeplugVar[(int)intName.VAR_Band_Scan1_Start_Frequency + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Stop Frequency (MHz)", getFrequency(GlobalValue.sCodeplugVar[(int)intName.VAR_Band_Scan1_Stop_Frequency + i]), "", "", "", "", "", "", "", "");
-                        dt.Rows.Add("Default Frequency (MHz)", getFrequency(GlobalValue.sCodeplugVar[(int)intName.VAR_Band_Scan1_Default_Frequency + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Scan Mode", getScanMode(GlobalValue.sCodeplugVar[intName.VAR_Scan1_Mode + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Default Channel", getDefaultChannel(GlobalValue.sCodeplugVar[intName.VAR_MenuScan1_Default_Channel_Index + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Start Frequency (MHz)", getFrequency(GlobalValue.sCodeplugVar[intName.VAR_Band_Scan1_Start_Frequency + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Stop Frequency (MHz)", getFrequency(GlobalValue.sCodeplugVar[intName.VAR_Band_Scan1_Stop_Frequency + i]), "", "", "", "", "", "", "", "");
+                        dt.Rows.Add("Default Frequency (MHz)", getFrequency(GlobalValue.sCodeplugVar[intName.VAR_Band_Scan1_Default_Frequency + i]), "", "", "", "", "", "", "", "");
                         dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                     }
                 }
@@ -582,7 +582,7 @@ namespace PagerProgram.UserControls.Report
                 {
                     // Same pattern as G2. The header and the column-title row are written once,
                     // and only if at least one of the 16 lists is enabled.
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Enable + i]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Enable + i]))
                     {
                         dt.Rows.Add("■ G3. Scan List Parameter Setting ", "", "", "", "", "", "", "", "", "");
                         // This title row is added as plain data because column headers are hidden.
@@ -595,19 +595,19 @@ namespace PagerProgram.UserControls.Report
 
                 for (int i = 0; i < 16; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Enable + i]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Enable + i]))
                     {
                         // The list number is an int placed in the string "Name" column, so
                         // DataTable stores it as text ("1" to "16").
-                        dt.Rows.Add((i + 1), ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Enable + i], 1)
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index1 + i])
-                                        , getScanListMember2(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index2 + i])
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index3 + i])
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index4 + i])
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index5 + i])
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index6 + i])
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index7 + i])
-                                        , getScanListMember(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Channel_Index8 + i]));
+                        dt.Rows.Add((i + 1), ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Enable + i], 1)
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index1 + i])
+                                        , getScanListMember2(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index2 + i])
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index3 + i])
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index4 + i])
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index5 + i])
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index6 + i])
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index7 + i])
+                                        , getScanListMember(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Channel_Index8 + i]));
                     }
                 }
 
@@ -626,109 +626,109 @@ namespace PagerProgram.UserControls.Report
                 {
                     // The enable test does not depend on i. An enabled zone always gives exactly
                     // eight rows, and a disabled one gives none.
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable]))
                     {
                         // The knob column gets i + 1 as an int, which is stored as text in the
                         // string column.
-                        dt.Rows.Add("1", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + i], i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + i]), "", "");
+                        dt.Rows.Add("1", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + i], i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + i]), "", "");
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 1]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 1]))
                     {
                         // Zone 2 starts at offset 8. Knob 5 (i = 4) reads offset 12, and the same
                         // flat index is passed to getReferenceInfo.
-                        dt.Rows.Add("2", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 1], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 1], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 8 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 8 + i], 8 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 8 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 8 + i]), "", "");
+                        dt.Rows.Add("2", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 1], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 1], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 8 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 8 + i], 8 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 8 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 8 + i]), "", "");
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 2]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 2]))
                     {
-                        dt.Rows.Add("3", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 2], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 2], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 16 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 16 + i], 16 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 16 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 16 + i]), "", "");
+                        dt.Rows.Add("3", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 2], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 2], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 16 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 16 + i], 16 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 16 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 16 + i]), "", "");
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 3]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 3]))
                     {
-                        dt.Rows.Add("4", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 3], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 3], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 24 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 24 + i], 24 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 24 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 24 + i]), "", "");
+                        dt.Rows.Add("4", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 3], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 3], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 24 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 24 + i], 24 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 24 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 24 + i]), "", "");
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 4]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 4]))
                     {
-                        dt.Rows.Add("5", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 4], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 4], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 32 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 32 + i], 32 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 32 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 32 + i]), "", "");                        
+                        dt.Rows.Add("5", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 4], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 4], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 32 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 32 + i], 32 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 32 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 32 + i]), "", "");                        
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 5]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 5]))
                     {
-                        dt.Rows.Add("6", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 5], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 5], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 40 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 40 + i], 40 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 40 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 40 + i]), "", "");
+                        dt.Rows.Add("6", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 5], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 5], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 40 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 40 + i], 40 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 40 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 40 + i]), "", "");
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 6]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 6]))
                     {
-                        dt.Rows.Add("7", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 6], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 6], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 48 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 48 + i], 48 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 48 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 48 + i]), "", "");
+                        dt.Rows.Add("7", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 6], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 6], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 48 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 48 + i], 48 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 48 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 48 + i]), "", "");
                     }
                 }
                 for (int i = 0; i < 8; i++)
                 {
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 7]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 7]))
                     {
-                        dt.Rows.Add("8", ToTrueFalse(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone_1_Enable + 7], 1), GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Name + 7], (i + 1)
-                        , getFunctionMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + 56 + i])
-                        , getReferenceInfo(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reference_Info + 56 + i], 56 + i)
-                        , getResetMode(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Reset_Mode + 56 + i])
-                        , getDelayTimer(GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Delay_Timer + 56 + i]), "", "");
+                        dt.Rows.Add("8", ToTrueFalse(GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable + 7], 1), GlobalValue.sCodeplugVar[intName.VAR_Zone1_Name + 7], (i + 1)
+                        , getFunctionMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 56 + i])
+                        , getReferenceInfo(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 56 + i], 56 + i)
+                        , getResetMode(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reset_Mode + 56 + i])
+                        , getDelayTimer(GlobalValue.sCodeplugVar[intName.VAR_Zone1_Delay_Timer + 56 + i]), "", "");
                     }
                 }
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                 // The OTA section is always shown, whatever the pager type.
                 dt.Rows.Add("■ I. OTA Control Setting ", "", "", "", "", "", "", "", "", "");
-                dt.Rows.Add("OTA Enable", ToYesNo(GlobalValue.sCodeplugVar[(int)intName.VAR_OTA_Enable]), "", "", "", "", "", "", "", "");
-                dt.Rows.Add("OTA Password", GlobalValue.sCodeplugVar[(int)intName.VAR_OTA_Password], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Product Model", GlobalValue.sCodeplugVar[(int)intName.VAR_OTA_Product_Model], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("OTA Control Pattern", GlobalValue.sCodeplugVar[(int)intName.VAR_OTAP_Control_Pattern], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("OTA Revision", GlobalValue.sCodeplugVar[(int)intName.VAR_OTAP_Revision], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("OTA Reply Setting", getOTAReplySetting(GlobalValue.sCodeplugVar[(int)intName.VAR_OTA_Reply_Contact_Book]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("OTA Enable", ToYesNo(GlobalValue.sCodeplugVar[intName.VAR_OTA_Enable]), "", "", "", "", "", "", "", "");
+                dt.Rows.Add("OTA Password", GlobalValue.sCodeplugVar[intName.VAR_OTA_Password], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Product Model", GlobalValue.sCodeplugVar[intName.VAR_OTA_Product_Model], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("OTA Control Pattern", GlobalValue.sCodeplugVar[intName.VAR_OTAP_Control_Pattern], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("OTA Revision", GlobalValue.sCodeplugVar[intName.VAR_OTAP_Revision], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("OTA Reply Setting", getOTAReplySetting(GlobalValue.sCodeplugVar[intName.VAR_OTA_Reply_Contact_Book]), "", "", "", "", "", "", "", "");
 
-                dt.Rows.Add("Text Msg Control Pattern", GlobalValue.sCodeplugVar[(int)intName.VAR_OTA_Text_Msg_Control_Pattern], "", "", "", "", "", "", "", "");
-                dt.Rows.Add("Text Msg Revision", GlobalValue.sCodeplugVar[(int)intName.VAR_OTA_Text_Msg_Revision], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Text Msg Control Pattern", GlobalValue.sCodeplugVar[intName.VAR_OTA_Text_Msg_Control_Pattern], "", "", "", "", "", "", "", "");
+                dt.Rows.Add("Text Msg Revision", GlobalValue.sCodeplugVar[intName.VAR_OTA_Text_Msg_Revision], "", "", "", "", "", "", "", "");
 
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
                 dt.Rows.Add("", "", "", "", "", "", "", "", "", "");
@@ -742,11 +742,11 @@ namespace PagerProgram.UserControls.Report
         public bool VarToUI()
         {
             // Records this page's name in the shared PageInfo slot before the table is built.
-            GlobalValue.sCodeplugVar[(int)intName.PageInfo] = sPageName;
+            GlobalValue.sCodeplugVar[intName.PageInfo] = sPageName;
 
             // Parsed before View because View branches on it. A non-numeric value throws here, and
             // nothing is rebuilt.
-            iPagerType = Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Pager_GSM_Module_Type]);
+            iPagerType = Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Pager_GSM_Module_Type]);
 
             View();
 
@@ -980,7 +980,7 @@ namespace PagerProgram.UserControls.Report
                 // Example: serial 1234 exported on 5 March of a year gives
                 // "<StartupPath>\Report\G1_1234_<yyyy>-03-05.xlsx". A second export of the same
                 // pager on the same day overwrites it, and alerts are off.
-                savePath = System.Windows.Forms.Application.StartupPath + @"\Report\G1_" + GlobalValue.sCodeplugVar[(int)intName.VAR_MSN_Serial_Number] + "_" + dNow + ".xlsx";
+                savePath = System.Windows.Forms.Application.StartupPath + @"\Report\G1_" + GlobalValue.sCodeplugVar[intName.VAR_MSN_Serial_Number] + "_" + dNow + ".xlsx";
                 try
                 {
                     // SaveCopyAs writes a copy and leaves the workbook itself unsaved, which is
@@ -1207,15 +1207,15 @@ namespace PagerProgram.UserControls.Report
             dt.Columns.Add("Value");
             for (int i = 0; i < 8; i++)
             {
-                if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1_Type + i]))//1true 0false
+                if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1_Type + i]))//1true 0false
                 {
-                    if (!"".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]))
+                    if (!"".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]))
                     {
-                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]);
+                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]);
                     }
                     else
                     {
-                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i]);
+                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1 + i]);
                     }
                 }
             }
@@ -1267,13 +1267,13 @@ namespace PagerProgram.UserControls.Report
                 // is set, and the number is shown otherwise. This mapping is reused for every tone
                 // and MSK "Reply Setting" column.
                 int i = Convert.ToInt32(str);
-                if ("".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]))
+                if ("".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]))
                 {
-                    str = GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i];
+                    str = GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1 + i];
                 }
                 else
                 {
-                    str = GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i];
+                    str = GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i];
                 }
             }
             else
@@ -1331,7 +1331,7 @@ namespace PagerProgram.UserControls.Report
             // is logged and shown raw.
             if (i < 40)
             {
-                str = GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_CAN_Message1 + i];
+                str = GlobalValue.sCodeplugVar[intName.VAR_GSM_CAN_Message1 + i];
             }
             else if (i == 255)
             {
@@ -1353,13 +1353,13 @@ namespace PagerProgram.UserControls.Report
             {
                 // Every slot gets a row whether or not it is used, so row index equals slot
                 // number.
-                if (!"".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]))
+                if (!"".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]))
                 {
-                    dt.Rows.Add(i, GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]);
+                    dt.Rows.Add(i, GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]);
                 }
                 else
                 {
-                    dt.Rows.Add(i, GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i]);
+                    dt.Rows.Add(i, GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1 + i]);
                 }
             }
             if (!"15".Equals(str))
@@ -1384,15 +1384,15 @@ namespace PagerProgram.UserControls.Report
             dt.Columns.Add("Value");
             for (int i = 0; i < 8; i++)
             {
-                if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1_Type + i]))//1true 0false
+                if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1_Type + i]))//1true 0false
                 {
-                    if (!"".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]))
+                    if (!"".Equals(GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]))
                     {
-                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Alias1 + i]);
+                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Alias1 + i]);
                     }
                     else
                     {
-                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[(int)intName.VAR_GSM_Phone_Number1 + i]);
+                        dt.Rows.Add(i, GlobalValue.sCodeplugVar[intName.VAR_GSM_Phone_Number1 + i]);
                     }
                 }
             }
@@ -1480,7 +1480,7 @@ namespace PagerProgram.UserControls.Report
             // are shown raw without a log entry.
             if (i < 97)
             {
-                str = GlobalValue.sCodeplugVar[(int)intName.VAR_Source_Prompt1 + i];
+                str = GlobalValue.sCodeplugVar[intName.VAR_Source_Prompt1 + i];
             }
             else if (i == 255)
             {
@@ -1628,11 +1628,11 @@ namespace PagerProgram.UserControls.Report
                 {
                     // Only tables of the same tone type as this channel are candidates. A
                     // reference to a table of another type keeps the raw index in the cell.
-                    if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_Tone_Type + k]))
+                    if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_Tone_Type + k]))
                     {
                         for (int i = 0; i < 8; i++)
                         {
-                            if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_Tone_Type + i]))
+                            if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + i]))
                             {
                                 dt.Rows.Add(i, "Table " + (i + 1) + " (2 Tone)");
                             }
@@ -1647,11 +1647,11 @@ namespace PagerProgram.UserControls.Report
                             }
                         }
                     }
-                    else if ("2".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_Tone_Type + k]))
+                    else if ("2".Equals(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_Tone_Type + k]))
                     {
                         for (int i = 0; i < 8; i++)
                         {
-                            if ("2".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_Tone_Type + i]))
+                            if ("2".Equals(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_Tone_Type + i]))
                             {
                                 dt2.Rows.Add(i, "Table " + (i + 1) + " (5 Tone)");
                             }
@@ -1701,11 +1701,11 @@ namespace PagerProgram.UserControls.Report
                 {
                     str = "None";
                 }
-                else if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Signaling_MSK_Type + k]))
+                else if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Signaling_MSK_Type + k]))
                 {
                     for (int i = 0; i < 8; i++)
                     {
-                        if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Signaling1_MSK_Type + i]))
+                        if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Signaling1_MSK_Type + i]))
                         {
                             dt.Rows.Add(i, "Table " + (i + 1) + " (MDC1200)");
                         }
@@ -1757,7 +1757,7 @@ namespace PagerProgram.UserControls.Report
                     int i = Convert.ToInt32(str);
                     // The alias is read by channel index without checking that the channel is
                     // enabled. A non-numeric value is logged and shown raw.
-                    str = GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Alias + i];
+                    str = GlobalValue.sCodeplugVar[intName.VAR_Channel1_Alias + i];
                 }
                 catch (Exception ex)
                 {
@@ -1809,9 +1809,9 @@ namespace PagerProgram.UserControls.Report
 
                     for (int j = 0; j < 64; j++)
                     {
-                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable + j]) == 1)
+                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable + j]) == 1)
                         {
-                            dt.Rows.Add(j, GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Alias + j]);
+                            dt.Rows.Add(j, GlobalValue.sCodeplugVar[intName.VAR_Channel1_Alias + j]);
                         }
                     }
 
@@ -1857,9 +1857,9 @@ namespace PagerProgram.UserControls.Report
 
                     for (int j = 0; j < 64; j++)
                     {
-                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Enable + j]) == 1)
+                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Enable + j]) == 1)
                         {
-                            dt.Rows.Add(j, GlobalValue.sCodeplugVar[(int)intName.VAR_Channel1_Alias + j]);
+                            dt.Rows.Add(j, GlobalValue.sCodeplugVar[intName.VAR_Channel1_Alias + j]);
                         }
                     }
 
@@ -1867,7 +1867,7 @@ namespace PagerProgram.UserControls.Report
                     // Scan 1 to 8, and only enabled ones are listed.
                     for (int j = 0; j < 8; j++)
                     {
-                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Manual_Scan1_Channel_Enable + j]) == 1)
+                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Manual_Scan1_Channel_Enable + j]) == 1)
                         {
                             dt.Rows.Add(j + 64, "Manual Scan " + (j + 1));
                         }
@@ -1931,7 +1931,7 @@ namespace PagerProgram.UserControls.Report
             {
                 // iIndex is the flat zone/knob index (8 * zone + knob), used to read the matching
                 // function mode. It must be the same offset as the caller's reference value.
-                string chk = GlobalValue.sCodeplugVar[(int)intName.VAR_Zone1_Function_Mode + iIndex];
+                string chk = GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + iIndex];
                 switch (chk)
                 {
                     case "0": str = "None"; break;
@@ -1973,7 +1973,7 @@ namespace PagerProgram.UserControls.Report
 
                     for (int j = 0; j < 16; j++)
                     {
-                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_ScanList1_Enable + j]) == 1)
+                        if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_ScanList1_Enable + j]) == 1)
                         {
                             dt.Rows.Add(j, "Scan List " + (j + 1));
                         }
@@ -2010,11 +2010,11 @@ namespace PagerProgram.UserControls.Report
                 int i = Convert.ToInt32(str);
                 for (int j = 0; j < 8; j++)
                 {
-                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[(int)intName.VAR_Manual_Scan1_Channel_Enable + j]) == 1)//enable=1
+                    if (Convert.ToInt32(GlobalValue.sCodeplugVar[intName.VAR_Manual_Scan1_Channel_Enable + j]) == 1)//enable=1
                     {
                         if ("Channel".Equals(status))
                         {
-                            if ("0".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Scan1_Mode + j]))
+                            if ("0".Equals(GlobalValue.sCodeplugVar[intName.VAR_Scan1_Mode + j]))
                             {
                                 // Keys are 64 + j, so manual scan 3 is keyed "66".
                                 dt.Rows.Add(j + 64, "Manual Scan Channel " + (j + 1));//64~71
@@ -2022,14 +2022,14 @@ namespace PagerProgram.UserControls.Report
                         }
                         else if ("Frequency".Equals(status))
                         {
-                            if ("1".Equals(GlobalValue.sCodeplugVar[(int)intName.VAR_Scan1_Mode + j]))
+                            if ("1".Equals(GlobalValue.sCodeplugVar[intName.VAR_Scan1_Mode + j]))
                             {
                                 dt.Rows.Add(j + 64, "Manual Scan Channel " + (j + 1));//64~71
                             }
                         }
                         else
                         {
-                            m_Logger.Warn("getManualScan     str= " + str + " |status= " + status + "  |Scan Mode= " + GlobalValue.sCodeplugVar[(int)intName.VAR_Scan1_Mode + j]);
+                            m_Logger.Warn("getManualScan     str= " + str + " |status= " + status + "  |Scan Mode= " + GlobalValue.sCodeplugVar[intName.VAR_Scan1_Mode + j]);
                         }
                     }
                     else
