@@ -218,6 +218,7 @@ namespace PagerProgrammer
                     buffer = new byte[port.BytesToRead];
                     port.Read(buffer, 0, port.BytesToRead);
                     port.Close();
+                    M5ReadOk = true;
                 }
                 catch (Exception ex)
                 {
