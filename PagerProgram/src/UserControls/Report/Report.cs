@@ -2060,12 +2060,12 @@ namespace PagerProgram.UserControls.Report
                                 if (Convert.ToInt32(dt.Rows[j][0]) == Convert.ToInt32(str))
                                 {
                                     str1 = dt.Rows[j][1].ToString();
+                                    break;
                                 }
                                 else
                                 {
                                     str1 = "None";
                                 }
-                                break;
                             }
                             catch (Exception)
                             {
