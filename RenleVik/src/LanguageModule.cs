@@ -181,9 +181,9 @@ namespace RenleVik
                 string path = Path + LanguageStr + ext;
                 if(DataType == DataFileType.Data)
                 {
-                    // For the data format the text comes from the decoder, not from the file at
-                    // path; the decoder is called with no arguments.
-                    string value = LanguageCode.Decode();
+                    // For the data format the decoder reads the file at path and returns its
+                    // text as XML.
+                    string value = LanguageCode.Decode(path);
                     xmldoc.LoadXml(value);
                 }
                 else

@@ -14,9 +14,26 @@ namespace G1PPS.Tests
 {
     public class LibraryTests
     {
+        // Test-only decoder: the test's .data files hold plain XML.
+        private class PlainTextDecoder : ILanguageCode
+        {
+            public string Encode() { throw new NotSupportedException(); }
+            public string Decode(string path) { return File.ReadAllText(path); }
+        }
+
         [Fact]
         public void LanguagePackFillsLocalizedControl()
         {
+            // With a decoder the .data file of the selected language is decoded.
+            string dataDir = Path.Combine(Path.GetTempPath(), "g1pps-lang-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dataDir);
+            File.WriteAllText(dataDir + "En.data", "<Pack><Dictionary><lab_Hello>Hello</lab_Hello></Dictionary></Pack>");
+            File.WriteAllText(dataDir + "De.data", "<Pack><Dictionary><lab_Hello>Hallo</lab_Hello></Dictionary></Pack>");
+            LanguageManager.Instance.ConfigLanguageModel("En", dataDir, new PlainTextDecoder());
+            Assert.Equal("Hello", LanguageManager.Instance.GetKeyStr("lab_Hello"));
+            LanguageManager.Instance.ChangeLanguge("De");
+            Assert.Equal("Hallo", LanguageManager.Instance.GetKeyStr("lab_Hello"));
+
             string dir = Path.Combine(Path.GetTempPath(), "g1pps-lang-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(dir);
             File.WriteAllText(dir + "Test.xml",
