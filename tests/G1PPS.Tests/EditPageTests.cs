@@ -110,6 +110,34 @@ namespace G1PPS.Tests
             Assert.Equal("0", v[intName.VAR_Channel1_Signaling_Reference_Tone_Table]);
         }
 
+        [Fact]
+        public void ChannelWithUnknownSquelchCodeShowsFirstSquelchAndCloneNotThePreviousChannels()
+        {
+            // Channel 1 is CDCSS with clone 1. Channel 2 holds squelch code 1, which a read codeplug can
+            // hold (3-bit field) but the editor has no case for.
+            var v = Load(9, s =>
+            {
+                s[intName.VAR_Channel_Squelch + 1] = "8";
+                s[intName.VAR_Channel1_CTCSS_Clone + 1] = "1";
+                s[intName.VAR_Channel1_CDCSS_Code + 1] = "5";
+                s[intName.VAR_Channel_Squelch + 2] = "1";
+            });
+            var page = new Channel_Edit();
+            page.DBtoView(1);
+            Assert.Equal(2, Cbo(page, "cbo_VAR_Channel_Squelch").SelectedIndex);
+            Assert.Equal(1, Cbo(page, "cbo_CTCSS_Clone").SelectedIndex);
+
+            page.DBtoView(2);
+            Assert.Equal(0, Cbo(page, "cbo_VAR_Channel_Squelch").SelectedIndex);
+            Assert.Equal(0, Cbo(page, "cbo_CTCSS_Clone").SelectedIndex);
+            Assert.Equal(0, Cbo(page, "cbo_CDCSS_Invert").SelectedIndex);
+
+            // Saving writes CSQ for channel 2, not channel 1's CDCSS.
+            page.UIToVar();
+            Assert.Equal("0", v[intName.VAR_Channel_Squelch + 2]);
+            Assert.Equal("0", v[intName.VAR_Channel1_CTCSS_Clone + 2]);
+        }
+
         /// <summary>Pages whose VarToUI fills a list of text boxes from consecutive variables and whose UIToVar writes them back.</summary>
         [Theory]
         [InlineData(typeof(SourcePrompt_Edit), "lst_Source_TextBox", "VAR_Source_Prompt1")]

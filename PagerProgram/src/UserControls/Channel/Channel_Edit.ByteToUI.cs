@@ -51,9 +51,9 @@ namespace PagerProgram.UserControls.Channel
                 this.nud_Channel_Frequency.Value = Convert.ToDecimal(GlobalValue.sCodeplugVar[intName.VAR_Channel1_Frequency + iIndex]);
             }
             // Each stored squelch code maps to a squelch combo index: "0" to 0, "4", "5" and "6"
-            // to 1, "8" and "9" to 2. Any other code runs the default branch. That branch leaves
-            // cbo_VAR_Channel_Squelch and cbo_CTCSS_Clone at whatever they held before and only
-            // looks up the digital code.
+            // to 1, "8" and "9" to 2. Any other code runs the default branch. That branch looks
+            // up the digital code and then shows the first item of cbo_VAR_Channel_Squelch (CSQ)
+            // and of cbo_CTCSS_Clone, not the previous channel's choices.
             switch (GlobalValue.sCodeplugVar[intName.VAR_Channel_Squelch + iIndex])
             {
                 case "0":
@@ -202,6 +202,13 @@ namespace PagerProgram.UserControls.Channel
                             break;
                         }
                     }
+                    // Set after the lookup, not before. Moving the squelch combo off CDCSS resets
+                    // cbo_CDCSS_Invert to 0, and for the bands its handler lists, that handler
+                    // writes the selected digital code (plus 100 in the second band group) into
+                    // this channel's CDCSS_Code entry. After the lookup the selected code is this
+                    // channel's own, not the first item.
+                    this.cbo_VAR_Channel_Squelch.SelectedIndex = 0;
+                    this.cbo_CTCSS_Clone.SelectedIndex = 0;
                     break;
             }
             // num3 stays 0 when the stored code is empty, which avoids a FormatException on "". A
