@@ -95,6 +95,44 @@ namespace G1PPS.Tests
         }
 
         [Fact]
+        public void LoadedVoicePromptStaysInItsSlotWhenTheTableHoldsFewerThan16MusicEntries()
+        {
+            // A table as another writer may leave it on the pager: only music alerts 0-2 and voice
+            // prompt 0 are flagged, so the names and clips are packed as entries 0-3 (this program
+            // always writes 16 music entries, putting voice prompt 0 at entry 16).
+            byte[] table = new byte[2368], data = new byte[3 * 100 + 300];
+            for (int e = 0; e < 4; e++)
+            {
+                table[e < 3 ? e : 64] = (byte)(e + 1);
+                System.Text.Encoding.ASCII.GetBytes(e < 3 ? "Music" + e : "Hello").CopyTo(table, 128 + e * 20);
+                table[1728 + e * 8 + 6] = (byte)((e < 3 ? 100 : 300) >> 8);
+                table[1728 + e * 8 + 7] = (byte)(e < 3 ? 100 : 300);
+            }
+            for (int i = 0; i < data.Length; i++) data[i] = (byte)(i * 7 + 3);
+            byte[] clip = data.Skip(300).ToArray();
+
+            var page = new MusicAndVoiceAlert_Edit();
+            Func<string, object> field = n => typeof(MusicAndVoiceAlert_Edit).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page);
+            Assert.True(page.VarToUI(table, data));
+            var voiceBoxes = (System.Collections.Generic.List<TextBox>)field("lst_VoiceTxt");
+            var slots = (MusicAndVoiceAlert_Edit.MusicAlertVoicePromptIndex)field("MusicAlertVoicePrompt");
+            Assert.Equal("Hello", voiceBoxes[0].Text);
+            Assert.Equal("", voiceBoxes[1].Text);
+            Assert.Equal("Music2", ((System.Collections.Generic.List<TextBox>)field("lst_txt"))[2].Text);
+            // Browse, Play and Save take voice prompt 0 from entry 16, so its name and clip must be there.
+            Assert.Equal("Hello", slots[16].FileName.TrimEnd((char)0));
+            Assert.Equal(clip, slots[16].ADPCM);
+            Assert.Equal("Music2", slots[2].FileName.TrimEnd((char)0));
+
+            // Saving keeps voice prompt 0, now as entry 16 after the 16 music entries.
+            byte[] saved = null;
+            byte[] savedData = page.UIToVar(ref saved);
+            Assert.Equal("Hello", System.Text.Encoding.ASCII.GetString(saved, 128 + 16 * 20, 5));
+            Assert.Equal(300, (saved[1728 + 16 * 8 + 6] << 8) | saved[1728 + 16 * 8 + 7]);
+            Assert.Equal(clip, savedData.Skip(savedData.Length - 300).ToArray());
+        }
+
+        [Fact]
         public void VoicePromptPackRefusesAClipOver65535Bytes()
         {
             // 10 s at 14400 Hz: 72000 ADPCM bytes, more than the slot's 2-byte length holds
@@ -159,6 +197,44 @@ namespace G1PPS.Tests
                 Assert.Equal("Yes", grid[1, call].Value);
                 Assert.Equal(new[] { "Call ID 1", "Yes" }, new[] { ws.Cell(call + 1, 1).GetString(), ws.Cell(call + 1, 2).GetString() });
             }
+            form.Close();
+        }
+
+        [Fact]
+        public void ZoneKnobShowsTheSecondEnabledManualScanOfItsMode()
+        {
+            GlobalValue.sCodeplugVar = new string[20000];
+            new GlobalStruct().InitialCodeplugData(new byte[13768]);
+            CpToVar.getValue();
+            // Manual scans 1 and 2 in channel mode, 3 and 4 in frequency mode, all enabled.
+            for (int j = 0; j < 4; j++)
+            {
+                GlobalValue.sCodeplugVar[intName.VAR_Manual_Scan1_Channel_Enable + j] = "1";
+                GlobalValue.sCodeplugVar[intName.VAR_Scan1_Mode + j] = j < 2 ? "0" : "1";
+            }
+            // Zone 1: knob 1 refers to manual scan 2 (channel mode), knob 2 to manual scan 4 (frequency
+            // mode), and knob 3 to manual scan 4 as a channel-mode scan, which no row matches.
+            GlobalValue.sCodeplugVar[intName.VAR_Zone_1_Enable] = "1";
+            GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode] = "7";
+            GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info] = "65";
+            GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 1] = "8";
+            GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 1] = "67";
+            GlobalValue.sCodeplugVar[intName.VAR_Zone1_Function_Mode + 2] = "7";
+            GlobalValue.sCodeplugVar[intName.VAR_Zone1_Reference_Info + 2] = "67";
+
+            var form = new Form();
+            var report = new PagerProgram.UserControls.Report.Report();
+            form.Controls.Add(report);
+            form.Show();
+            report.VarToUI();
+            var grid = (DataGridView)typeof(PagerProgram.UserControls.Report.Report)
+                .GetField("gvCodePlug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(report);
+
+            int title = grid.Rows.Cast<DataGridViewRow>().First(r => "Zone No".Equals(r.Cells[0].Value)).Index;
+            Assert.Equal("Reference Info", grid[5, title].Value);
+            Assert.Equal(new object[] { "1", "Channel Scan", "Manual Scan Channel 2" }, new[] { grid[3, title + 1].Value, grid[4, title + 1].Value, grid[5, title + 1].Value });
+            Assert.Equal(new object[] { "2", "Free Scan", "Manual Scan Channel 4" }, new[] { grid[3, title + 2].Value, grid[4, title + 2].Value, grid[5, title + 2].Value });
+            Assert.Equal(new object[] { "3", "Channel Scan", "None" }, new[] { grid[3, title + 3].Value, grid[4, title + 3].Value, grid[5, title + 3].Value });
             form.Close();
         }
     }

@@ -23,8 +23,7 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
         
         /// <summary>
         /// Fills the text boxes from a table and data block that are already packed. Music slots
-        /// come first. Voice prompts follow in the same decoded list, right after the last music
-        /// slot that is in use.
+        /// are list entries 0 to 15 and voice prompts 16 to 79, whichever slots the table flags.
         /// </summary>
         public Boolean VarToUI(byte[] byteArrayTable, byte[] byteArrayData)
         {         
@@ -60,9 +59,8 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                 // uses the same offset.
                 if (byteArrayTable[i + 64] != 0)
                 {
-                    // Voice entries are read after the j music entries. With j = 5, voice box 0
-                    // reads list entry 5.
-                    lst_VoiceTxt[i].Text = this.MusicAlertVoicePrompt[i + j].FileName;
+                    // Voice prompt i is list entry i + 16, as for Browse and Play.
+                    lst_VoiceTxt[i].Text = this.MusicAlertVoicePrompt[i + 16].FileName;
                 }
                 else
                 {

@@ -192,6 +192,13 @@ namespace PagerProgram.UserControls.Music_and_Voice_Alert
                     VoiceNode voiceNode = new VoiceNode(name, data0);
                     list.Add(voiceNode);
                 }
+                // The entries hold only the flagged slots, in slot order (music 0-15 flagged at
+                // header bytes 0-15, voice 0-63 at 64-127). An empty entry goes in for each slot
+                // that is not flagged, so that entry n is slot n, as Browse, Play and Pack expect.
+                for (int i = 0; i < VOICECOUNT; i++)
+                    if (b1[i < 16 ? i : i + 48] == 0)
+                        list.Insert(i, new VoiceNode());
+                list.RemoveRange(VOICECOUNT, list.Count - VOICECOUNT);
             }
 
             //get VoiceNode by index
