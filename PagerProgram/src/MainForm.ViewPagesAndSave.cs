@@ -367,7 +367,7 @@ namespace PagerProgram
         {
             if (db)
             {
-                Save(Application.StartupPath + "\\" + System.DateTime.Now.ToString() + ".cp");
+                Save(Application.StartupPath + "\\" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".cp");
             }
             else
             {
