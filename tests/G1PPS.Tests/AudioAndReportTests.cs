@@ -150,6 +150,16 @@ namespace G1PPS.Tests
             Assert.InRange(adpcm.Length, 14400 - 16, 14400 + 16);
         }
 
+        /// <summary>Shows the Report page on the form, fills it from the codeplug and returns its grid.</summary>
+        private static DataGridView ShowReport(Form form, PagerProgram.UserControls.Report.Report report)
+        {
+            form.Controls.Add(report);
+            form.Show();
+            report.VarToUI();
+            return (DataGridView)typeof(PagerProgram.UserControls.Report.Report)
+                .GetField("gvCodePlug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(report);
+        }
+
         [Fact]
         public void ExportExcelTableWritesTheReportRowsToReportFolder()
         {
@@ -162,11 +172,7 @@ namespace G1PPS.Tests
 
             var form = new Form();
             var report = new PagerProgram.UserControls.Report.Report();
-            form.Controls.Add(report);
-            form.Show();
-            report.VarToUI();
-            var grid = (DataGridView)typeof(PagerProgram.UserControls.Report.Report)
-                .GetField("gvCodePlug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(report);
+            var grid = ShowReport(form, report);
 
             string shown = null;
             var closer = new Timer { Interval = 200 };
@@ -224,11 +230,7 @@ namespace G1PPS.Tests
 
             var form = new Form();
             var report = new PagerProgram.UserControls.Report.Report();
-            form.Controls.Add(report);
-            form.Show();
-            report.VarToUI();
-            var grid = (DataGridView)typeof(PagerProgram.UserControls.Report.Report)
-                .GetField("gvCodePlug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(report);
+            var grid = ShowReport(form, report);
 
             int title = grid.Rows.Cast<DataGridViewRow>().First(r => "Zone No".Equals(r.Cells[0].Value)).Index;
             Assert.Equal("Reference Info", grid[5, title].Value);
